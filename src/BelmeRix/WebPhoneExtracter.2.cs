@@ -1,0 +1,586 @@
+using Abot.Crawler;
+using Abot.Poco;
+using BelmeRixAdv.Properties;
+using log4net;
+using log4net.Config;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Web;
+using System.Windows.Forms;
+namespace BelmeRix
+{
+    public partial class WebPhoneExtracter : Form
+    {
+        private void DoWork(List<string> urlList, bool isSearchEngineEmailCrawling, IWebCrawler crawler, int searchTab)
+        {
+            XmlConfigurator.Configure();
+            if (((searchTab == 1) || (searchTab == 3)) && (this.fh == 1))
+            {
+                // Same-domain mode applies only to search tabs 1 and 3 and only when fh is 1;
+                // every other case turns the restriction off.
+                this.ek.IsSameDomain(1);
+                List<string> list = new List<string>();
+                List<string> list2 = new List<string>();
+                foreach (string str in urlList)
+                {
+                    try
+                    {
+                        // Hosts are lower-cased so that the same-site comparison does not depend
+                        // on how the user typed the address.
+                        string item = new Uri(str).Host.ToLower();
+                        list.Add(item);
+                    }
+                    catch (Exception exception)
+                    {
+                        MessageBox.Show("Invalid URL:" + str + " Exception " + exception.Message);
+                        // Bad entries are collected and removed after the loop, because removing
+                        // from urlList inside the foreach would throw on the next iteration.
+                        list2.Add(str);
+                    }
+                }
+                if (list.Count > 0)
+                {
+                    this.ek.SameSiteDomainList(list);
+                }
+                if (list2.Count > 0)
+                {
+                    foreach (string str3 in list2)
+                    {
+                        urlList.Remove(str3);
+                    }
+                }
+            }
+            else
+            {
+                this.ek.IsSameDomain(0);
+            }
+            // Precondition: urlList is non-empty after invalid entries are dropped. The last entry
+            // becomes the crawl root and is removed, so for ["a","b","c"] the crawl starts at "c"
+            // and "a","b" are queued as extra links. An empty list throws here.
+            Uri uri = GetSiteUri(urlList[urlList.Count - 1]);
+            urlList.RemoveAt(urlList.Count - 1);
+            this.ek.AddLinksToCrawl(urlList);
+            if ((this.fj != null) && this.fj.Any<string>())
+            {
+                this.fj.Clear();
+            }
+            if (this.ei.SkipUrlParsing != null)
+            {
+                // Tabs, line feeds and carriage returns all become one separator, so "a\r\nb"
+                // splits into "a", "", "b"; the empty piece is dropped by the filter below.
+                string str4 = Regex.Replace(this.ei.SkipUrlParsing.ToLower(), @"\t|\n|\r", "\r");
+                char[] separator = new char[] { '\r' };
+                string[] source = str4.Split(separator);
+                if ((this.fd != null) && this.fd.Any<string>())
+                {
+                    this.fd.Clear();
+                }
+                // The cleaned skip-word list is kept in fd as well as being passed to the crawler,
+                // so both hold the same entries.
+                List<string> list3 = this.fd = (from x in source.Select<string, string>(x => x.Trim())
+                                                where !x.Equals("")
+                                                select x).ToList<string>();
+                if (list3.Any<string>())
+                {
+                    this.ek.FilterURLList(list3);
+                }
+            }
+            if ((this.fk != null) && this.fk.Any<string>())
+            {
+                this.fk.Clear();
+            }
+            if (this.ei.TextBoxParsePageonlyHaving != null)
+            {
+                string str5 = Regex.Replace(this.ei.TextBoxParsePageonlyHaving.ToLower(), @"\t|\n|\r", "\r");
+                char[] chArray2 = new char[] { '\r' };
+                string[] strArray2 = str5.Split(chArray2);
+                List<string> list4 = (from x in strArray2.Select<string, string>(x => x.Trim())
+                                      where !x.Equals("")
+                                      select x).ToList<string>();
+                // fk stays null rather than empty when no words are given, so a null check
+                // elsewhere can stand for "no page-text restriction".
+                this.fk = list4.Any<string>() ? list4 : null;
+            }
+            if (this.ei.OnlyParseUrlHaving != null)
+            {
+                string str6 = Regex.Replace(this.ei.OnlyParseUrlHaving.ToLower(), @"\t|\n|\r", "\r");
+                char[] chArray3 = new char[] { '\r' };
+                string[] strArray3 = str6.Split(chArray3);
+                List<string> list5 = (from x in strArray3.Select<string, string>(x => x.Trim())
+                                      where !x.Equals("")
+                                      select x).ToList<string>();
+                if (list5.Any<string>())
+                {
+                    this.ek.FilterPageURLMustHaveList(list5);
+                }
+            }
+            this.ek.SetSearchEngineEmailCrawling(isSearchEngineEmailCrawling);
+            // Handlers are added on every run without being removed. If ek is reused across runs,
+            // each event fires once per earlier run.
+            this.ek.PageCrawlStartingAsync += new EventHandler<PageCrawlStartingArgs>(OnPageCrawlStarting);
+            this.ek.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(ig);
+            this.ek.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(ii);
+            this.ek.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(ih);
+            this.ek.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(ij);
+            this.ek.ESearchComplete += new EventHandler<SearchComplete>(OnSearchComplete);
+            this.ek.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(ik);
+            // Crawl blocks until the crawl ends, so the stop and finish steps below run only
+            // afterwards, on this worker thread.
+            this.ek.Crawl(uri);
+            this.ek.StopCrawler();
+            this.er = false;
+            eh.FinishCrawl();
+        }
+        private static void OnSearchComplete(object sender, SearchComplete e)
+        {
+            C50A0 = true;
+        }
+        private void FinishCrawl()
+        {
+            try
+            {
+                // The ga flag makes kc run at most once, whether the crawl ended normally through
+                // FinishCrawl or by user action through StopCrawl.
+                if (!this.ga)
+                {
+                    this.kc();
+                }
+                this.ga = true;
+                this.er = false;
+                el = 0;
+                // Control changes are marshalled through ap.Invoke because this method runs on the
+                // crawl thread, not the UI thread.
+                this.ap.Invoke(new MethodInvoker(() =>
+                {
+                    this.hg();
+                    foreach (Control control in this.aj.Controls)
+                    {
+                        control.Enabled = true;
+                    }
+                    foreach (Control control2 in this.cv.Controls)
+                    {
+                        control2.Enabled = true;
+                    }
+                    this.SetCrawlButtons(true);
+                }));
+                if (this.fu != null)
+                {
+                    this.fu.Close();
+                    this.fu = null;
+                }
+                if (this.B50AA != null)
+                {
+                    this.B50AA.Close();
+                    this.B50AA = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+        private void SetCrawlButtons(bool enable = true)
+        {
+            this.ce.Invoke(new MethodInvoker(delegate()
+            {
+                this.g4.Enabled = enable;
+                this.uz.Enabled = !enable;
+            }));
+        }
+        private void ReleaseObject(object obj)
+        {
+            try
+            {
+                Marshal.ReleaseComObject(obj);
+                obj = null;
+            }
+            catch (Exception exception)
+            {
+                obj = null;
+                MessageBox.Show("Unable to release the Object " + exception);
+            }
+            finally
+            {
+                GC.Collect();
+            }
+        }
+        private void WaitForSearchComplete()
+        {
+            int num = 0;
+            // Polls every 100 ms for the search-complete flag and gives up after more than 240000
+            // ms (4 minutes). After a timeout the stop still goes ahead.
+            while (!C50A0)
+            {
+                Thread.Sleep(100);
+                num += 100;
+                if (num > 240000)
+                {
+                    // This hides the overlay early on timeout. The unconditional hide after the
+                    // loop covers the normal path.
+                    this.ef.Invoke(new MethodInvoker(() =>
+                    {
+                        this.ef.Visible = false;
+                    }));
+                    this.hg();
+                    break;
+                }
+            }
+            this.ef.Invoke(new MethodInvoker(() => this.ef.Visible = false));
+            eh.StopCrawl();
+        }
+        private void StopCrawl()
+        {
+            if (!this.ga)
+            {
+                this.kc();
+            }
+            this.ga = true;
+            // Aborting the crawl thread ends Crawl immediately, so FinishCrawl on that thread may
+            // not run. This method therefore repeats its reset steps itself.
+            this.en.Abort();
+            this.ap.Invoke(new MethodInvoker(() => this.ap.Hide()));
+            el = 0;
+            this.C20A0.Stop();
+            this.er = false;
+            foreach (Control control in this.aj.Controls)
+            {
+                // Each control's Invoke is used because this may be called from the
+                // WaitForSearchComplete worker thread.
+                control.Invoke(new MethodInvoker(() => control.Enabled = true));
+            }
+            foreach (Control control2 in this.cv.Controls)
+            {
+                control2.Invoke(new MethodInvoker(() => control2.Enabled = true));
+            }
+            this.SetCrawlButtons(true);
+            try
+            {
+                if (this.fu != null)
+                {
+                    this.fu.Close();
+                    this.fu = null;
+                    // B50AA is closed only when fu was also open, unlike FinishCrawl, which closes
+                    // each one independently.
+                    if (this.B50AA != null)
+                    {
+                        this.B50AA.Close();
+                        this.B50AA = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+        private void StopButton_Click(object sender, EventArgs e)
+        {
+            if (this.ap.Visible)
+            {
+                if (MessageBox.Show("Are you sure to stop the Phone crawler?", "Web Phone Extractor", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    // When ev is set, the crawl is stopped at once. Otherwise the crawler is asked
+                    // to stop, and a background thread waits for the search-complete signal so the
+                    // UI thread is not blocked.
+                    if (this.ev)
+                    {
+                        this.hg();
+                        this.StopCrawl();
+                    }
+                    else
+                    {
+                        this.ef.Invoke(new MethodInvoker(() =>
+                        {
+                            // Centres the waiting overlay inside its parent, for example (800 -
+                            // 200) / 2 = 300.
+                            this.ef.Left = (this.ef.Parent.Width - this.ef.Width) / 2;
+                            this.ef.Top = (this.ef.Parent.Height - this.ef.Height) / 2;
+                            this.ef.Visible = true;
+                        }));
+                        this.ek.StopCrawler();
+                        new Thread(new ThreadStart(this.WaitForSearchComplete)).Start();
+                    }
+                }
+            }
+        }
+        private void PauseButton_Click(object sender, EventArgs e)
+        {
+            string text;
+            if ((text = this.ar.Text) != null)
+            {
+                // The button text, including its leading spaces, doubles as the pause/resume
+                // state. Any other text makes the click do nothing, so changing the label text
+                // breaks this switch.
+                if (text != "      Resume")
+                {
+                    if (text != "    Pause")
+                    {
+                        return;
+                    }
+                }
+                else
+                {
+                    this.en.Resume();
+                    this.ar.Text = "    Pause";
+                    this.eu = false;
+                    this.ar.Image = Resources.pause;
+                    return;
+                }
+                // Thread.Suspend and Resume act on the crawl thread directly. The eu flag records
+                // the paused state for other code.
+                this.en.Suspend();
+                this.ar.Text = "      Resume";
+                this.eu = true;
+                this.ar.Image = Resources.resume;
+            }
+        }
+        private static IWebCrawler CreateCrawler()
+        {
+            return new PoliteWebCrawler();
+        }
+        private static Uri GetSiteUri(string siteUrl)
+        {
+            // An empty string shows a prompt and returns null, while a whitespace-only string
+            // throws instead.
+            if (siteUrl.Length >= 1)
+            {
+                string str = siteUrl;
+                if (string.IsNullOrWhiteSpace(str))
+                {
+                    throw new ApplicationException("Site url to crawl is as a required parameter");
+                }
+                return new Uri(str);
+            }
+            MessageBox.Show("Please enter URL", "Message");
+            return null;
+        }
+        private void UpdateCrawlStatus(string link)
+        {
+            if (this.er)
+            {
+                if (this.av.InvokeRequired)
+                {
+                    // Updates are made only when InvokeRequired is true, so calls already on the
+                    // UI thread change nothing.
+                    this.av.Invoke(new MethodInvoker(() => this.av.Text = link));
+                }
+                if (this.dw.InvokeRequired)
+                {
+                    this.dw.Invoke(new MethodInvoker(() => this.dw.Text = this.ek.UrlInQueque().ToString() ?? ""));
+                }
+            }
+        }
+        private static void OnPageCrawlStarting(object sender, PageCrawlStartingArgs e)
+        {
+            eh.UpdateCrawlStatus(e.PageToCrawl.Uri.AbsoluteUri);
+        }
+        public string Real(string str, int enc)
+        {
+            int num = str.Length;
+            char[] chArray = str.ToCharArray();
+            while ((num = num - 1) >= 0)
+            {
+                // XORs every character with enc. Applying it twice with the same enc returns the
+                // input.
+                chArray[num] = (char)(chArray[num] ^ enc);
+            }
+            return new string(chArray);
+        }
+        public string RemoveScriptAndStyle(string HTML)
+        {
+            return Regex.Replace(HTML, @"<(script|style)\b[^>]*?>.*?</\1>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+        }
+        public string StripHTML(string htmlString)
+        {
+            // Script and style blocks are removed before the tags, so their contents do not
+            // survive as text. Each tag becomes a newline, which keeps neighbouring text items on
+            // separate lines.
+            return Regex.Replace(this.RemoveScriptAndStyle(htmlString), "<(.|\\n)*?>", "\n");
+        }
+        public string RemoveScriptAndStyleForName(string HTML)
+        {
+            string pattern = @"<(script|style|noscript)\b[^>]*?>.*?</\1>";
+            return Regex.Replace(HTML, pattern, "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+        }
+        private string CleanHtmlForName(string html)
+        {
+            string str = this.RemoveScriptAndStyleForName(html);
+            // Each word in ff is deleted from the page text; the filter only skips a word equal to
+            // the whole text. Runs of two or more spaces left behind are then collapsed to one.
+            string str2 = this.ff.Where<string>(x => !str.Equals(x)).Aggregate<string, string>(str, (current, word) => current.Replace(word, ""));
+            Regex regex = new Regex(@"[ ]{2,}", RegexOptions.None);
+            return regex.Replace(str2, " ");
+        }
+        private string GetTextUpTo(string text, string marker, ref int position)
+        {
+            if (text == null)
+            {
+                return "";
+            }
+            try
+            {
+                // Returns the text from position up to the end of the first occurrence of marker
+                // and advances position past it. For example, with the marker at index 50, length
+                // 5 and position 20, it returns 35 characters and sets position to 55. It returns
+                // "" if the marker ends at or before position, or if the marker is missing; in
+                // that case IndexOf gives -1, so num = marker.Length - 1.
+                int num = text.IndexOf(marker) + marker.Length;
+                int num2 = position;
+                bool flag = num > num2;
+                if (flag)
+                {
+                    int num3 = num - num2;
+                    bool flag2 = num3 > 0;
+                    if (flag2)
+                    {
+                        string result = text.Substring(num2, num3);
+                        position = num;
+                        return result;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return "";
+        }
+        private string FindUserName(string html, string pageUrl, string marker, ref int position)
+        {
+            // Name search needs both the pattern list and the host list. Entries are matched by
+            // index, so fg[i] selects the pattern _UserTagsList[i] and the per-pattern settings at
+            // the same index.
+            if ((this._UserTagsList == null) || (this.fg == null))
+            {
+                return "";
+            }
+            if ((this._UserTagsList.Count <= 0) || (this.fg.Count <= 0))
+            {
+                return "";
+            }
+            Uri uri = new Uri(pageUrl);
+            int num = 0;
+            string str = "";
+            try
+            {
+                if (!this.ei.AllowForwardSearch)
+                {
+                    string str2 = this.GetTextUpTo(html, marker, ref position);
+                    // Backward search looks only at text before the phone marker and ignores
+                    // snippets of 10 characters or fewer.
+                    if ((str2 != null) && (str2.Length > 10))
+                    {
+                        foreach (string str3 in this.fg)
+                        {
+                            if (str3 == uri.Host)
+                            {
+                                try
+                                {
+                                    // A pattern must define a named group "Title"; a pattern
+                                    // without it yields an empty value and the loop moves to the
+                                    // next host entry.
+                                    str = Regex.Match(str2, this._UserTagsList[num], RegexOptions.IgnoreCase).Groups["Title"].Value;
+                                    if (str != string.Empty)
+                                    {
+                                        str = HttpUtility.HtmlDecode(str);
+                                        str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
+                                        //Store user preferneces that add all numbers.
+                                        this.fa = this.ei.SameUserAllNumberList[num];
+                                        //Store user preferences that add previous name if not found on same page.
+                                        this.B30AA = this.ei.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        break;
+                                    }
+                                }
+                                catch (Exception)
+                                {
+                                }
+                            }
+                            num++;
+                        }
+                    }
+                }
+                else if (this.ei.AllowForwardSearch)
+                {
+                    // Forward search takes the text after the marker. If the marker is missing,
+                    // IndexOf returns -1 and the slice starts at marker.Length - 1.
+                    int startIndex = html.IndexOf(marker) + marker.Length;
+                    string input = html.Substring(startIndex, html.Length - startIndex);
+                    num = 0;
+                    if (input.Length > 10)
+                    {
+                        foreach (string str4 in this.fg)
+                        {
+                            if (str4 == uri.Host)
+                            {
+                                try
+                                {
+                                    str = Regex.Match(input, this._UserTagsList[num], RegexOptions.IgnoreCase).Groups["Title"].Value;
+                                    if (str != string.Empty)
+                                    {
+                                        str = HttpUtility.HtmlDecode(str);
+                                        str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
+                                        this.fa = this.ei.SameUserAllNumberList[num];
+                                        this.B30AA = this.ei.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        // position moves forward to where the found name occurs,
+                                        // so a later search on the same page does not match the
+                                        // same name again.
+                                        int num3 = html.IndexOf(str, position);
+                                        if (num3 > position)
+                                        {
+                                            position = num3;
+                                        }
+                                        break;
+                                    }
+                                }
+                                catch (Exception)
+                                {
+                                }
+                            }
+                            num++;
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                return str;
+            }
+            return str;
+        }
+        private string fetchedNumberLastResortLogic(string number)
+        {
+            int startIndex = 0;
+            int num2 = 0;
+            char[] chArray = number.ToCharArray();
+            // The leading scan stops before the last character, so startIndex stays 0 when no
+            // letter, digit, '+' or '(' occurs earlier.
+            for (int i = 0; i < (number.Length - 1); i++)
+            {
+                if (char.IsLetterOrDigit(chArray[i]) || ((chArray[i] == '+') || (chArray[i] == '(')))
+                {
+                    startIndex = i;
+                    break;
+                }
+            }
+            for (int j = number.Length - 1; j >= 0; j--)
+            {
+                if (!char.IsLetterOrDigit(chArray[j]))
+                {
+                    continue;
+                }
+                num2 = j;
+                break;
+            }
+            // Returns "" for empty input, when the last character found is not a letter or digit,
+            // or when the end falls before the start. For example, "  +1 555-0100 ." becomes "+1
+            // 555-0100".
+            if ((number.Length == 0) || !char.IsLetterOrDigit(chArray[num2]) || (num2 < startIndex))
+            {
+                return "";
+            }
+            return number.Substring(startIndex, (num2 - startIndex) + 1);
+        }
+    }
+}

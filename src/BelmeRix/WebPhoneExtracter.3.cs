@@ -1,0 +1,842 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using System.Threading;
+using System.Text.RegularExpressions;
+using System.Collections.Generic;
+using System.Collections.Concurrent;
+using LinkProcessorPhoneProLib;
+using System.Drawing;
+using Abot.Core;
+using Abot.Crawler;
+using Abot.Poco;
+using System.Net.NetworkInformation;
+using System.Diagnostics;
+
+namespace BelmeRix
+{
+    public partial class WebPhoneExtracter : Form
+    {
+
+        #region Methods
+
+        private void DemoCrawler(string rawContent, string url)
+        {
+            Regex r;
+            MatchCollection matches;
+            int i;
+            string newUrl;
+            Uri res;
+            try
+            {
+                // The first two checks end the scan early: a nonzero state from _inactivate(0), or
+                // the ex flag, which is set once the result limit has been reached further down.
+                if (_inactivate(0))
+                {
+                    return;
+                }
+                if (ex) { return; }
+
+                // Keyword filter: with any keywords set, a page must contain at least one of them,
+                // compared case-insensitively, or it is dropped before any number is extracted.
+                if (fk != null && fk.Count > 0)
+                {
+                    if (!fk.Any(w => rawContent.ToLower().Contains(w.ToLower())))
+                    {
+                        return;
+                    }
+                }
+
+                // Pages whose address contains any excluded domain fragment are skipped. An empty
+                // url, as passed when scanning local files, bypasses this filter.
+                if (url != "" && fd.Any(url.Contains))
+                {
+                    return;
+                }
+
+                string pageUrl = url;
+                if (url.Contains("google.com"))
+                {
+                    // On google.com result links the real target sits in a query value. This takes
+                    // every text between '=' and the next '&', so a value at the very end of the
+                    // query with no trailing '&' is never seen.
+                    r = new Regex("(?<==).*?(?=&)", RegexOptions.IgnoreCase);
+                    matches = r.Matches(url);
+                    for (i = 0; i < matches.Count; i++)
+                    {
+                        try
+                        {
+                            // Skip empty values and values with neither "http" nor a dot; they
+                            // cannot be the target address, so the loop moves on to the next
+                            // value.
+                            if (matches[i].Groups[0].Value == string.Empty ||
+                                (!matches[i].Groups[0].Value.Contains("http") &&
+                                 !matches[i].Groups[0].Value.Contains(".")))
+                            {
+                                continue;
+                            }
+
+                            newUrl = matches[i].Groups[0].Value;
+                            bool isValidUrl = Uri.TryCreate(newUrl, UriKind.Absolute, out res);
+                            if (!isValidUrl)
+                            {
+                                continue;
+                            }
+                            else
+                            {
+                                // The first value that parses as an absolute Uri becomes the
+                                // listed address, lowercased. When none qualifies the crawled
+                                // address is kept as it stands.
+                                pageUrl = matches[i].Groups[0].Value.ToLower();
+                                break;
+                            }
+
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
+                }
+
+                string pageTitle = Regex.Match(rawContent, @"\<title\b[^>]*\>\s*(?<Title>[\s\S]*?)\</title\>",
+                    RegexOptions.IgnoreCase).Groups["Title"].Value;
+                var bodyStart = rawContent.IndexOf("<body", StringComparison.CurrentCultureIgnoreCase);
+                var bodyEnd = rawContent.LastIndexOf("</body>", StringComparison.CurrentCultureIgnoreCase);
+                // Cut from the first "<body" to the end of the last "</body>" so the title and
+                // head markup are not scanned for numbers. If either tag is missing, IndexOf
+                // returns -1 and Substring throws; the outer catch then drops the whole page
+                // silently, so pages without a body never yield numbers.
+                var formatedHtml = rawContent.Substring(bodyStart, bodyEnd - bodyStart + "</body>".Length);
+
+                formatedHtml = HtmlAgilityPackUtil(formatedHtml);
+
+                MatchCollection mc = Regex.Matches(formatedHtml, bl);
+                string username = "";
+                int startIndex = 0;
+                fa = false;
+                B30AA = false;
+                for (i = 0; i < mc.Count; i++)
+                {
+                    // Keep only digits and the separators + . space , - so the counts below
+                    // measure separators, not letters or brackets.
+                    string phone = Regex.Replace(mc[i].Groups[0].Value.ToLower().Trim(), @"[^0-9+. ,-]", "");
+
+                    // A candidate with more dashes, dots, spaces or commas than the search options
+                    // allow is discarded outright, before the digit count is looked at.
+                    if (Regex.Matches(phone, @"[-]").Count <= ei.Dashes &&
+                        Regex.Matches(phone, @"[.]").Count <= ei.Dots &&
+                        Regex.Matches(phone, @"[ ]").Count <= ei.Spaces &&
+                        Regex.Matches(phone, @",").Count <= ei.Commas)
+                    {
+                        var letterCount = phone.Count(char.IsDigit);
+                        // Too few digits, or more than 15, means the match was not one number.
+                        // More than 15 usually means several numbers were run together; those are
+                        // split up below. Too few digits falls through and is dropped.
+                        if (letterCount < ey || letterCount > 15)
+                        {
+                            if (letterCount > 15)
+                            {
+                                // Re-scan the raw match for smaller number-shaped runs. Each run
+                                // is then judged against the ey..ez digit range instead of the
+                                // fixed 15.
+                                MatchCollection more = Regex.Matches(mc[i].Groups[0].Value.ToLower().Trim(),
+                                    @"([+(]?\d{0,2}[)]?)([-/.\s]?\d+)+");
+                                for (int j = 0; j < more.Count; j++)
+                                {
+                                    phone = Regex.Replace(more[j].Groups[0].Value.ToLower().Trim(), @"[^0-9., +-]", "");
+                                    letterCount = phone.Count(char.IsDigit);
+                                    if (letterCount < ey || letterCount > ez)
+                                    {
+                                        // A run still out of range is split only when exactly one
+                                        // kind of separator occurs exactly once. Dash is tried
+                                        // first, then comma, dot and space. With anything else the
+                                        // run is skipped. For example, "5551234567-5559876543"
+                                        // splits at the dash into two ten-digit parts.
+                                        char separator;
+                                        if (Regex.Matches(phone, "-").Count == 1)
+                                        {
+                                            separator = '-';
+                                        }
+                                        else if (Regex.Matches(phone, ",").Count == 1)
+                                        {
+                                            separator = ',';
+                                        }
+                                        else if (Regex.Matches(phone, "[.]").Count == 1)
+                                        {
+                                            separator = '.';
+                                        }
+                                        else if (Regex.Matches(phone, "[ ]").Count == 1)
+                                        {
+                                            separator = ' ';
+                                        }
+                                        else
+                                        {
+                                            continue;
+                                        }
+
+                                        // Parts containing any do-not-call entry are dropped,
+                                        // matched case-insensitively. Parts that fail the ah
+                                        // pattern are dropped as well.
+                                        var splitPhones = phone.Split(separator)
+                                            .Where(splitPhone => B20AA == null || !B20AA.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                            .Where(splitPhone => Regex.Match(splitPhone, ah).Success);
+
+                                        foreach (string splitPhone in splitPhones)
+                                        {
+                                            // The fc list is applied only when the fragment fails
+                                            // the bracket-prefix pattern. Every element of that
+                                            // pattern is optional, so it matches any string; the
+                                            // fc test is therefore reached only in unusual cases.
+                                            if (fc.Count > 0 && !Regex.Match(splitPhone, @"([+(]?\d{0,2}[)]?)").Success)
+                                            {
+                                                if (!fc.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                                {
+                                                    continue;
+                                                }
+                                            }
+
+                                            if (fe.Count > 0)
+                                            {
+                                                // Modes 0 and 1 apply the same case-insensitive
+                                                // contains test; mode 2 compares case-sensitively.
+                                                // Any other fi value applies no fe filter.
+                                                switch (fi)
+                                                {
+                                                    case 0:
+                                                        if (!fe.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                                        {
+                                                            continue;
+                                                        }
+                                                        break;
+                                                    case 1:
+                                                        if (!fe.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                                        {
+                                                            continue;
+                                                        }
+                                                        break;
+                                                    case 2:
+                                                        if (!fe.Any(splitPhone.Contains))
+                                                        {
+                                                            continue;
+                                                        }
+
+                                                        break;
+                                                }
+                                            }
+
+                                            // Uniqueness is decided on digits alone, so "555-1234"
+                                            // and "555.1234" count as one number. TryAdd on the
+                                            // shared es dictionary keeps this atomic across
+                                            // crawler threads. The row is added on the grid's UI
+                                            // thread.
+                                            if (splitPhone.Count(char.IsDigit) <= ez &&
+                                                es.TryAdd(Regex.Replace(splitPhone, @"[^0-9]", ""), null))
+                                            {
+                                                B10AA.Invoke(new MethodInvoker(delegate
+                                                {
+                                                    B10AA.Rows.Add(pageTitle, splitPhone, pageUrl, username);
+                                                    B30AA = true;
+                                                }));
+                                            }
+                                        }
+                                    }
+                                    else
+                                    {
+                                        // The do-not-call check here is case-sensitive, unlike the
+                                        // one on split parts.
+                                        if (B20AA != null && B20AA.Any(w => more[j].Groups[0].Value.Contains(w)))
+                                        {
+                                            continue;
+                                        }
+
+                                        if (Regex.Match(more[j].Groups[0].Value, ah).Success)
+                                        {
+                                            if (fc.Count > 0 && !Regex.Match(phone, @"([+(]?\d{0,2}[)]?)").Success)
+                                            {
+                                                if (!fc.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                                {
+                                                    continue;
+                                                }
+                                            }
+
+                                            if (fe.Count > 0)
+                                            {
+                                                switch (fi)
+                                                {
+                                                    case 0:
+                                                        if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                                        {
+                                                            continue;
+                                                        }
+                                                        break;
+                                                    case 1:
+                                                        if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                                        {
+                                                            continue;
+                                                        }
+                                                        break;
+                                                    case 2:
+                                                        if (!fe.Any(phone.Contains))
+                                                        {
+                                                            continue;
+                                                        }
+
+                                                        break;
+                                                }
+                                            }
+
+                                            int letterCount_NUMBER = phone.Count(char.IsDigit);
+                                            if (letterCount_NUMBER <= ez &&
+                                               es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
+                                            {
+                                                B10AA.Invoke(new MethodInvoker(delegate
+                                                {
+                                                    B10AA.Rows.Add(pageTitle, phone, pageUrl, username);
+                                                    B30AA = true;
+                                                }));
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            if (B20AA != null && B20AA.Any(w => mc[i].Groups[0].Value.Contains(w)))
+                            {
+                                continue;
+                            }
+                            if (Regex.Match(mc[i].Groups[0].Value, ah).Success)
+                            {
+                                if (fc.Count > 0 && !Regex.Match(phone, @"([+(]?\d{0,2}[)]?)").Success)
+                                {
+                                    if (!fc.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                    {
+                                        continue;
+                                    }
+                                }
+
+                                if (fe.Count > 0)
+                                {
+                                    switch (fi)
+                                    {
+                                        case 0:
+                                            if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                            {
+                                                continue;
+                                            }
+                                            break;
+                                        case 1:
+                                            if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                            {
+                                                continue;
+                                            }
+                                            break;
+                                        case 2:
+                                            if (!fe.Any(phone.Contains))
+                                            {
+                                                continue;
+                                            }
+
+                                            break;
+                                    }
+                                }
+                                var phoneDigits = phone.Count(char.IsDigit);
+                                // Unlike the other two add paths, this one also needs
+                                // InvokeRequired. A call made on the UI thread therefore records
+                                // nothing, and the number is not entered into es either.
+                                if (phoneDigits <= ez && B10AA.InvokeRequired &&
+                                    es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
+                                {
+                                    B10AA.Invoke(new MethodInvoker(delegate
+                                    {
+                                        B10AA.Rows.Add(pageTitle, phone, pageUrl, username);
+                                        B30AA = true;
+                                    }));
+                                }
+                            }
+                        }
+                    }
+                }
+
+                // The counter el is bumped without a lock and may be updated from several crawler
+                // threads at once.
+                el++;
+                if (C00A0.InvokeRequired)
+                {
+                    B10AA.Invoke(new MethodInvoker(delegate
+                    {
+                        C00A0.Text = el.ToString();
+                    }));
+                }
+
+                if (C00A0.InvokeRequired)
+                {
+                    B10AA.Invoke(new MethodInvoker(delegate
+                    {
+                        // RowCount minus one leaves out the grid's blank new-row line.
+                        B00AA.Text = (B10AA.RowCount - 1).ToString();
+                    }));
+                }
+                if (C00A0.InvokeRequired)
+                {
+                    B10AA.Invoke(new MethodInvoker(delegate
+                    {
+                        dv.Text = et.Count.ToString();
+                    }));
+                }
+                // Domains are recorded only while ev is false. When ev is set, the method returns
+                // here before the limit check.
+                if (!ev)
+                {
+                    AddUrlToConcurrentDomains(url);
+                }
+
+                if (ev)
+                {
+                    return;
+                }
+
+                if (ao == bj)
+                {
+                    return;
+                }
+
+                // The result limit applies only while ao differs from bj and the grid holds more
+                // than CDAA0 rows.
+                if (B10AA.RowCount <= CDAA0)
+                {
+                    return;
+                }
+
+                // Lock plus the fy flag let only one thread show the limit prompt. ex is set first
+                // so the other threads stop scanning pages right away.
+                lock (fz)
+                {
+                    if (!fy)
+                    {
+                        return;
+                    }
+
+                    ex = true;
+                    SetWaitingState();
+                    fy = false;
+                    MessageBox.Show(BDAAA, "Web Phone Extactor ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    // Only an Activate result of 1 unlocks the limit: ao becomes bj, the limit
+                    // controls are hidden, and cc starts if it is idle.
+                    if (C30A0.Activate() != 1)
+                    {
+                        return;
+                    }
+
+                    ao = bj;
+                    cr.Visible = false;
+                    CGAA0.Visible = false;
+                    if (!cc.IsBusy)
+                    {
+                        cc.RunWorkerAsync();
+                    }
+
+                    B10AA.Invoke(new MethodInvoker(delegate { B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText; }));
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private static void PageCrawler(object sender, PageCrawlCompletedArgs e)
+        {
+
+            // Extract first, then record the address in fp. FallenLink treats addresses in fp as
+            // done and never re-queues them.
+            eh.DemoCrawler(e.CrawledPage.RawContent, e.CrawledPage.Uri.ToString());
+            fp.TryAdd(e.CrawledPage.Uri.AbsoluteUri, null);
+
+        }
+
+        private static void DisallowedLink(object sender, PageLinksCrawlDisallowedArgs e)
+        {
+        }
+
+        private static void DisallowedPages(object sender, PageCrawlDisallowedArgs e)
+        {
+        }
+
+        private static void PagesCrawlHistory(object sender, PagesCrawlHistoryArgs e)
+        {
+
+            // Keep the crawler's pending queue, so that FallenLink can push pages back into it
+            // when the crawl stops.
+            fo = e._pagesToCrawl;
+
+        }
+        private static void FallenLink(object sender, MyBackupLinksOnStopArg e)
+        {
+            try
+            {
+
+                if (fp.ContainsKey(e.page.Uri.AbsoluteUri))
+                {
+                    return;
+                }
+                // Contains on the queue compares by reference unless the page type overrides
+                // equality. The same page can therefore be queued twice when it arrives as another
+                // instance.
+                if (!fo.Contains(e.page))
+                {
+                    fo.Enqueue(e.page);
+                }
+
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void WebPhoneExtracterM_Load(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Maximized;
+            PopulatePreferences();
+
+            
+            // The last session is restored only when ao equals bj, auto-save is on, and "load last
+            // search and data" is set. The data loads on its own thread while LoadSession runs
+            // here.
+            if (ao != bj)
+            {
+                return;
+            }
+
+            if (!ei.AutoSave || ei.bLoadLastSearchAndData == false)
+            {
+                return;
+            }
+
+            new Thread(LastSearchedData).Start();
+            LoadSession();
+
+
+        }
+
+        private void ResizeListColumns()
+        {
+            // The four result columns share the grid width in quarters with small offsets. The bk
+            // control is hidden when at is narrower than 850 pixels.
+            B10AA.Columns[0].Width = B10AA.Width / 4 - 75;
+            B10AA.Columns[1].Width = B10AA.Width / 4 - 20;
+            B10AA.Columns[2].Width = B10AA.Width / 4;
+            B10AA.Columns[3].Width = B10AA.Width / 4 + 10;
+            bc.Columns[0].Width = bc.Width / 2 - 5;
+            bc.Columns[1].Width = bc.Width / 2 - 15;
+            cb.Columns[0].Width = cb.Width - 25;
+            cu.Columns[0].Width = cu.Width - 25;
+            bd.Columns[0].Width = bd.Width - 25;
+            bg.Columns[0].Width = bg.Width - 25;
+            bk.Visible = at.Width >= 850;
+        }
+
+        #endregion
+
+        #region Events
+
+        #region RESIZE - EVENTS
+
+        private void WebPhoneExtracterM_Resize(object sender, EventArgs e)
+        {
+            ResizeListColumns();
+        }
+
+        private void WebPhoneExtracterM_Paint(object sender, PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+        }
+
+        #endregion
+
+        #region GENERAL - EVENTS
+        private void ListView_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData != Keys.Delete)
+            {
+                return;
+            }
+
+            // Remove from the last selected item down, because removing an item shrinks the
+            // SelectedItems collection.
+            for (int i = ((ListView)sender).SelectedItems.Count - 1; i >= 0; i--)
+            {
+                ListViewItem item = ((ListView)sender).SelectedItems[i];
+                ((ListView)sender).Items.Remove(item);
+            }
+        }
+
+        private void cmdClearKeywordsList_Click(object sender, EventArgs e)
+        {
+            if (
+                MessageBox.Show("Are you sure to clear the keywords list?", "Web Phone Extactor ",
+                    MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+
+            for (int i = cu.Items.Count - 1; i >= 0; i--)
+            {
+                ListViewItem item = cu.Items[i];
+                cu.Items.Remove(item);
+            }
+        }
+
+        private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ResizeListColumns();
+            switch (aj.SelectedIndex)
+            {
+                case 0:
+                    {
+                        Point top = cw.Location;
+                        // Moves cw up 10 pixels only while the new Y stays at or below fn.
+                        // Repeated switching between tabs then keeps the shift within that limit.
+                        if ((top.Y - 10) <= fn)
+                        {
+                            top.Y = top.Y - 10;
+                        }
+
+                        cw.Location = top;
+
+                        cw.Visible = true;
+                        ShowSearchOptionsEx(false);
+                        break;
+                    }
+
+
+
+                case 1:
+                case 3:
+                    {
+                        Point top = cw.Location;
+                        if (top.Y + 10 <= fn)
+                        {
+                            top.Y = top.Y + 10;
+                        }
+
+                        cw.Location = top;
+                        cw.Visible = true;
+                        ShowSearchOptionsEx(true);
+                        break;
+                    }
+                default:
+                    {
+                        cw.Visible = false;
+                        ShowSearchOptionsEx(false);
+                        break;
+                    }
+            }
+        }
+
+        private void ShowSearchOptionsEx(bool b = true)
+        {
+            cx.Visible = b;
+            da.Visible = b;
+            BHAAA.Visible = b;
+        }
+
+        private void UpdateElapsedTime()
+        {
+            if (!er)
+            {
+                return;
+            }
+
+            var span = C20A0.Elapsed;
+            string elapsedTime =
+                $"Time Elapse: {span.Hours:00}:{span.Minutes:00}:{span.Seconds:00}";
+
+            if (au.InvokeRequired)
+            {
+                au.Invoke(
+                    new MethodInvoker(delegate
+                    {
+                        au.Text = elapsedTime;
+                    }));
+            }
+
+            if (ev)
+            {
+                return;
+            }
+
+            // With no connection the en thread is suspended and the offline indicator is shown. en
+            // is resumed only when eu is false and the thread is actually suspended, because
+            // Resume on a running thread throws.
+            if (C30A0.IsInternetAvailable() == 0)
+            {
+
+                en.Suspend();
+                be.Invoke(new MethodInvoker(delegate { be.Visible = true; }));
+                av.Invoke(new MethodInvoker(delegate { av.Visible = false; }));
+                return;
+            }
+
+            if (!eu && en.ThreadState == System.Threading.ThreadState.Suspended)
+            {
+                en.Resume();
+                be.Invoke(new MethodInvoker(delegate { be.Visible = false; }));
+                av.Invoke(new MethodInvoker(delegate { av.Visible = true; }));
+            }
+
+
+        }
+
+        private void cmd_OpenFolder_Click(object sender, EventArgs e)
+        {
+
+            var fd = new OpenFileDialog();
+            fd.Filter =
+                @"Files (*.html;*.htm;*.txt;*.csv)|*.HTML;*.HTM;*.TXT;*.CSV";
+            // FilterIndex is 1-based and this filter has a single entry, so index 2 falls back to
+            // the first.
+            fd.FilterIndex = 2;
+            fd.RestoreDirectory = true;
+            fd.Multiselect = true;
+            fd.Title = "Raw Files having Phone Numbers";
+            var result = fd.ShowDialog();
+            if (result != DialogResult.OK) return;
+
+            foreach (var filename in fd.FileNames)
+            {
+                try
+                {
+                    var found = bg.FindItemWithText(filename);
+                    // FindItemWithText matches by prefix, so a file whose path begins with an
+                    // already listed path is reported as a duplicate.
+                    if (found == null || !bg.Items.Contains(found))
+                    {
+                        bg.Items.Add(new ListViewItem(filename));
+                    }
+                    else
+                    {
+                        MessageBox.Show("Item already exists in list:" + filename);
+                    }
+                }
+                catch (System.Security.SecurityException ex)
+                {
+                    MessageBox.Show(
+                        "Security error. Please contact your administrator for details.\\n\\n" +
+                        "Error message: " + ex.Message + "\\n\\n" +
+                        "Details (send to Support):\\n\\n" + ex.StackTrace
+                    );
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Cannot display the image: " + filename.Substring(filename.LastIndexOf('\\')) +
+                                    ". You may not have permission to read the file, or " +
+                                    "it may be corrupt.\\n\\nReported error: " + ex.Message);
+                }
+            }
+        }       
+
+        private void cmd_RemoveFile_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Are you sure to clear the files list?", "Web Phone Extactor ", MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return;
+            }
+
+            for (int i = bg.Items.Count - 1; i >= 0; i--)
+            {
+                ListViewItem item = bg.Items[i];
+                bg.Items.Remove(item);
+            }
+
+        }
+
+        private void ProcessFilesList()
+        {
+            if (!er)
+            {
+                return;
+            }
+
+            string path = "";
+            // Files are processed from the end of the list backwards. The limit check runs before
+            // each file, and a declined activation stops the loop for all remaining files.
+            for (int i = bg.Items.Count - 1; i >= 0; i--)
+            {
+                if (ao != bj && B10AA.RowCount >= CDAA0)
+                {
+                    MessageBox.Show(BDAAA);
+                    if (C30A0.Activate() != 1)
+                    {
+                        break;
+                    }
+
+                    cr.Visible = false;
+                    CGAA0.Visible = false;
+                    if (!B10AA.InvokeRequired)
+                    {
+                        break;
+                    }
+
+                    B10AA.Invoke(new MethodInvoker(delegate { B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText; }));
+                    break;
+                }
+
+                if (bg.InvokeRequired)
+                {
+                    // The path is read through Invoke. When the call is already on the UI thread,
+                    // path is never set, stays "", and File.Exists then skips every file.
+                    bg.Invoke(new MethodInvoker(delegate { path = bg.Items[i].Text; }));
+                    if (av.InvokeRequired)
+                    {
+                        av.Invoke(new MethodInvoker(delegate { av.Text = path; }));
+                    }
+                }
+
+                if (File.Exists(path))
+                {
+                    if (bn.Checked)
+                    {
+                        string content = "";
+                        int lineCount = 0;
+                        // Text files are fed in chunks to bound the string size: a chunk is
+                        // flushed once the counter passes 1000, that is every 1002 lines. A number
+                        // split across a chunk boundary is missed.
+                        foreach (string line in File.ReadLines(path))
+                        {
+                            if (lineCount++ > 1000)
+                            {
+                                content = content + line + Environment.NewLine;
+                                ExtractPhonesFromText(content, "");
+                                content = "";
+                                lineCount = 0;
+                            }
+                            else
+                            {
+                                content = content + line + Environment.NewLine;
+                            }
+                        }
+
+                        if (content.Length > 0)
+                        {
+                            ExtractPhonesFromText(content, "");
+                        }
+                    }
+                    else
+                    {
+                        // HTML files are read whole and passed with an empty url, so the
+                        // excluded-domain filter does not apply to them.
+                        ExtractPhonesFromHtml(File.ReadAllText(path), "");
+                    }
+                }
+            }
+
+            eh.FilesProcessingCompleted();
+        }
+        #endregion
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,510 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Management;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using System.Configuration;
+using System.Reflection;
+using System.Net;
+using Abot.Crawler;
+using Abot.Poco;
+using System.Diagnostics;
+using System.Net.Mail;
+using LinkProcessorPhoneProLib;
+using System.Net.Sockets;
+
+namespace BelmeRix
+{
+    public partial class WebPhoneExtracter : Form
+    {
+        private void CrawlerPhoneParserwebpage_PageCrawlCompleted(string content, string pageUrl)
+        {
+            try
+            {
+
+                if (CheckLockedTrail(0)) { return; }
+
+                if (ex) { return; }
+                if (!er) { return; }
+                if (pageUrl != "" && fd.Any(url => pageUrl.Contains(url))) { return; }
+                MatchCollection EmailMatches = Regex.Matches(content, bl);
+                fa = false;
+                B30AA = false;
+                for (int i = 0; i < EmailMatches.Count; i++)
+                {
+                    var number = Regex.Replace(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
+                    @"[^0-9+-]", "");
+
+                    if (Regex.Matches(number, @"[-]").Count <= ei.Dashes && Regex.Matches(number, @"[.]").Count <= ei.Dots && Regex.Matches(number, @"[ ]").Count <= ei.Spaces && Regex.Matches(number, @",").Count <= ei.Commas)
+                    {
+                        var count = number.Count(char.IsDigit);
+                        if (count >= ey && count <= 15)
+                        {
+                            if (B20AA != null && B20AA.Any((test) => EmailMatches[i].Groups[0].Value.Contains(test)))
+                            {
+                                continue;
+                            }
+
+                            if (Regex.Match(EmailMatches[i].Groups[0].Value, ah).Success)
+                            {
+
+                                if (fc.Count > 0 && !Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success && !fc.Any((check) => number.Contains(check)))
+                                {
+                                    continue;
+                                }
+
+                                if (fe.Count > 0)
+                                {
+                                    switch (fi)
+                                    {
+                                        case 0:
+                                            if (!fe.Any((check) => EmailMatches[i].Groups[0].Value.Contains(check)))
+                                            {
+                                                //skip if not found
+                                                continue;
+                                            }
+                                            break;
+
+                                        case 1:
+                                            if (!fe.Any((check) => pageUrl.Contains(check)))
+                                            {
+                                                continue;
+                                            }
+                                            break;
+
+                                        case 2:
+                                            if (!fe.Any((check) => number.Contains(check)))
+                                            {
+                                                continue;
+                                            }
+                                            break;
+                                    }
+                                }
+
+                                if (number.Count(char.IsDigit) <= ez)
+                                {
+                                    if (B10AA.InvokeRequired)
+                                    {
+                                        if (es.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
+                                        {
+                                            B10AA.Invoke(new MethodInvoker(() =>
+                                            {
+                                            }));//if add fails it will be duplicate, don't add.
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        else if (count > 15)
+                        {
+                            MatchCollection methePrice = Regex.Matches(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
+                                @"([+(]?\d{0,2}[)]?)([-/.\s]?\d+)+");
+
+                            for (int j = 0; j < methePrice.Count; j++)
+                            {
+                                number = Regex.Replace(methePrice[j].Groups[0].Value.ToLower().Trim(),
+                @"[^0-9+-]", "");
+
+                                count = number.Count(char.IsDigit);
+                                if (count >= ey && count <= 16)
+                                {
+
+                                    if (B20AA != null && B20AA.Any((test) => methePrice[j].Groups[0].Value.Contains(test)))
+                                    {
+                                        continue;
+                                    }
+
+                                    if (Regex.Match(methePrice[j].Groups[0].Value, ah).Success)
+                                    {
+
+                                        if (fc.Count > 0 && !Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success && !fc.Any((check) => number.Contains(check)))
+                                        {
+                                            continue;
+                                        }
+
+                                        if (fe.Count > 0)
+                                        {
+                                            switch (fi)
+                                            {
+                                                case 0:
+                                                    if (!fe.Any((check) => EmailMatches[i].Groups[0].Value.Contains(check)))
+                                                    {
+                                                        //skip if not found
+                                                        continue;
+                                                    }
+                                                    break;
+
+                                                case 1:
+                                                    if (!fe.Any((check) => pageUrl.Contains(check)))
+                                                    {
+                                                        continue;
+                                                    }
+                                                    break;
+
+                                                case 2:
+                                                    if (!fe.Any((check) => number.Contains(check)))
+                                                    {
+                                                        continue;
+                                                    }
+                                                    break;
+                                            }
+                                        }
+
+                                        if (number.Count(char.IsDigit) <= ez)
+                                        {
+                                            if (B10AA.InvokeRequired)
+                                            {
+                                                if (es.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
+                                                {
+                                                    B10AA.Invoke(new MethodInvoker(() =>
+                                                    {
+                                                    }));//if add fails it will be duplicate, don't add.
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+
+                        }
+                    }
+
+
+
+                }
+
+
+
+                el += 1;
+                if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => C00A0.Text = "" + el));
+                if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => B00AA.Text = "" + (B10AA.RowCount - 1)));
+                if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => dv.Text = "" + et.Count));
+
+
+                if (ev) { return; }
+
+                if (ao == bj) { return; }
+
+
+                if (B10AA.RowCount <= CDAA0) { return; }
+                ex = true;
+                CheckForStop();
+
+                MessageBox.Show(BDAAA);
+                if (C30A0.Activate() != 1) { return; }
+
+
+                ao = bj;
+                cr.Visible = false;
+                CGAA0.Visible = false;
+
+                if (!cc.IsBusy)
+                {
+                    cc.RunWorkerAsync();
+                }
+                if (B10AA.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText));
+
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void CrawlerProcessPageCrawlCompleted(string content, string pageUrl)
+        {
+            if (!er) { return; }
+
+            Regex emailRegex = new Regex(@"((https?|ftp|file)\://|www.)[A-Za-z0-9\.\-]+(/[A-Za-z0-9\?\&\=;\+!'\(\)\*\-\._~%]*)*", RegexOptions.IgnoreCase);
+            var links = emailRegex.Matches(content);
+            MatchCollection EmailMatches = Regex.Matches(content, bl);
+
+            for (var i = 0; i < links.Count; i++)
+            {
+
+                if (B20AA != null && B20AA.Any((test) => links[i].Groups[0].Value.Contains(test)))
+                {
+                    continue;
+                }
+                if (B10AA.InvokeRequired)
+                {
+                    //compare url
+                    if (es.TryAdd(links[i].Groups[0].Value.ToLower(), null))
+                    {
+                        B10AA.Invoke(new MethodInvoker(() =>
+                        {
+                        }));//if add fails it will be duplicate, don't add.
+                    }
+                    Thread.Sleep(40);
+                }
+                if (!er) { break; }
+            }
+
+            el += 1;
+            if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => C00A0.Text = "" + el));
+            if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => B00AA.Text = "" + (B10AA.RowCount - 1)));
+            if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => dv.Text = "" + et.Count));
+        }
+
+        private string MachineExtension()
+        {
+            string id;
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From Win32_processor");
+            ManagementObjectCollection mObject = searcher.Get();
+            string value = "";
+            foreach (ManagementObject obj in mObject)
+            {
+                value = obj["ProcessorID"].ToString();
+
+            }
+
+            // Win32_BaseBoard
+
+            ManagementObjectSearcher searcher1 = new ManagementObjectSearcher("SELECT * FROM Win32_BaseBoard");
+            ManagementObjectCollection collection = searcher1.Get();
+            string BOSDETAILS = "";
+            foreach (ManagementObject wmi in collection)
+            {
+                BOSDETAILS = (string)wmi["SerialNumber"];
+            }
+            Regex rgx = new Regex("[^a-zA-Z0-9 -]");
+            id = rgx.Replace(BOSDETAILS + value, "");
+
+            return id;
+        }
+
+
+        private void WebPhoneExtracter_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (er)
+            {
+                MessageBox.Show("Phone Extractor is fetching emails. Please first stop it and try again to close the application.", "Web Phone Extactor ");
+                e.Cancel = true;
+                return;
+            }
+            if (MessageBox.Show("Are you sure to close the Phone Extactor?", "Web Phone Extactor ", MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                e.Cancel = true;
+            }
+            else
+            {
+                er = false;
+            }
+        }
+
+        private void GridMainView_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+
+        }
+
+        private void GridMainView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (C30A0.CheckGridVals() != bj) { return; }
+            if (B10AA.RowCount < 2) { return; }
+
+            if (B10AA.CurrentRow == null || B10AA.CurrentRow.Cells[3] == null || B10AA.CurrentRow.Cells[3].Value == null || B10AA.CurrentRow.Cells[3].Value.Equals("")) { return; }
+
+
+            if (!B10AA.CurrentRow.Cells[3].Value.ToString().StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !B10AA.CurrentRow.Cells[3].Value.ToString().StartsWith("https://", StringComparison.OrdinalIgnoreCase))
+            {
+                Process.Start("http://" + B10AA.CurrentRow.Cells[3].Value);
+            }
+            else
+            {
+                Process.Start(B10AA.CurrentRow.Cells[3].Value.ToString());
+            }
+        }
+
+
+        private void LabelVisitMySite_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("http://www.vendor-site.example");
+        }
+
+        private void LblDeleteURL_Click(object sender, EventArgs e)
+        {
+            for (int i = cu.SelectedItems.Count - 1; i >= 0; i--)
+            {
+                ListViewItem lstItem = cu.SelectedItems[i];
+                cu.Items.Remove(lstItem);
+            }
+
+        }
+
+        private void CheckForStop()
+        {
+            if (!ap.Visible) { return; }
+            if (!ev)
+            {
+                ef.Invoke(new MethodInvoker(() => { ef.Left = (ef.Parent.Width - ef.Width) / 2; ef.Top = (ef.Parent.Height - ef.Height) / 2; ef.Visible = true; }));
+
+
+                ek.StopCrawler();
+
+
+                Thread workThread = new Thread(ManageWorkScenario);
+                workThread.Start();
+            }
+            else
+            {
+                PauseShowAfterPauseBeenClicked();
+            }
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        public static bool ToggleAllowUnsafeHeaderParsing(Boolean enable)
+        {
+            //Get the assembly that contains the internal class
+            Assembly asmNetAssembly = Assembly.GetAssembly(typeof(System.Net.Configuration.SettingsSection));
+            if (asmNetAssembly != null)
+            {
+                //Use the assembly in order to get the internal type for the internal class
+                Type settingsSectionType = asmNetAssembly.GetType("System.Net.Configuration.SettingsSectionInternal");
+                if (settingsSectionType != null)
+                {
+                    //Use the internal static property to get an instance of the internal settings class.
+                    //If the static instance isn't created allready the property will create it for us.
+                    object anInstance = settingsSectionType.InvokeMember("Section", BindingFlags.Static | BindingFlags.GetProperty | BindingFlags.NonPublic, null, null, new object[] { });
+
+                    if (anInstance != null)
+                    {
+                        //Locate the private bool field that tells the framework is unsafe header parsing should be allowed or not
+                        FieldInfo aUseUnsafeHeaderParsing = settingsSectionType.GetField("useUnsafeHeaderParsing", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (aUseUnsafeHeaderParsing != null)
+                        {
+                            aUseUnsafeHeaderParsing.SetValue(anInstance, enable);
+                            return true;
+                        }
+
+                    }
+                }
+            }
+            return false;
+        }
+
+        private void btnAllowUnsafeHeader_Click(object sender, EventArgs e)
+        {
+            if (CEAA0.CheckState == CheckState.Checked)
+            {
+                CEAA0.Checked = false;
+                ToggleAllowUnsafeHeaderParsing(false);
+
+
+            }
+            else
+            {
+                CEAA0.Checked = true;
+                ToggleAllowUnsafeHeaderParsing(true);
+            }
+        }
+
+        private bool CheckLockedTrail(int state = 0)
+        {
+            lock (fl)
+            {
+                if (state != 0)
+                {
+                    B40AA = state == 1;
+                }
+                else
+                {
+                    return B40AA;
+                }
+            }
+            return false;
+        }
+
+        private int CheckLinceneExpired()
+        {
+            try
+            {
+                WebClient client = new WebClient();
+                client.Credentials = CredentialCache.DefaultCredentials;
+                client.Headers.Add("user-agent", "ASP.NET WebClient");
+                Stream data = client.OpenRead("http://www.vendor-site.example/cheater.php?key=" + C40A0);
+                if (data == null)
+                {
+                    return 0;
+                }
+                StreamReader reader = new StreamReader(data);
+                string s = reader.ReadToEnd();
+                data.Close();
+                reader.Close();
+
+                if (s.Contains("true"))
+                {
+                    return 1;
+                }
+                else if (s.Contains("false"))
+                {
+                    return 2;
+                }
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+
+            return 0;
+        }
+
+        private void BgTrialChecker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            int state = CheckLinceneExpired();
+            if (state != 0)
+            {
+                CheckLockedTrail(state);
+            }
+
+            int hourCount = 0;
+            int stateCheckerCounter = 0;
+            while (!CheckLockedTrail())
+            {
+                Thread.Sleep(1000);
+
+                hourCount = hourCount + 1000;
+
+                if (hourCount >= 3600000)
+                {
+
+                    hourCount = 0;
+
+                    stateCheckerCounter = stateCheckerCounter + 1;
+
+
+                    if (stateCheckerCounter >= 3)
+                    {
+                        stateCheckerCounter = 0;
+                        state = CheckLinceneExpired();
+                        if (state != 0)
+                        {
+                            CheckLockedTrail(state);
+                        }
+                    }
+                }
+
+            }
+        }
+
+        private void BgTrialChecker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (B40AA)
+            {
+                MessageBox.Show(this.Parent, @"Your registration has been canceled due to refunding amount or any reason. Your software copy will not work properly." + Environment.NewLine + "Please contact support@vendor-site.example with your purchase information.", "Registeraton Cancelled");
+            }
+        }
+
+        private void ToolStripButtonSettings_Click(object sender, EventArgs e)
+        {
+            ei.ShowDialog();
+        }
+    }
+}

@@ -1,0 +1,386 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Management;
+using System.Threading;
+using System.Security.Cryptography;
+using System.Text.RegularExpressions;
+using LinkProcessorPhoneProLib;
+using Abot.Core;
+using Abot.Crawler;
+using Abot.Poco;
+using Abot.Util;
+using log4net;
+using log4net.Config;
+using System.Collections.Generic;
+using System.Collections.Concurrent;
+using BelmeRix;
+using System.Linq;
+
+namespace BelmeRix
+{
+	public partial class WebPhoneExtracter : System.Windows.Forms.Form
+	{
+        #region event handlers
+
+		private void EmailExtractorNowBtn_Click(object sender, System.EventArgs e) {
+
+            if (IsLicensed(0))
+            {
+                MessageBox.Show(this.Parent, "Your registration has been canceled due to refunding amount or any reason. Your software copy will not work properly." + System.Environment.NewLine + "Please contact support@vendor.example with your purchase information.", "Registeraton Cancelled");
+                return;
+            }
+
+            fy = true;
+            ex = false;
+
+			// Tab 2 is exempt from the connectivity check.
+			if (C30A0.IsInternetAvailable()==0 && aj.SelectedIndex!=2)
+			{
+				MessageBox.Show("Internet connection is not available. Please check your internet connection.","Internet Failure",MessageBoxButtons.OK,MessageBoxIcon.Error);
+				return;
+			}
+			
+			ei.LoadSettings();
+			
+			List<string> uriList = new List<string>();
+			bool isSearchEngineEmailCrawling = false;
+            string currentGoogleSearchKey = "";
+            C50A0 = false;
+			
+			switch(aj.SelectedIndex)
+			{
+				#region TabBtn_SearchEngines
+				case 0:
+					if(cu.Items.Count<1){MessageBox.Show("Please add Keywords to search Phone Number."); return;}
+
+                    if (bc.CheckedItems.Count == 0) { MessageBox.Show("Please select one or more search engines from search engine list."); return; }
+					
+					foreach (ListViewItem listItem in bc.CheckedItems)
+					{
+						if(listItem.SubItems[0].Text.IndexOf("Bing",StringComparison.OrdinalIgnoreCase)>= 0){
+							// Bing, Ask, Mail and Rambler templates get only %search% and %page%;
+							// spaces become '+'. NUL characters are stripped from the finished
+							// URL.
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+						}
+						else if(listItem.SubItems[0].Text.IndexOf("Google",StringComparison.OrdinalIgnoreCase)>= 0){
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("%linksnum%","10").Replace("\0", string.Empty)));
+                            
+
+                        }
+						else if(listItem.SubItems[0].Text.IndexOf("Yahoo",StringComparison.OrdinalIgnoreCase)>= 0){
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("%linksnum%","10").Replace("\0", string.Empty)));
+						}
+						else if(listItem.SubItems[0].Text.IndexOf("ASk",StringComparison.OrdinalIgnoreCase)>= 0){
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+						}
+                        else if (listItem.SubItems[0].Text.IndexOf("Baidu", StringComparison.OrdinalIgnoreCase) >= 0)
+                        {
+                            // Baidu keywords are trimmed but their inner spaces are left as they
+                            // are.
+                            uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item => listItem.SubItems[2].Text.Replace("%search%", item.SubItems[0].Text.Trim()).Replace("%page%", "0").Replace("\0", string.Empty)));
+                        }
+						else if(listItem.SubItems[0].Text.IndexOf("Mail",StringComparison.OrdinalIgnoreCase)>= 0){
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+						}
+						else if(listItem.SubItems[0].Text.IndexOf("Yandex",StringComparison.OrdinalIgnoreCase)>= 0){
+							// Yandex encodes spaces as %20 instead of '+'.
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(" ", "%20")).Replace("%page%","0").Replace("\0", string.Empty)));
+						}
+						else if(listItem.SubItems[0].Text.IndexOf("Rambler",StringComparison.OrdinalIgnoreCase)>= 0){
+							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+						}
+					}
+					// Keys are joined with no separator, so "ab"+"c" and "a"+"bc" give the same
+					// key. The key is only used to detect changed keyword sets.
+					for (var i = 0; i < cu.Items.Count; i++)
+					{
+                        currentGoogleSearchKey += cu.Items[i].SubItems[0].Text;
+					}
+                    isSearchEngineEmailCrawling = true;
+				break;
+				#endregion
+				#region TabBtn_Sites_List
+				case 1:
+					uriList.AddRange(bd.Items.Cast<ListViewItem>().Select(item=>item.SubItems[0].Text));
+					break;
+				#endregion
+                #region TabBtn_Sites_Crawlers_List
+                case 3:
+                    if (cb.CheckedItems.Count <= 0)
+                    {
+                        MessageBox.Show("Please select one or more sites in the list."); return;
+                    }
+
+                    // CheckedItems already holds only checked items, so the Where filter never
+                    // removes anything.
+                    uriList.AddRange(cb.CheckedItems.Cast<ListViewItem>().Where(item => item.Checked).Select(item => item.SubItems[0].Text));
+                    break;
+                #endregion
+            }
+
+            // An empty country or area code filter only triggers a prompt; the run continues
+            // whether or not the user opens the settings.
+            if (ei.PhoneMustHave.Trim().Length == 0)
+            {//equal to zero
+                if (MessageBox.Show( "You have not added(selected) phone filters like country code or area code to optimize your search results. To get best results please add country code and area codes" + Environment.NewLine + "Would you like to add these filters?", "Configurations", 
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Information)== DialogResult.Yes)
+                {
+                    ei.SelectTab(1);
+                    ei.ShowDialog(); 
+                } 
+            }
+
+            // Read after the optional settings dialog, so any edits made there take effect for
+            // this run.
+            ey = ei.PhoneMinLen;
+            ez = ei.PhoneMaxLen;
+            fi = ei.PhoneFilterMatchSide;
+
+
+			//Validations
+			if(aj.SelectedIndex!=2 && uriList.Count==0){MessageBox.Show("URL List is empty."); return;}
+            // Anchored pattern that accepts a string with at least ey digits anywhere, ignoring
+            // separators. Example: with ey = 7 the quantifier is {7,}, so "555-1234" matches
+            // (seven digits) while "555-123" does not. No upper bound is placed here, so ez must
+            // be applied elsewhere.
+            ah = "^\\D*(?:\\d\\D*){" + ey + ",}$";
+
+            if(!ap.Visible)
+                SwitchingEmailFile();
+			
+			
+			#region AdevancedOmittedEmails
+            if (ei.OmitPhoneContainging != null)
+			{
+                // Tabs and line breaks become spaces, so omit patterns may be split by any
+                // whitespace. Patterns are lower-cased, so matching against them is expected to be
+                // case-insensitive.
+                string omitEmailsStringList =  System.Text.RegularExpressions.Regex.Replace(ei.OmitPhoneContainging, @"\t|\n|\r", " ");
+				string[] _AdvancedOmittes = omitEmailsStringList.Split(' ');
+				B20AA =  new List<string>();
+                foreach (string oItem in _AdvancedOmittes.Select(item => item.Trim()).Where(item => !string.IsNullOrEmpty(item)))
+				{
+                    // B20AA is rebuilt on each run, which means old patterns do not carry over.
+                    B20AA.Add(oItem.ToLower());
+				}
+			}
+			#endregion
+			#region ParseProgrammerRegEx
+			if(ei.ProgammerRegExTxt!=null)
+			{
+				string pieces = System.Text.RegularExpressions.Regex.Replace( ei.ProgammerRegExTxt, @"\t|\n|\r", "\r");
+				string[]regexList= pieces.Split('\r');
+                // ff is only cleared if it is non-null, but the Add below assumes it is non-null.
+                if (ff != null)
+				{
+                    if (ff.Any())
+						ff.Clear();
+				}
+
+                foreach (string sItem in regexList.Select(item => item.Trim()).Where(item => !item.Equals("")))
+				{
+                    ff.Add(sItem);
+				}
+			}
+            // The lists are replaced only when non-empty, so an empty settings list leaves the
+            // previous run's tags in place.
+            if (ei.UserTagsList.Count > 0)
+            {
+                _UserTagsList = ei.UserTagsList;
+            }
+            if (ei.UserTagsDomainList.Count > 0)
+            {
+                fg = ei.UserTagsDomainList;
+            }
+			#endregion
+			#region ParseDomainRegEx
+                string domainRegex = System.Text.RegularExpressions.Regex.Replace(ei.RegExTxt, @"\t|\n|\r", "\r");
+				string[]dmList= domainRegex.Split('\r');
+                if (fc != null)
+				{
+                    if (fc.Any())
+                        fc.Clear();
+				}
+
+                // Domain regex lines are not trimmed, unlike the programmer regex lines, so
+                // surrounding spaces stay part of the pattern.
+                foreach (string dm in dmList.Where(item => !item.Equals("")))
+				{
+                    fc.Add(dm);
+				}
+			#endregion
+
+
+            #region phoneFilter
+
+            // Spaces also split here, so each whitespace-separated token becomes a separate
+            // must-have filter.
+            string[] tmpAdvData = System.Text.RegularExpressions.Regex.Replace(ei.PhoneMustHave, @"\t|\n|\r| ", "\r").Split('\r');
+            if (fe != null)
+                if (fe.Any())
+                    fe.Clear();
+
+            foreach (string advfilterEItem in tmpAdvData.Where(item => !item.Equals("")))
+            {
+                fe.Add(advfilterEItem.Trim());
+            }
+
+            #endregion
+
+
+            er = true;
+
+            if (ei.ChkClearLogs)
+            {
+                // A failure to clear the log, such as a locked file, is ignored so that it cannot
+                // stop the run.
+                try
+                {
+                    System.IO.File.WriteAllText("log.txt", string.Empty);
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+			// Tab 2 runs startchkTest instead of the crawler and skips the resume logic.
+			if(aj.SelectedIndex ==2)
+			{
+				ev = true;
+                er = true;
+				en = new System.Threading.Thread(new System.Threading.ThreadStart(startchkTest));
+				en.Start();
+			}
+			else
+			{				
+                // Status and lists are reset before ConfigureCrawlerSettings, and the worker
+                // starts only after the history is seeded.
+                ResetStatus();
+                ResetLists();
+				#region FeilInit
+                ek = ConfigureCrawlerSettings(isSearchEngineEmailCrawling);
+				ev = false;
+
+                int itab = aj.SelectedIndex;
+                
+                if (cw.Checked)
+                {
+                    object removedValue;
+                    foreach (string uri in uriList.Where(item => !string.IsNullOrEmpty(item)))
+                    {
+                        // Drops each start URI from the visited map so it is fetched again when
+                        // resuming; a URI not in the map is ignored.
+                        fp.TryRemove(uri, out removedValue);
+                    }
+
+                    // Queue reuse depends on which tab started the previous run (fs). Switching
+                    // tabs only keeps the queue if the user agrees below.
+                    if (fs == itab)
+                    {
+                        switch (itab)
+                        {
+                            case 0:
+                                // For the search-engine tab the question is asked only when the
+                                // joined keyword string differs from the last run. Keeping the
+                                // same keywords keeps the queue without asking.
+                                if (fq != currentGoogleSearchKey && fo != null && fo.Count > 0)
+                                {
+                                    if (MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                                    {
+                                        fo = null;
+                                    }
+                                    // Recorded even when the user declines, so the same keywords
+                                    // will not prompt again.
+                                    fq = currentGoogleSearchKey;
+                                }
+                                break;
+                            case 1:
+                            case 3:
+                                switch (fh)
+                                {
+                                    case 1:
+                                        if (fo != null && fo.Count > 0 && MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                                        {
+                                            //ignore the continue
+                                        }
+                                        else
+                                        {
+                                            fo = null;
+                                        }
+                                        break;
+                                    case 2:
+                                        if (fo != null && fo.Count > 0 && MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                                        {
+                                            //ignore the continue
+                                        }
+                                        else
+                                        {
+                                            fo = null;
+                                        }
+                                        break;
+                                    // Mode 3 always discards the old queue without asking.
+                                    case 3:
+                                        fo = null;
+                                        break;
+                                }
+
+                                break;
+                        }
+
+                    }
+                    else
+                    {
+                        if (fo != null && fo.Count > 0 && MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                        {
+                            fo = null;
+                        }
+                    }
+
+                    // The operators group as (fo non-empty) || (fp non-null && non-empty), so
+                    // history is passed when either part holds.
+                    if ((fo != null && fo.Count > 0) || fp!=null && fp.Count>0)
+                    {
+                        // Seeds the crawler with the kept queue fo and the visited map fp, so this
+                        // step must run after the TryRemove loop above; otherwise the start URIs
+                        // would still count as visited.
+                        ek.PreviousCrawledPagesHistory(fo, fp);   
+                    }
+                }
+
+
+                // itab is captured before the thread starts, so later tab changes do not affect
+                // DoWork.
+                en = new System.Threading.Thread(delegate()
+                {
+            	    DoWork(uriList, isSearchEngineEmailCrawling, ek,itab);
+                });			
+                en.Start();
+                // Recorded after the worker starts, so the next click compares against this run's
+                // tab.
+                fs = aj.SelectedIndex;
+
+                #endregion
+
+			}
+
+            // The status thread starts for both branches.
+            eo = new System.Threading.Thread(new System.Threading.ThreadStart(updatestatus));
+            eo.Start();
+            
+            // Inputs stay disabled while the worker runs, so the filters parsed above cannot be
+            // changed mid-run.
+            foreach (System.Windows.Forms.Control c in aj.Controls)
+                c.Enabled=false;
+            foreach (System.Windows.Forms.Control c in cv.Controls)
+                c.Enabled = false;
+            #region KeywordGroupBox
+            SwitchingMode(false);
+            #endregion
+        }
+
+        #endregion
+
+    }
+}

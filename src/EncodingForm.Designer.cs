@@ -1,0 +1,68 @@
+using System.ComponentModel;
+using System.Text;
+using System.Windows.Forms;
+
+public partial class EncodingForm : Form
+{
+    private IContainer components = null;
+
+    private CheckBox checkBox1;
+
+    private CheckBox checkBox2;
+
+    private CheckBox checkBox3;
+
+    private GroupBox groupBox1;
+
+    private Button button1;
+
+    private Button button2;
+
+    private Panel panel1;
+
+    private CheckBox checkBox4;
+
+    private CheckBox checkBox5;
+
+    private CheckBox checkBox6;
+
+    public bool showAll;
+
+    public bool showDetails;
+
+    public bool autoSelect;
+
+    public bool detectBom;
+
+    public bool strictMode;
+
+    public bool keepOpen;
+
+    /// <summary>
+    /// Конструктор формы.
+    /// </summary>
+    public EncodingForm()
+    {
+        this.InitializeComponent();
+        EncodingInfo[] encodings = Encoding.GetEncodings();
+        for (int i = 0; i < encodings.Length; i++)
+        {
+            EncodingInfo info = encodings[i];
+            info.GetEncoding();
+        }
+    }
+
+    /// <summary>
+    /// Удаляет все ресурсы, которые используются.
+    /// </summary>
+    /// <param name="disposing">true, если управляемый ресурс должен быть удален; иначе false.</param>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (this.components != null))
+        {
+            this.components.Dispose();
+        }
+
+        base.Dispose(disposing);
+    }
+}
