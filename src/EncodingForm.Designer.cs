@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 
-public partial class EncodingForm : Form
+public partial class SaveOptions : Form
 {
     private IContainer components = null;
 
@@ -26,22 +26,22 @@ public partial class EncodingForm : Form
 
     private CheckBox checkBox6;
 
-    public bool showAll;
+    public bool Phone;
 
-    public bool showDetails;
+    public bool name;
 
-    public bool autoSelect;
+    public bool title;
 
-    public bool detectBom;
+    public bool website;
 
-    public bool strictMode;
+    public bool serial;
 
-    public bool keepOpen;
+    public bool isUnicdoe;
 
     /// <summary>
     /// Конструктор формы.
     /// </summary>
-    public EncodingForm()
+    public SaveOptions()
     {
         this.InitializeComponent();
         EncodingInfo[] encodings = Encoding.GetEncodings();

@@ -69,11 +69,11 @@ namespace BelmeRix
             {
                 this.fj.Clear();
             }
-            if (this.ei.SkipUrlParsing != null)
+            if (this.m_Settings.SkipUrlParsing != null)
             {
                 // Tabs, line feeds and carriage returns all become one separator, so "a\r\nb"
                 // splits into "a", "", "b"; the empty piece is dropped by the filter below.
-                string str4 = Regex.Replace(this.ei.SkipUrlParsing.ToLower(), @"\t|\n|\r", "\r");
+                string str4 = Regex.Replace(this.m_Settings.SkipUrlParsing.ToLower(), @"\t|\n|\r", "\r");
                 char[] separator = new char[] { '\r' };
                 string[] source = str4.Split(separator);
                 if ((this.fd != null) && this.fd.Any<string>())
@@ -94,9 +94,9 @@ namespace BelmeRix
             {
                 this.fk.Clear();
             }
-            if (this.ei.TextBoxParsePageonlyHaving != null)
+            if (this.m_Settings.TextBoxParsePageonlyHaving != null)
             {
-                string str5 = Regex.Replace(this.ei.TextBoxParsePageonlyHaving.ToLower(), @"\t|\n|\r", "\r");
+                string str5 = Regex.Replace(this.m_Settings.TextBoxParsePageonlyHaving.ToLower(), @"\t|\n|\r", "\r");
                 char[] chArray2 = new char[] { '\r' };
                 string[] strArray2 = str5.Split(chArray2);
                 List<string> list4 = (from x in strArray2.Select<string, string>(x => x.Trim())
@@ -106,9 +106,9 @@ namespace BelmeRix
                 // elsewhere can stand for "no page-text restriction".
                 this.fk = list4.Any<string>() ? list4 : null;
             }
-            if (this.ei.OnlyParseUrlHaving != null)
+            if (this.m_Settings.OnlyParseUrlHaving != null)
             {
-                string str6 = Regex.Replace(this.ei.OnlyParseUrlHaving.ToLower(), @"\t|\n|\r", "\r");
+                string str6 = Regex.Replace(this.m_Settings.OnlyParseUrlHaving.ToLower(), @"\t|\n|\r", "\r");
                 char[] chArray3 = new char[] { '\r' };
                 string[] strArray3 = str6.Split(chArray3);
                 List<string> list5 = (from x in strArray3.Select<string, string>(x => x.Trim())
@@ -123,12 +123,12 @@ namespace BelmeRix
             // Handlers are added on every run without being removed. If ek is reused across runs,
             // each event fires once per earlier run.
             this.ek.PageCrawlStartingAsync += new EventHandler<PageCrawlStartingArgs>(OnPageCrawlStarting);
-            this.ek.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(ig);
-            this.ek.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(ii);
-            this.ek.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(ih);
-            this.ek.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(ij);
+            this.ek.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(PageCrawler);
+            this.ek.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(DisallowedPages);
+            this.ek.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(DisallowedLink);
+            this.ek.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(PagesCrawlHistory);
             this.ek.ESearchComplete += new EventHandler<SearchComplete>(OnSearchComplete);
-            this.ek.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(ik);
+            this.ek.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(FallenLink);
             // Crawl blocks until the crawl ends, so the stop and finish steps below run only
             // afterwards, on this worker thread.
             this.ek.Crawl(uri);
@@ -157,7 +157,7 @@ namespace BelmeRix
                 // crawl thread, not the UI thread.
                 this.ap.Invoke(new MethodInvoker(() =>
                 {
-                    this.hg();
+                    this.ToggleButtonsPanel();
                     foreach (Control control in this.aj.Controls)
                     {
                         control.Enabled = true;
@@ -168,15 +168,15 @@ namespace BelmeRix
                     }
                     this.SetCrawlButtons(true);
                 }));
-                if (this.fu != null)
+                if (this.swLogProcessed != null)
                 {
-                    this.fu.Close();
-                    this.fu = null;
+                    this.swLogProcessed.Close();
+                    this.swLogProcessed = null;
                 }
-                if (this.B50AA != null)
+                if (this.swDataStrm != null)
                 {
-                    this.B50AA.Close();
-                    this.B50AA = null;
+                    this.swDataStrm.Close();
+                    this.swDataStrm = null;
                 }
             }
             catch (Exception)
@@ -225,7 +225,7 @@ namespace BelmeRix
                     {
                         this.ef.Visible = false;
                     }));
-                    this.hg();
+                    this.ToggleButtonsPanel();
                     break;
                 }
             }
@@ -259,16 +259,16 @@ namespace BelmeRix
             this.SetCrawlButtons(true);
             try
             {
-                if (this.fu != null)
+                if (this.swLogProcessed != null)
                 {
-                    this.fu.Close();
-                    this.fu = null;
-                    // B50AA is closed only when fu was also open, unlike FinishCrawl, which closes
+                    this.swLogProcessed.Close();
+                    this.swLogProcessed = null;
+                    // swDataStrm is closed only when swLogProcessed was also open, unlike FinishCrawl, which closes
                     // each one independently.
-                    if (this.B50AA != null)
+                    if (this.swDataStrm != null)
                     {
-                        this.B50AA.Close();
-                        this.B50AA = null;
+                        this.swDataStrm.Close();
+                        this.swDataStrm = null;
                     }
                 }
             }
@@ -287,7 +287,7 @@ namespace BelmeRix
                     // UI thread is not blocked.
                     if (this.ev)
                     {
-                        this.hg();
+                        this.ToggleButtonsPanel();
                         this.StopCrawl();
                     }
                     else
@@ -336,6 +336,66 @@ namespace BelmeRix
                 this.eu = true;
                 this.ar.Image = Resources.resume;
             }
+        }
+        /// <summary>
+        /// After a stop the Pause button shows "Pause" again, whether or not it had been clicked.
+        /// </summary>
+        private void PauseShowAfterPauseBeenClicked()
+        {
+            this.eu = false;
+            this.ar.Invoke(new MethodInvoker(() =>
+            {
+                this.ar.Text = "    Pause";
+                this.ar.Image = Resources.pause;
+            }));
+        }
+        /// <summary>
+        /// The end-of-crawl saves; each one returns at once unless auto-save is on (and the grid
+        /// save only in a registered copy).
+        /// </summary>
+        private void kc()
+        {
+            this.AutoSaveGrid();
+            this.ap.Invoke(new MethodInvoker(this.SaveSearchSettings));
+        }
+        private void PopulatePreferences()
+        {
+            this.m_Settings.LoadSettings();
+        }
+        private void ResetStatus()
+        {
+            this.ga = false;
+            this.av.Text = "";
+            this.au.Text = "Time Elapse: 00:00:00";
+        }
+        private void ResetLists()
+        {
+            this.m_lstPhones.Clear();
+            this.m_lstNames.Clear();
+            this.m_lstTitles.Clear();
+            this.m_lstSites.Clear();
+        }
+        private void AddUrlToConcurrentDomains(string url)
+        {
+            Uri uri;
+            if (Uri.TryCreate(url, UriKind.Absolute, out uri))
+            {
+                this.et.TryAdd(uri.Host, null);
+            }
+        }
+        /// <summary>
+        /// The page's text as HtmlAgilityPack reads it, without script and style blocks; the text of
+        /// neighbouring elements runs together.
+        /// </summary>
+        private string HtmlAgilityPackUtil(string html)
+        {
+            HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
+            document.LoadHtml(html);
+            foreach (HtmlAgilityPack.HtmlNode node in document.DocumentNode.Descendants().Where(n => n.Name == "script" || n.Name == "style").ToList())
+            {
+                node.Remove();
+            }
+            return HttpUtility.HtmlDecode(document.DocumentNode.InnerText);
         }
         private static IWebCrawler CreateCrawler()
         {
@@ -465,7 +525,7 @@ namespace BelmeRix
             string str = "";
             try
             {
-                if (!this.ei.AllowForwardSearch)
+                if (!this.m_Settings.AllowForwardSearch)
                 {
                     string str2 = this.GetTextUpTo(html, marker, ref position);
                     // Backward search looks only at text before the phone marker and ignores
@@ -487,9 +547,9 @@ namespace BelmeRix
                                         str = HttpUtility.HtmlDecode(str);
                                         str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
                                         //Store user preferneces that add all numbers.
-                                        this.fa = this.ei.SameUserAllNumberList[num];
+                                        this.fa = this.m_Settings.SameUserAllNumberList[num];
                                         //Store user preferences that add previous name if not found on same page.
-                                        this.B30AA = this.ei.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        this.B30AA = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
                                         break;
                                     }
                                 }
@@ -501,7 +561,7 @@ namespace BelmeRix
                         }
                     }
                 }
-                else if (this.ei.AllowForwardSearch)
+                else if (this.m_Settings.AllowForwardSearch)
                 {
                     // Forward search takes the text after the marker. If the marker is missing,
                     // IndexOf returns -1 and the slice starts at marker.Length - 1.
@@ -521,8 +581,8 @@ namespace BelmeRix
                                     {
                                         str = HttpUtility.HtmlDecode(str);
                                         str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
-                                        this.fa = this.ei.SameUserAllNumberList[num];
-                                        this.B30AA = this.ei.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        this.fa = this.m_Settings.SameUserAllNumberList[num];
+                                        this.B30AA = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
                                         // position moves forward to where the found name occurs,
                                         // so a later search on the same page does not match the
                                         // same name again.

@@ -30,9 +30,9 @@ namespace BelmeRix
             Uri res;
             try
             {
-                // The first two checks end the scan early: a nonzero state from _inactivate(0), or
+                // The first two checks end the scan early: a nonzero state from CheckLockedTrail(0), or
                 // the ex flag, which is set once the result limit has been reached further down.
-                if (_inactivate(0))
+                if (CheckLockedTrail(0))
                 {
                     return;
                 }
@@ -111,34 +111,47 @@ namespace BelmeRix
 
                 formatedHtml = HtmlAgilityPackUtil(formatedHtml);
 
-                MatchCollection mc = Regex.Matches(formatedHtml, bl);
+                MatchCollection mc = Regex.Matches(formatedHtml, m_sPhoneCharsRegEx);
                 string username = "";
                 int startIndex = 0;
+                string nameHtml = CleanHtmlForName(rawContent);
                 fa = false;
                 B30AA = false;
                 for (i = 0; i < mc.Count; i++)
                 {
+                    // The user name from the saved tags for this host: once one is found with "same
+                    // name for all numbers" it is kept; otherwise a miss keeps the previous name only
+                    // when that is allowed. Local files (no url) have no host.
+                    if (!fa && url != "")
+                    {
+                        string name = FindUserName(nameHtml, url, mc[i].Groups[0].Value.Trim(), ref startIndex);
+                        if (name != "" || !B30AA)
+                        {
+                            username = name;
+                        }
+                    }
+
                     // Keep only digits and the separators + . space , - so the counts below
                     // measure separators, not letters or brackets.
                     string phone = Regex.Replace(mc[i].Groups[0].Value.ToLower().Trim(), @"[^0-9+. ,-]", "");
 
                     // A candidate with more dashes, dots, spaces or commas than the search options
                     // allow is discarded outright, before the digit count is looked at.
-                    if (Regex.Matches(phone, @"[-]").Count <= ei.Dashes &&
-                        Regex.Matches(phone, @"[.]").Count <= ei.Dots &&
-                        Regex.Matches(phone, @"[ ]").Count <= ei.Spaces &&
-                        Regex.Matches(phone, @",").Count <= ei.Commas)
+                    if (Regex.Matches(phone, @"[-]").Count <= m_Settings.Dashes &&
+                        Regex.Matches(phone, @"[.]").Count <= m_Settings.Dots &&
+                        Regex.Matches(phone, @"[ ]").Count <= m_Settings.Spaces &&
+                        Regex.Matches(phone, @",").Count <= m_Settings.Commas)
                     {
                         var letterCount = phone.Count(char.IsDigit);
                         // Too few digits, or more than 15, means the match was not one number.
                         // More than 15 usually means several numbers were run together; those are
                         // split up below. Too few digits falls through and is dropped.
-                        if (letterCount < ey || letterCount > 15)
+                        if (letterCount < m_iMinPhoneLength || letterCount > 15)
                         {
                             if (letterCount > 15)
                             {
                                 // Re-scan the raw match for smaller number-shaped runs. Each run
-                                // is then judged against the ey..ez digit range instead of the
+                                // is then judged against the m_iMinPhoneLength..ez digit range instead of the
                                 // fixed 15.
                                 MatchCollection more = Regex.Matches(mc[i].Groups[0].Value.ToLower().Trim(),
                                     @"([+(]?\d{0,2}[)]?)([-/.\s]?\d+)+");
@@ -146,7 +159,7 @@ namespace BelmeRix
                                 {
                                     phone = Regex.Replace(more[j].Groups[0].Value.ToLower().Trim(), @"[^0-9., +-]", "");
                                     letterCount = phone.Count(char.IsDigit);
-                                    if (letterCount < ey || letterCount > ez)
+                                    if (letterCount < m_iMinPhoneLength || letterCount > m_iMaxPhoneLength)
                                     {
                                         // A run still out of range is split only when exactly one
                                         // kind of separator occurs exactly once. Dash is tried
@@ -176,11 +189,11 @@ namespace BelmeRix
                                         }
 
                                         // Parts containing any do-not-call entry are dropped,
-                                        // matched case-insensitively. Parts that fail the ah
+                                        // matched case-insensitively. Parts that fail the m_sPhoneRegEx
                                         // pattern are dropped as well.
                                         var splitPhones = phone.Split(separator)
                                             .Where(splitPhone => B20AA == null || !B20AA.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
-                                            .Where(splitPhone => Regex.Match(splitPhone, ah).Success);
+                                            .Where(splitPhone => Regex.Match(splitPhone, m_sPhoneRegEx).Success);
 
                                         foreach (string splitPhone in splitPhones)
                                         {
@@ -230,12 +243,12 @@ namespace BelmeRix
                                             // shared es dictionary keeps this atomic across
                                             // crawler threads. The row is added on the grid's UI
                                             // thread.
-                                            if (splitPhone.Count(char.IsDigit) <= ez &&
+                                            if (splitPhone.Count(char.IsDigit) <= m_iMaxPhoneLength &&
                                                 es.TryAdd(Regex.Replace(splitPhone, @"[^0-9]", ""), null))
                                             {
                                                 B10AA.Invoke(new MethodInvoker(delegate
                                                 {
-                                                    B10AA.Rows.Add(pageTitle, splitPhone, pageUrl, username);
+                                                    B10AA.Rows.Add(splitPhone, username, pageTitle, pageUrl);
                                                     B30AA = true;
                                                 }));
                                             }
@@ -250,7 +263,7 @@ namespace BelmeRix
                                             continue;
                                         }
 
-                                        if (Regex.Match(more[j].Groups[0].Value, ah).Success)
+                                        if (Regex.Match(more[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                         {
                                             if (fc.Count > 0 && !Regex.Match(phone, @"([+(]?\d{0,2}[)]?)").Success)
                                             {
@@ -287,12 +300,12 @@ namespace BelmeRix
                                             }
 
                                             int letterCount_NUMBER = phone.Count(char.IsDigit);
-                                            if (letterCount_NUMBER <= ez &&
+                                            if (letterCount_NUMBER <= m_iMaxPhoneLength &&
                                                es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
                                             {
                                                 B10AA.Invoke(new MethodInvoker(delegate
                                                 {
-                                                    B10AA.Rows.Add(pageTitle, phone, pageUrl, username);
+                                                    B10AA.Rows.Add(phone, username, pageTitle, pageUrl);
                                                     B30AA = true;
                                                 }));
                                             }
@@ -307,7 +320,7 @@ namespace BelmeRix
                             {
                                 continue;
                             }
-                            if (Regex.Match(mc[i].Groups[0].Value, ah).Success)
+                            if (Regex.Match(mc[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
                                 if (fc.Count > 0 && !Regex.Match(phone, @"([+(]?\d{0,2}[)]?)").Success)
                                 {
@@ -346,12 +359,12 @@ namespace BelmeRix
                                 // Unlike the other two add paths, this one also needs
                                 // InvokeRequired. A call made on the UI thread therefore records
                                 // nothing, and the number is not entered into es either.
-                                if (phoneDigits <= ez && B10AA.InvokeRequired &&
+                                if (phoneDigits <= m_iMaxPhoneLength && B10AA.InvokeRequired &&
                                     es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
                                 {
                                     B10AA.Invoke(new MethodInvoker(delegate
                                     {
-                                        B10AA.Rows.Add(pageTitle, phone, pageUrl, username);
+                                        B10AA.Rows.Add(phone, username, pageTitle, pageUrl);
                                         B30AA = true;
                                     }));
                                 }
@@ -404,8 +417,8 @@ namespace BelmeRix
                 }
 
                 // The result limit applies only while ao differs from bj and the grid holds more
-                // than CDAA0 rows.
-                if (B10AA.RowCount <= CDAA0)
+                // than m_iMaxUnregisteredPhones rows.
+                if (B10AA.RowCount <= m_iMaxUnregisteredPhones)
                 {
                     return;
                 }
@@ -420,9 +433,9 @@ namespace BelmeRix
                     }
 
                     ex = true;
-                    SetWaitingState();
+                    CheckForStop();
                     fy = false;
-                    MessageBox.Show(BDAAA, "Web Phone Extactor ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(m_sRegistrationMsg, "Web Phone Extactor ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // Only an Activate result of 1 unlocks the limit: ao becomes bj, the limit
                     // controls are hidden, and cc starts if it is idle.
                     if (C30A0.Activate() != 1)
@@ -449,10 +462,10 @@ namespace BelmeRix
         private static void PageCrawler(object sender, PageCrawlCompletedArgs e)
         {
 
-            // Extract first, then record the address in fp. FallenLink treats addresses in fp as
+            // Extract first, then record the address in dictCrawledPages. FallenLink treats addresses in dictCrawledPages as
             // done and never re-queues them.
             eh.DemoCrawler(e.CrawledPage.RawContent, e.CrawledPage.Uri.ToString());
-            fp.TryAdd(e.CrawledPage.Uri.AbsoluteUri, null);
+            dictCrawledPages.TryAdd(e.CrawledPage.Uri.AbsoluteUri, null);
 
         }
 
@@ -469,7 +482,7 @@ namespace BelmeRix
 
             // Keep the crawler's pending queue, so that FallenLink can push pages back into it
             // when the crawl stops.
-            fo = e._pagesToCrawl;
+            qPageTocrawl = e._pagesToCrawl;
 
         }
         private static void FallenLink(object sender, MyBackupLinksOnStopArg e)
@@ -477,16 +490,16 @@ namespace BelmeRix
             try
             {
 
-                if (fp.ContainsKey(e.page.Uri.AbsoluteUri))
+                if (dictCrawledPages.ContainsKey(e.page.Uri.AbsoluteUri))
                 {
                     return;
                 }
                 // Contains on the queue compares by reference unless the page type overrides
                 // equality. The same page can therefore be queued twice when it arrives as another
                 // instance.
-                if (!fo.Contains(e.page))
+                if (!qPageTocrawl.Contains(e.page))
                 {
-                    fo.Enqueue(e.page);
+                    qPageTocrawl.Enqueue(e.page);
                 }
 
             }
@@ -502,20 +515,20 @@ namespace BelmeRix
 
             
             // The last session is restored only when ao equals bj, auto-save is on, and "load last
-            // search and data" is set. The data loads on its own thread while LoadSession runs
+            // search and data" is set. The data loads on its own thread while LoadSearchSettings runs
             // here.
             if (ao != bj)
             {
                 return;
             }
 
-            if (!ei.AutoSave || ei.bLoadLastSearchAndData == false)
+            if (!m_Settings.AutoSave || m_Settings.bLoadLastSearchAndData == false)
             {
                 return;
             }
 
-            new Thread(LastSearchedData).Start();
-            LoadSession();
+            new Thread(LoadAutoSaveData).Start();
+            LoadSearchSettings();
 
 
         }
@@ -531,8 +544,8 @@ namespace BelmeRix
             bc.Columns[0].Width = bc.Width / 2 - 5;
             bc.Columns[1].Width = bc.Width / 2 - 15;
             cb.Columns[0].Width = cb.Width - 25;
-            cu.Columns[0].Width = cu.Width - 25;
-            bd.Columns[0].Width = bd.Width - 25;
+            listViewKeywords.Columns[0].Width = listViewKeywords.Width - 25;
+            listViewWebSites.Columns[0].Width = listViewWebSites.Width - 25;
             bg.Columns[0].Width = bg.Width - 25;
             bk.Visible = at.Width >= 850;
         }
@@ -581,10 +594,10 @@ namespace BelmeRix
                 return;
             }
 
-            for (int i = cu.Items.Count - 1; i >= 0; i--)
+            for (int i = listViewKeywords.Items.Count - 1; i >= 0; i--)
             {
-                ListViewItem item = cu.Items[i];
-                cu.Items.Remove(item);
+                ListViewItem item = listViewKeywords.Items[i];
+                listViewKeywords.Items.Remove(item);
             }
         }
 
@@ -764,9 +777,9 @@ namespace BelmeRix
             // each file, and a declined activation stops the loop for all remaining files.
             for (int i = bg.Items.Count - 1; i >= 0; i--)
             {
-                if (ao != bj && B10AA.RowCount >= CDAA0)
+                if (ao != bj && B10AA.RowCount >= m_iMaxUnregisteredPhones)
                 {
-                    MessageBox.Show(BDAAA);
+                    MessageBox.Show(m_sRegistrationMsg);
                     if (C30A0.Activate() != 1)
                     {
                         break;
@@ -808,7 +821,7 @@ namespace BelmeRix
                             if (lineCount++ > 1000)
                             {
                                 content = content + line + Environment.NewLine;
-                                ExtractPhonesFromText(content, "");
+                                CrawlerPhoneParserwebpage_PageCrawlCompleted(content, "");
                                 content = "";
                                 lineCount = 0;
                             }
@@ -820,19 +833,19 @@ namespace BelmeRix
 
                         if (content.Length > 0)
                         {
-                            ExtractPhonesFromText(content, "");
+                            CrawlerPhoneParserwebpage_PageCrawlCompleted(content, "");
                         }
                     }
                     else
                     {
                         // HTML files are read whole and passed with an empty url, so the
                         // excluded-domain filter does not apply to them.
-                        ExtractPhonesFromHtml(File.ReadAllText(path), "");
+                        DemoCrawler(File.ReadAllText(path), "");
                     }
                 }
             }
 
-            eh.FilesProcessingCompleted();
+            eh.FinishCrawl();
         }
         #endregion
 

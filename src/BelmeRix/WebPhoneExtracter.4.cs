@@ -32,7 +32,7 @@ namespace BelmeRix
                 if (ex) { return; }
                 if (!er) { return; }
                 if (pageUrl != "" && fd.Any(url => pageUrl.Contains(url))) { return; }
-                MatchCollection EmailMatches = Regex.Matches(content, bl);
+                MatchCollection EmailMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
                 fa = false;
                 B30AA = false;
                 for (int i = 0; i < EmailMatches.Count; i++)
@@ -40,17 +40,17 @@ namespace BelmeRix
                     var number = Regex.Replace(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
                     @"[^0-9+-]", "");
 
-                    if (Regex.Matches(number, @"[-]").Count <= ei.Dashes && Regex.Matches(number, @"[.]").Count <= ei.Dots && Regex.Matches(number, @"[ ]").Count <= ei.Spaces && Regex.Matches(number, @",").Count <= ei.Commas)
+                    if (Regex.Matches(number, @"[-]").Count <= m_Settings.Dashes && Regex.Matches(number, @"[.]").Count <= m_Settings.Dots && Regex.Matches(number, @"[ ]").Count <= m_Settings.Spaces && Regex.Matches(number, @",").Count <= m_Settings.Commas)
                     {
                         var count = number.Count(char.IsDigit);
-                        if (count >= ey && count <= 15)
+                        if (count >= m_iMinPhoneLength && count <= 15)
                         {
                             if (B20AA != null && B20AA.Any((test) => EmailMatches[i].Groups[0].Value.Contains(test)))
                             {
                                 continue;
                             }
 
-                            if (Regex.Match(EmailMatches[i].Groups[0].Value, ah).Success)
+                            if (Regex.Match(EmailMatches[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
 
                                 if (fc.Count > 0 && !Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success && !fc.Any((check) => number.Contains(check)))
@@ -86,7 +86,7 @@ namespace BelmeRix
                                     }
                                 }
 
-                                if (number.Count(char.IsDigit) <= ez)
+                                if (number.Count(char.IsDigit) <= m_iMaxPhoneLength)
                                 {
                                     if (B10AA.InvokeRequired)
                                     {
@@ -94,6 +94,7 @@ namespace BelmeRix
                                         {
                                             B10AA.Invoke(new MethodInvoker(() =>
                                             {
+                                                B10AA.Rows.Add(number, "", "", pageUrl);
                                             }));//if add fails it will be duplicate, don't add.
                                         }
                                     }
@@ -111,7 +112,7 @@ namespace BelmeRix
                 @"[^0-9+-]", "");
 
                                 count = number.Count(char.IsDigit);
-                                if (count >= ey && count <= 16)
+                                if (count >= m_iMinPhoneLength && count <= 16)
                                 {
 
                                     if (B20AA != null && B20AA.Any((test) => methePrice[j].Groups[0].Value.Contains(test)))
@@ -119,7 +120,7 @@ namespace BelmeRix
                                         continue;
                                     }
 
-                                    if (Regex.Match(methePrice[j].Groups[0].Value, ah).Success)
+                                    if (Regex.Match(methePrice[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                     {
 
                                         if (fc.Count > 0 && !Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success && !fc.Any((check) => number.Contains(check)))
@@ -155,7 +156,7 @@ namespace BelmeRix
                                             }
                                         }
 
-                                        if (number.Count(char.IsDigit) <= ez)
+                                        if (number.Count(char.IsDigit) <= m_iMaxPhoneLength)
                                         {
                                             if (B10AA.InvokeRequired)
                                             {
@@ -163,6 +164,7 @@ namespace BelmeRix
                                                 {
                                                     B10AA.Invoke(new MethodInvoker(() =>
                                                     {
+                                                        B10AA.Rows.Add(number, "", "", pageUrl);
                                                     }));//if add fails it will be duplicate, don't add.
                                                 }
                                             }
@@ -191,11 +193,11 @@ namespace BelmeRix
                 if (ao == bj) { return; }
 
 
-                if (B10AA.RowCount <= CDAA0) { return; }
+                if (B10AA.RowCount <= m_iMaxUnregisteredPhones) { return; }
                 ex = true;
                 CheckForStop();
 
-                MessageBox.Show(BDAAA);
+                MessageBox.Show(m_sRegistrationMsg);
                 if (C30A0.Activate() != 1) { return; }
 
 
@@ -221,7 +223,7 @@ namespace BelmeRix
 
             Regex emailRegex = new Regex(@"((https?|ftp|file)\://|www.)[A-Za-z0-9\.\-]+(/[A-Za-z0-9\?\&\=;\+!'\(\)\*\-\._~%]*)*", RegexOptions.IgnoreCase);
             var links = emailRegex.Matches(content);
-            MatchCollection EmailMatches = Regex.Matches(content, bl);
+            MatchCollection EmailMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
 
             for (var i = 0; i < links.Count; i++)
             {
@@ -327,10 +329,10 @@ namespace BelmeRix
 
         private void LblDeleteURL_Click(object sender, EventArgs e)
         {
-            for (int i = cu.SelectedItems.Count - 1; i >= 0; i--)
+            for (int i = listViewKeywords.SelectedItems.Count - 1; i >= 0; i--)
             {
-                ListViewItem lstItem = cu.SelectedItems[i];
-                cu.Items.Remove(lstItem);
+                ListViewItem lstItem = listViewKeywords.SelectedItems[i];
+                listViewKeywords.Items.Remove(lstItem);
             }
 
         }
@@ -346,7 +348,7 @@ namespace BelmeRix
                 ek.StopCrawler();
 
 
-                Thread workThread = new Thread(ManageWorkScenario);
+                Thread workThread = new Thread(WaitForSearchComplete);
                 workThread.Start();
             }
             else
@@ -504,7 +506,7 @@ namespace BelmeRix
 
         private void ToolStripButtonSettings_Click(object sender, EventArgs e)
         {
-            ei.ShowDialog();
+            m_Settings.ShowDialog();
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BelmeRix
 
 		private void EmailExtractorNowBtn_Click(object sender, System.EventArgs e) {
 
-            if (IsLicensed(0))
+            if (CheckLockedTrail(0))
             {
                 MessageBox.Show(this.Parent, "Your registration has been canceled due to refunding amount or any reason. Your software copy will not work properly." + System.Environment.NewLine + "Please contact support@vendor.example with your purchase information.", "Registeraton Cancelled");
                 return;
@@ -41,7 +41,7 @@ namespace BelmeRix
 				return;
 			}
 			
-			ei.LoadSettings();
+			m_Settings.LoadSettings();
 			
 			List<string> uriList = new List<string>();
 			bool isSearchEngineEmailCrawling = false;
@@ -52,7 +52,7 @@ namespace BelmeRix
 			{
 				#region TabBtn_SearchEngines
 				case 0:
-					if(cu.Items.Count<1){MessageBox.Show("Please add Keywords to search Phone Number."); return;}
+					if(listViewKeywords.Items.Count<1){MessageBox.Show("Please add Keywords to search Phone Number."); return;}
 
                     if (bc.CheckedItems.Count == 0) { MessageBox.Show("Please select one or more search engines from search engine list."); return; }
 					
@@ -62,48 +62,48 @@ namespace BelmeRix
 							// Bing, Ask, Mail and Rambler templates get only %search% and %page%;
 							// spaces become '+'. NUL characters are stripped from the finished
 							// URL.
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
 						}
 						else if(listItem.SubItems[0].Text.IndexOf("Google",StringComparison.OrdinalIgnoreCase)>= 0){
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("%linksnum%","10").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("%linksnum%","10").Replace("\0", string.Empty)));
                             
 
                         }
 						else if(listItem.SubItems[0].Text.IndexOf("Yahoo",StringComparison.OrdinalIgnoreCase)>= 0){
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("%linksnum%","10").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("%linksnum%","10").Replace("\0", string.Empty)));
 						}
 						else if(listItem.SubItems[0].Text.IndexOf("ASk",StringComparison.OrdinalIgnoreCase)>= 0){
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
 						}
                         else if (listItem.SubItems[0].Text.IndexOf("Baidu", StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             // Baidu keywords are trimmed but their inner spaces are left as they
                             // are.
-                            uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item => listItem.SubItems[2].Text.Replace("%search%", item.SubItems[0].Text.Trim()).Replace("%page%", "0").Replace("\0", string.Empty)));
+                            uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item => listItem.SubItems[2].Text.Replace("%search%", item.SubItems[0].Text.Trim()).Replace("%page%", "0").Replace("\0", string.Empty)));
                         }
 						else if(listItem.SubItems[0].Text.IndexOf("Mail",StringComparison.OrdinalIgnoreCase)>= 0){
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
 						}
 						else if(listItem.SubItems[0].Text.IndexOf("Yandex",StringComparison.OrdinalIgnoreCase)>= 0){
 							// Yandex encodes spaces as %20 instead of '+'.
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(" ", "%20")).Replace("%page%","0").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(" ", "%20")).Replace("%page%","0").Replace("\0", string.Empty)));
 						}
 						else if(listItem.SubItems[0].Text.IndexOf("Rambler",StringComparison.OrdinalIgnoreCase)>= 0){
-							uriList.AddRange(cu.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
+							uriList.AddRange(listViewKeywords.Items.Cast<ListViewItem>().Select(item=>listItem.SubItems[2].Text.Replace("%search%",item.SubItems[0].Text.Replace(' ','+')).Replace("%page%","0").Replace("\0", string.Empty)));
 						}
 					}
 					// Keys are joined with no separator, so "ab"+"c" and "a"+"bc" give the same
 					// key. The key is only used to detect changed keyword sets.
-					for (var i = 0; i < cu.Items.Count; i++)
+					for (var i = 0; i < listViewKeywords.Items.Count; i++)
 					{
-                        currentGoogleSearchKey += cu.Items[i].SubItems[0].Text;
+                        currentGoogleSearchKey += listViewKeywords.Items[i].SubItems[0].Text;
 					}
                     isSearchEngineEmailCrawling = true;
 				break;
 				#endregion
 				#region TabBtn_Sites_List
 				case 1:
-					uriList.AddRange(bd.Items.Cast<ListViewItem>().Select(item=>item.SubItems[0].Text));
+					uriList.AddRange(listViewWebSites.Items.Cast<ListViewItem>().Select(item=>item.SubItems[0].Text));
 					break;
 				#endregion
                 #region TabBtn_Sites_Crawlers_List
@@ -122,42 +122,42 @@ namespace BelmeRix
 
             // An empty country or area code filter only triggers a prompt; the run continues
             // whether or not the user opens the settings.
-            if (ei.PhoneMustHave.Trim().Length == 0)
+            if (m_Settings.PhoneMustHave.Trim().Length == 0)
             {//equal to zero
                 if (MessageBox.Show( "You have not added(selected) phone filters like country code or area code to optimize your search results. To get best results please add country code and area codes" + Environment.NewLine + "Would you like to add these filters?", "Configurations", 
                     MessageBoxButtons.YesNo, MessageBoxIcon.Information)== DialogResult.Yes)
                 {
-                    ei.SelectTab(1);
-                    ei.ShowDialog(); 
+                    m_Settings.SelectTab(1);
+                    m_Settings.ShowDialog(); 
                 } 
             }
 
             // Read after the optional settings dialog, so any edits made there take effect for
             // this run.
-            ey = ei.PhoneMinLen;
-            ez = ei.PhoneMaxLen;
-            fi = ei.PhoneFilterMatchSide;
+            m_iMinPhoneLength = m_Settings.PhoneMinLen;
+            m_iMaxPhoneLength = m_Settings.PhoneMaxLen;
+            fi = m_Settings.PhoneFilterMatchSide;
 
 
 			//Validations
 			if(aj.SelectedIndex!=2 && uriList.Count==0){MessageBox.Show("URL List is empty."); return;}
-            // Anchored pattern that accepts a string with at least ey digits anywhere, ignoring
-            // separators. Example: with ey = 7 the quantifier is {7,}, so "555-1234" matches
-            // (seven digits) while "555-123" does not. No upper bound is placed here, so ez must
+            // Anchored pattern that accepts a string with at least m_iMinPhoneLength digits anywhere, ignoring
+            // separators. Example: with m_iMinPhoneLength = 7 the quantifier is {7,}, so "555-1234" matches
+            // (seven digits) while "555-123" does not. No upper bound is placed here, so m_iMaxPhoneLength must
             // be applied elsewhere.
-            ah = "^\\D*(?:\\d\\D*){" + ey + ",}$";
+            m_sPhoneRegEx = "^\\D*(?:\\d\\D*){" + m_iMinPhoneLength + ",}$";
 
             if(!ap.Visible)
-                SwitchingEmailFile();
+                ToggleButtonsPanel();
 			
 			
 			#region AdevancedOmittedEmails
-            if (ei.OmitPhoneContainging != null)
+            if (m_Settings.OmitPhoneContainging != null)
 			{
                 // Tabs and line breaks become spaces, so omit patterns may be split by any
                 // whitespace. Patterns are lower-cased, so matching against them is expected to be
                 // case-insensitive.
-                string omitEmailsStringList =  System.Text.RegularExpressions.Regex.Replace(ei.OmitPhoneContainging, @"\t|\n|\r", " ");
+                string omitEmailsStringList =  System.Text.RegularExpressions.Regex.Replace(m_Settings.OmitPhoneContainging, @"\t|\n|\r", " ");
 				string[] _AdvancedOmittes = omitEmailsStringList.Split(' ');
 				B20AA =  new List<string>();
                 foreach (string oItem in _AdvancedOmittes.Select(item => item.Trim()).Where(item => !string.IsNullOrEmpty(item)))
@@ -168,9 +168,9 @@ namespace BelmeRix
 			}
 			#endregion
 			#region ParseProgrammerRegEx
-			if(ei.ProgammerRegExTxt!=null)
+			if(m_Settings.ProgammerRegExTxt!=null)
 			{
-				string pieces = System.Text.RegularExpressions.Regex.Replace( ei.ProgammerRegExTxt, @"\t|\n|\r", "\r");
+				string pieces = System.Text.RegularExpressions.Regex.Replace( m_Settings.ProgammerRegExTxt, @"\t|\n|\r", "\r");
 				string[]regexList= pieces.Split('\r');
                 // ff is only cleared if it is non-null, but the Add below assumes it is non-null.
                 if (ff != null)
@@ -186,17 +186,17 @@ namespace BelmeRix
 			}
             // The lists are replaced only when non-empty, so an empty settings list leaves the
             // previous run's tags in place.
-            if (ei.UserTagsList.Count > 0)
+            if (m_Settings.UserTagsList.Count > 0)
             {
-                _UserTagsList = ei.UserTagsList;
+                _UserTagsList = m_Settings.UserTagsList;
             }
-            if (ei.UserTagsDomainList.Count > 0)
+            if (m_Settings.UserTagsDomainList.Count > 0)
             {
-                fg = ei.UserTagsDomainList;
+                fg = m_Settings.UserTagsDomainList;
             }
 			#endregion
 			#region ParseDomainRegEx
-                string domainRegex = System.Text.RegularExpressions.Regex.Replace(ei.RegExTxt, @"\t|\n|\r", "\r");
+                string domainRegex = System.Text.RegularExpressions.Regex.Replace(m_Settings.RegExTxt, @"\t|\n|\r", "\r");
 				string[]dmList= domainRegex.Split('\r');
                 if (fc != null)
 				{
@@ -217,7 +217,7 @@ namespace BelmeRix
 
             // Spaces also split here, so each whitespace-separated token becomes a separate
             // must-have filter.
-            string[] tmpAdvData = System.Text.RegularExpressions.Regex.Replace(ei.PhoneMustHave, @"\t|\n|\r| ", "\r").Split('\r');
+            string[] tmpAdvData = System.Text.RegularExpressions.Regex.Replace(m_Settings.PhoneMustHave, @"\t|\n|\r| ", "\r").Split('\r');
             if (fe != null)
                 if (fe.Any())
                     fe.Clear();
@@ -232,7 +232,7 @@ namespace BelmeRix
 
             er = true;
 
-            if (ei.ChkClearLogs)
+            if (m_Settings.ChkClearLogs)
             {
                 // A failure to clear the log, such as a locked file, is ignored so that it cannot
                 // stop the run.
@@ -245,22 +245,22 @@ namespace BelmeRix
                 }
             }
 
-			// Tab 2 runs startchkTest instead of the crawler and skips the resume logic.
+			// Tab 2 runs ProcessFilesList instead of the crawler and skips the resume logic.
 			if(aj.SelectedIndex ==2)
 			{
 				ev = true;
                 er = true;
-				en = new System.Threading.Thread(new System.Threading.ThreadStart(startchkTest));
+				en = new System.Threading.Thread(new System.Threading.ThreadStart(ProcessFilesList));
 				en.Start();
 			}
 			else
 			{				
-                // Status and lists are reset before ConfigureCrawlerSettings, and the worker
+                // Status and lists are reset before GetCrawler, and the worker
                 // starts only after the history is seeded.
                 ResetStatus();
                 ResetLists();
 				#region FeilInit
-                ek = ConfigureCrawlerSettings(isSearchEngineEmailCrawling);
+                ek = GetCrawler(isSearchEngineEmailCrawling);
 				ev = false;
 
                 int itab = aj.SelectedIndex;
@@ -272,7 +272,7 @@ namespace BelmeRix
                     {
                         // Drops each start URI from the visited map so it is fetched again when
                         // resuming; a URI not in the map is ignored.
-                        fp.TryRemove(uri, out removedValue);
+                        dictCrawledPages.TryRemove(uri, out removedValue);
                     }
 
                     // Queue reuse depends on which tab started the previous run (fs). Switching
@@ -285,11 +285,11 @@ namespace BelmeRix
                                 // For the search-engine tab the question is asked only when the
                                 // joined keyword string differs from the last run. Keeping the
                                 // same keywords keeps the queue without asking.
-                                if (fq != currentGoogleSearchKey && fo != null && fo.Count > 0)
+                                if (fq != currentGoogleSearchKey && qPageTocrawl != null && qPageTocrawl.Count > 0)
                                 {
-                                    if (MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                                    if (MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                     {
-                                        fo = null;
+                                        qPageTocrawl = null;
                                     }
                                     // Recorded even when the user declines, so the same keywords
                                     // will not prompt again.
@@ -301,28 +301,28 @@ namespace BelmeRix
                                 switch (fh)
                                 {
                                     case 1:
-                                        if (fo != null && fo.Count > 0 && MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                                        if (qPageTocrawl != null && qPageTocrawl.Count > 0 && MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
                                         {
                                             //ignore the continue
                                         }
                                         else
                                         {
-                                            fo = null;
+                                            qPageTocrawl = null;
                                         }
                                         break;
                                     case 2:
-                                        if (fo != null && fo.Count > 0 && MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
+                                        if (qPageTocrawl != null && qPageTocrawl.Count > 0 && MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
                                         {
                                             //ignore the continue
                                         }
                                         else
                                         {
-                                            fo = null;
+                                            qPageTocrawl = null;
                                         }
                                         break;
                                     // Mode 3 always discards the old queue without asking.
                                     case 3:
-                                        fo = null;
+                                        qPageTocrawl = null;
                                         break;
                                 }
 
@@ -332,20 +332,20 @@ namespace BelmeRix
                     }
                     else
                     {
-                        if (fo != null && fo.Count > 0 && MessageBox.Show("In the last search there were " + fo.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                        if (qPageTocrawl != null && qPageTocrawl.Count > 0 && MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                         {
-                            fo = null;
+                            qPageTocrawl = null;
                         }
                     }
 
-                    // The operators group as (fo non-empty) || (fp non-null && non-empty), so
+                    // The operators group as (qPageTocrawl non-empty) || (dictCrawledPages non-null && non-empty), so
                     // history is passed when either part holds.
-                    if ((fo != null && fo.Count > 0) || fp!=null && fp.Count>0)
+                    if ((qPageTocrawl != null && qPageTocrawl.Count > 0) || dictCrawledPages!=null && dictCrawledPages.Count>0)
                     {
-                        // Seeds the crawler with the kept queue fo and the visited map fp, so this
+                        // Seeds the crawler with the kept queue qPageTocrawl and the visited map dictCrawledPages, so this
                         // step must run after the TryRemove loop above; otherwise the start URIs
                         // would still count as visited.
-                        ek.PreviousCrawledPagesHistory(fo, fp);   
+                        ek.PreviousCrawledPagesHistory(qPageTocrawl, dictCrawledPages);   
                     }
                 }
 
@@ -366,7 +366,7 @@ namespace BelmeRix
 			}
 
             // The status thread starts for both branches.
-            eo = new System.Threading.Thread(new System.Threading.ThreadStart(updatestatus));
+            eo = new System.Threading.Thread(new System.Threading.ThreadStart(ExtractData));
             eo.Start();
             
             // Inputs stay disabled while the worker runs, so the filters parsed above cannot be
@@ -376,7 +376,7 @@ namespace BelmeRix
             foreach (System.Windows.Forms.Control c in cv.Controls)
                 c.Enabled = false;
             #region KeywordGroupBox
-            SwitchingMode(false);
+            SetCrawlButtons(false);
             #endregion
         }
 

@@ -15,7 +15,7 @@ namespace BelmeRix
 	{
 		private void ExportPhones_Click(object sender, EventArgs e)
 		{
-			if (jf(0))
+			if (CheckLockedTrail(0))
 			{
 				MessageBox.Show(Parent, "Your registration has been canceled due to refunding amount or any reason. Your software copy will not work properly." + Environment.NewLine + "Please contact support@software.example with your purchase information.", "Registeraton Cancelled");
 				return;
@@ -35,9 +35,9 @@ namespace BelmeRix
 				CGAA0.Visible = false;
 				B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 			}
-			if (fb.ShowDialog() == DialogResult.OK)
+			if (m_SaveOptions.ShowDialog() == DialogResult.OK)
 			{
-				if (fb.Phone || fb.website || fb.serial)
+				if (m_SaveOptions.Phone || m_SaveOptions.website || m_SaveOptions.serial)
 				{
 					SaveFileDialog saveDialog = new SaveFileDialog();
 					saveDialog.Filter = "Save as Excel file(.xlsx)|*.xlsx | Save as csv file(.csv)|*.csv | Save as text file(.txt)|*.txt";
@@ -54,7 +54,7 @@ namespace BelmeRix
 					// .txt or .xlsx falls through to the CSV writer.
 					if (saveDialog.FileName.Trim().EndsWith(".txt"))
 					{
-						StreamWriter writer = (fb.isUnicdoe ? new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create), Encoding.UTF8) : new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create)));
+						StreamWriter writer = (m_SaveOptions.isUnicdoe ? new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create), Encoding.UTF8) : new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create)));
 						for (int i = 0; i < rowCount; i++)
 						{
 							// Rows count only when the name or title cell and the phone or website
@@ -63,7 +63,7 @@ namespace BelmeRix
 							if (B10AA.Rows[i].Cells[1].Value != null && ((!B10AA.Rows[i].Cells[1].Value.Equals("")) || (!B10AA.Rows[i].Cells[2].Value.Equals(""))) && B10AA.Rows[i].Cells[0].Value != null && ((!B10AA.Rows[i].Cells[0].Value.Equals("")) || (!B10AA.Rows[i].Cells[3].Value.Equals(""))))
 							{
 								bool hasColumn = false;
-								if (fb.serial)
+								if (m_SaveOptions.serial)
 								{
 									// Serial numbers are padded to 10 characters and the other
 									// columns to 20 or 50, so that text output lines up in fixed
@@ -71,7 +71,7 @@ namespace BelmeRix
 									stringBuilder.Append((serial++).ToString().PadLeft(10, ' '));
 									hasColumn = true;
 								}
-								if (fb.Phone)
+								if (m_SaveOptions.Phone)
 								{
 									if (hasColumn)
 									{
@@ -80,7 +80,7 @@ namespace BelmeRix
 									hasColumn = true;
 									stringBuilder.Append(B10AA.Rows[i].Cells[0].Value.ToString().PadRight(20, ' '));
 								}
-								if (fb.name)
+								if (m_SaveOptions.name)
 								{
 									if (hasColumn)
 									{
@@ -89,7 +89,7 @@ namespace BelmeRix
 									hasColumn = true;
 									stringBuilder.Append(B10AA.Rows[i].Cells[1].Value.ToString().PadRight(50, ' '));
 								}
-								if (fb.title)
+								if (m_SaveOptions.title)
 								{
 									if (hasColumn)
 									{
@@ -98,7 +98,7 @@ namespace BelmeRix
 									hasColumn = true;
 									stringBuilder.Append(B10AA.Rows[i].Cells[2].Value.ToString().PadRight(50, ' '));
 								}
-								if (fb.website)
+								if (m_SaveOptions.website)
 								{
 									if (hasColumn)
 									{
@@ -130,7 +130,7 @@ namespace BelmeRix
 							// widths holds one entry per output column in output order, not per
 							// grid column; columns left unused keep width 0.
 							int[] widths = new int[5] { 0, 0, 0, 0, 0 };
-							if (fb.serial)
+							if (m_SaveOptions.serial)
 							{
 								// column - 1 turns the 1-based Excel column into a 0-based index
 								// into widths. For example, with serial and phone selected, phone
@@ -138,22 +138,22 @@ namespace BelmeRix
 								widths[column - 1] = 20;
 								worksheet.Cells[1, column++] = "Sr#";
 							}
-							if (fb.Phone)
+							if (m_SaveOptions.Phone)
 							{
 								widths[column - 1] = 25;
 								worksheet.Cells[1, column++] = B10AA.Columns[0].HeaderText;
 							}
-							if (fb.name)
+							if (m_SaveOptions.name)
 							{
 								widths[column - 1] = 25;
 								worksheet.Cells[1, column++] = B10AA.Columns[1].HeaderText;
 							}
-							if (fb.title)
+							if (m_SaveOptions.title)
 							{
 								widths[column - 1] = 25;
 								worksheet.Cells[1, column++] = B10AA.Columns[2].HeaderText;
 							}
-							if (fb.website)
+							if (m_SaveOptions.website)
 							{
 								widths[column - 1] = 50;
 								// Website is always the last possible column, so column is not
@@ -166,24 +166,24 @@ namespace BelmeRix
 							for (int row = 0; row < B10AA.Rows.Count - 1; row++)
 							{
 								column = 1;
-								if (fb.serial)
+								if (m_SaveOptions.serial)
 								{
 									// Sheet row is row + 2 because row 1 holds the headers.
 									worksheet.Cells[row + 2, column++] = (serial++).ToString();
 								}
-								if (fb.Phone)
+								if (m_SaveOptions.Phone)
 								{
 									worksheet.Cells[row + 2, column++] = B10AA.Rows[row].Cells[0].Value.ToString();
 								}
-								if (fb.name)
+								if (m_SaveOptions.name)
 								{
 									worksheet.Cells[row + 2, column++] = B10AA.Rows[row].Cells[1].Value.ToString();
 								}
-								if (fb.title)
+								if (m_SaveOptions.title)
 								{
 									worksheet.Cells[row + 2, column++] = B10AA.Rows[row].Cells[2].Value.ToString();
 								}
-								if (fb.website)
+								if (m_SaveOptions.website)
 								{
 									worksheet.Cells[row + 2, column] = B10AA.Rows[row].Cells[3].Value.ToString();
 								}
@@ -205,12 +205,12 @@ namespace BelmeRix
 							workbook.Saved = true;
 							((Microsoft.Office.Interop.Excel._Workbook)workbook).Close(0, Type.Missing, Type.Missing);
 							application.Quit();
-							// Each COM object is passed to ht after Quit so the Excel process is
+							// Each COM object is passed to ReleaseObject after Quit so the Excel process is
 							// not kept alive by outstanding references.
-							ht(application);
-							ht(workbook);
-							ht(worksheet);
-							ht(range);
+							ReleaseObject(application);
+							ReleaseObject(workbook);
+							ReleaseObject(worksheet);
+							ReleaseObject(range);
 						}
 						catch (Exception ex)
 						{
@@ -219,14 +219,14 @@ namespace BelmeRix
 					}
 					else
 					{
-						StreamWriter csvWriter = (fb.isUnicdoe ? new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create), Encoding.UTF8) : new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create)));
+						StreamWriter csvWriter = (m_SaveOptions.isUnicdoe ? new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create), Encoding.UTF8) : new StreamWriter(File.Open(saveDialog.FileName, FileMode.Create)));
 						bool hasField = false;
-						if (fb.serial)
+						if (m_SaveOptions.serial)
 						{
 							stringBuilder.Append("Sr#");
 							hasField = true;
 						}
-						if (fb.Phone)
+						if (m_SaveOptions.Phone)
 						{
 							if (hasField)
 							{
@@ -235,7 +235,7 @@ namespace BelmeRix
 							hasField = true;
 							stringBuilder.Append("Phone Numbers");
 						}
-						if (fb.name)
+						if (m_SaveOptions.name)
 						{
 							if (hasField)
 							{
@@ -244,7 +244,7 @@ namespace BelmeRix
 							hasField = true;
 							stringBuilder.Append("User Name");
 						}
-						if (fb.title)
+						if (m_SaveOptions.title)
 						{
 							if (hasField)
 							{
@@ -253,7 +253,7 @@ namespace BelmeRix
 							hasField = true;
 							stringBuilder.Append("Page Title");
 						}
-						if (fb.website)
+						if (m_SaveOptions.website)
 						{
 							if (hasField)
 							{
@@ -270,12 +270,12 @@ namespace BelmeRix
 							if (B10AA.Rows[k].Cells[1].Value != null && ((!B10AA.Rows[k].Cells[1].Value.Equals("")) || (!B10AA.Rows[k].Cells[2].Value.Equals(""))))
 							{
 								hasField = false;
-								if (fb.serial)
+								if (m_SaveOptions.serial)
 								{
 									stringBuilder.Append((serial++).ToString());
 									hasField = true;
 								}
-								if (fb.Phone)
+								if (m_SaveOptions.Phone)
 								{
 									if (hasField)
 									{
@@ -286,7 +286,7 @@ namespace BelmeRix
 									// apps read it as text and keep leading zeros.
 									stringBuilder.Append(" " + B10AA.Rows[k].Cells[0].Value);
 								}
-								if (fb.name)
+								if (m_SaveOptions.name)
 								{
 									if (hasField)
 									{
@@ -297,7 +297,7 @@ namespace BelmeRix
 									// website splits that field into extra columns.
 									stringBuilder.Append(B10AA.Rows[k].Cells[1].Value);
 								}
-								if (fb.title)
+								if (m_SaveOptions.title)
 								{
 									if (hasField)
 									{
@@ -306,7 +306,7 @@ namespace BelmeRix
 									hasField = true;
 									stringBuilder.Append(B10AA.Rows[k].Cells[2].Value);
 								}
-								if (fb.website)
+								if (m_SaveOptions.website)
 								{
 									if (hasField)
 									{
@@ -334,13 +334,13 @@ namespace BelmeRix
 
 		private void FilterPhones_Click(object sender, EventArgs e)
 		{
-			if (ej.ShowDialog() == DialogResult.OK)
+			if (m_PhoneFilters.ShowDialog() == DialogResult.OK)
 			{
-				List<string> filters = ej.RunTimeFilters();
-				List<string> charFilters = ej.RunTimeCharFilters();
-				int phoneMinLen = ej.PhoneMinLen();
-				int phoneMaxLen = ej.PhoneMaxLen();
-				int matchSide = ej.MatchSide();
+				List<string> filters = m_PhoneFilters.RunTimeFilters();
+				List<string> charFilters = m_PhoneFilters.RunTimeCharFilters();
+				int phoneMinLen = m_PhoneFilters.PhoneMinLen();
+				int phoneMaxLen = m_PhoneFilters.PhoneMaxLen();
+				int matchSide = m_PhoneFilters.MatchSide();
 				for (int i = 0; i < B10AA.Rows.Count; i++)
 				{
 					if (B10AA.Rows[i].Cells[0].Value != null)
@@ -423,10 +423,10 @@ namespace BelmeRix
 					ep = 0;
 					if (MessageBox.Show("Would like to clear crawl history?", "Web Phone Extactor ", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
-						fp = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
+						dictCrawledPages = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
 						// A null queue means the next crawl starts fresh and does not resume the
 						// unprocessed links.
-						fo = null;
+						qPageTocrawl = null;
 					}
 				}
 			}
@@ -554,17 +554,17 @@ namespace BelmeRix
 				{
 					MessageBox.Show("We cannot show this links in free version. Please register full version", "Alert Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
-				else if (!ei.AutoSave || !ei.bSaveUnprocesssedLinks)
+				else if (!m_Settings.AutoSave || !m_Settings.bSaveUnprocesssedLinks)
 				{
 					MessageBox.Show("You have not enabled this feature. Please go to advance settings and enable this fearture.", "Alert Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
-				else if (File.Exists(kf("UnprocesssedLinks.dat")))
+				else if (File.Exists(GetTempDir("UnprocesssedLinks.dat")))
 				{
-					Process.Start("notepad.exe", kf("UnprocesssedLinks.dat"));
+					Process.Start("notepad.exe", GetTempDir("UnprocesssedLinks.dat"));
 				}
 				else
 				{
-					MessageBox.Show("Saved URL file not found at path:" + kf("UnprocesssedLinks.dat"));
+					MessageBox.Show("Saved URL file not found at path:" + GetTempDir("UnprocesssedLinks.dat"));
 				}
 			}
 			catch (Exception ex)
@@ -581,17 +581,17 @@ namespace BelmeRix
 				{
 					MessageBox.Show("We cannot show this links in free version. Please register full version", "Alert Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
-				else if (!ei.AutoSave || !ei.bSaveFetchedLinks)
+				else if (!m_Settings.AutoSave || !m_Settings.bSaveFetchedLinks)
 				{
 					MessageBox.Show("You have not enabled this feature. Please go to advance settings and enable this fearture.", "Alert Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
-				else if (File.Exists(kf("LinksProcessed.dat")))
+				else if (File.Exists(GetTempDir("LinksProcessed.dat")))
 				{
-					Process.Start("notepad.exe", kf("LinksProcessed.dat"));
+					Process.Start("notepad.exe", GetTempDir("LinksProcessed.dat"));
 				}
 				else
 				{
-					MessageBox.Show("Saved URL file not found at path:" + kf("LinksProcessed.dat"));
+					MessageBox.Show("Saved URL file not found at path:" + GetTempDir("LinksProcessed.dat"));
 				}
 			}
 			catch (Exception ex)
@@ -606,7 +606,7 @@ namespace BelmeRix
 			{
 				// fx is a reentry flag, so a call made while a save is already running returns at
 				// once instead of waiting on the lock.
-				if (ao != bj || !ei.AutoSave || !ei.bAutoSaveGrid || fx)
+				if (ao != bj || !m_Settings.AutoSave || !m_Settings.bAutoSaveGrid || fx)
 				{
 					return;
 				}
@@ -615,20 +615,20 @@ namespace BelmeRix
 				try
 				{
 					Monitor.Enter(fv, ref lockTaken);
-					if (B50AA == null)
+					if (swDataStrm == null)
 					{
-						B50AA = new StreamWriter(File.Open(kf("GridData.csv"), FileMode.Append), Encoding.UTF8);
+						swDataStrm = new StreamWriter(File.Open(GetTempDir("GridData.csv"), FileMode.Append), Encoding.UTF8);
 					}
-					if (B50AA == null)
+					if (swDataStrm == null)
 					{
 						return;
 					}
 					StringBuilder stringBuilder = new StringBuilder();
 					int pending = 0;
-					// ft marks the first row not yet appended, so each save writes only new rows
+					// DGP marks the first row not yet appended, so each save writes only new rows
 					// to GridData.csv. It is set to the row count after the write, skipping the
 					// new-row placeholder.
-					for (int i = ft; i < B10AA.Rows.Count - 1; i++)
+					for (int i = DGP; i < B10AA.Rows.Count - 1; i++)
 					{
 						if (B10AA.Rows[i].Cells[0].Value != null)
 						{
@@ -648,23 +648,23 @@ namespace BelmeRix
 							// grids.
 							if (pending > 100)
 							{
-								B50AA.Write(stringBuilder);
+								swDataStrm.Write(stringBuilder);
 								stringBuilder.Clear();
 								pending = 0;
 							}
 						}
 					}
-					B50AA.Write(stringBuilder);
-					B50AA.Flush();
+					swDataStrm.Write(stringBuilder);
+					swDataStrm.Flush();
 					stringBuilder.Clear();
 					// The writer is closed and nulled after each save, so the next call opens the
 					// file again in Append mode.
-					B50AA.Close();
-					B50AA = null;
-					ft = B10AA.Rows.Count - 1;
+					swDataStrm.Close();
+					swDataStrm = null;
+					DGP = B10AA.Rows.Count - 1;
 					// stats.dat is rewritten with an empty builder, so it ends up empty and the
 					// stats restore in LoadAutoSaveData finds no lines.
-					using (StreamWriter statsWriter = new StreamWriter(File.Open(kf("stats.dat"), FileMode.Create), Encoding.UTF8))
+					using (StreamWriter statsWriter = new StreamWriter(File.Open(GetTempDir("stats.dat"), FileMode.Create), Encoding.UTF8))
 					{
 						stringBuilder = new StringBuilder();
 						statsWriter.Write(stringBuilder);
@@ -699,7 +699,7 @@ namespace BelmeRix
 					ef.Text = "Loading auto save data. Please Wait...";
 					ef.Visible = true;
 				});
-				string path = kf("GridData.csv");
+				string path = GetTempDir("GridData.csv");
 				if (File.Exists(path))
 				{
 					IEnumerable<string[]> records = File.ReadLines(path)
@@ -721,7 +721,7 @@ namespace BelmeRix
 							et.TryAdd(new Uri(((record[3].Contains("http://") || record[3].Contains("https://")) ? record[3] : ("http://" + record[3]))).Host, null);
 						}
 					}
-					path = kf("stats.dat");
+					path = GetTempDir("stats.dat");
 					if (File.Exists(path))
 					{
 						IEnumerable<string> statLines = from line in File.ReadLines(path)
@@ -747,7 +747,7 @@ namespace BelmeRix
 					// restored from stats.dat.
 					B00AA.Text = (B10AA.Rows.Count - 1).ToString();
 				}
-				path = kf("LinksProcessed.dat");
+				path = GetTempDir("LinksProcessed.dat");
 				if (File.Exists(path))
 				{
 					IEnumerable<string> links = from line in File.ReadLines(path)
@@ -755,24 +755,24 @@ namespace BelmeRix
 						select line;
 					foreach (string link in links)
 					{
-						// Lines are trimmed before being added to fp, so lookups by AbsoluteUri
+						// Lines are trimmed before being added to dictCrawledPages, so lookups by AbsoluteUri
 						// below match only when the stored form is the same.
-						fp.TryAdd(link.Trim(), null);
+						dictCrawledPages.TryAdd(link.Trim(), null);
 						if (link != "")
 						{
 							et.TryAdd(new Uri(((link.Contains("http://") || link.Contains("https://")) ? link : ("http://" + link))).Host, null);
 						}
 					}
 				}
-				el = fp.Count;
+				el = dictCrawledPages.Count;
 				C00A0.Text = $"{el}";
 				dv.Text = et.Count.ToString();
-				path = kf("UnprocesssedLinks.dat");
+				path = GetTempDir("UnprocesssedLinks.dat");
 				if (File.Exists(path))
 				{
-					if (fo == null)
+					if (qPageTocrawl == null)
 					{
-						fo = new System.Collections.Concurrent.ConcurrentQueue<Abot.Poco.PageToCrawl>();
+						qPageTocrawl = new System.Collections.Concurrent.ConcurrentQueue<Abot.Poco.PageToCrawl>();
 					}
 					string[] urls = File.ReadLines(path).ToArray();
 					foreach (string url in urls)
@@ -782,16 +782,16 @@ namespace BelmeRix
 							Abot.Poco.CrawledPage crawledPage = new Abot.Poco.CrawledPage(new Uri(url));
 							// Links already processed are not queued again; a line that is not a
 							// valid absolute URI is skipped by the inner catch.
-							if (!fp.ContainsKey(crawledPage.Uri.AbsoluteUri) && !fo.Contains(crawledPage))
+							if (!dictCrawledPages.ContainsKey(crawledPage.Uri.AbsoluteUri) && !qPageTocrawl.Contains(crawledPage))
 							{
-								fo.Enqueue(crawledPage);
+								qPageTocrawl.Enqueue(crawledPage);
 							}
 						}
 						catch (Exception)
 						{
 						}
 					}
-					dw.Text = fo.Count.ToString();
+					dw.Text = qPageTocrawl.Count.ToString();
 				}
 				ef.Invoke((MethodInvoker)delegate
 				{
@@ -815,29 +815,29 @@ namespace BelmeRix
 		{
 			try
 			{
-				if (ao != bj || !ei.AutoSave || !ei.bSaveFetchedLinks)
+				if (ao != bj || !m_Settings.AutoSave || !m_Settings.bSaveFetchedLinks)
 				{
 					return;
 				}
 				bool lockTaken = false;
 				try
 				{
-					// fw serialises writes to fu, since this method is called for each processed
+					// fw serialises writes to swLogProcessed, since this method is called for each processed
 					// link and the calls may overlap.
 					Monitor.Enter(fw, ref lockTaken);
-					if (fu == null)
+					if (swLogProcessed == null)
 					{
-						fu = new StreamWriter(File.Open(kf("LinksProcessed.dat"), FileMode.Append), Encoding.UTF8);
+						swLogProcessed = new StreamWriter(File.Open(GetTempDir("LinksProcessed.dat"), FileMode.Append), Encoding.UTF8);
 					}
-					if (fu != null)
+					if (swLogProcessed != null)
 					{
 						StringBuilder stringBuilder = new StringBuilder();
 						stringBuilder.Append(link);
 						stringBuilder.AppendLine("");
-						fu.Write(stringBuilder);
+						swLogProcessed.Write(stringBuilder);
 						// Flushing after each link keeps the history on disk current, so a crawl
 						// can resume up to the last link if the app ends.
-						fu.Flush();
+						swLogProcessed.Flush();
 						stringBuilder.Clear();
 					}
 				}

@@ -48,7 +48,7 @@ namespace BelmeRix
         {
             try
             {
-                if (!settings.AutoSave) return;
+                if (!m_Settings.AutoSave) return;
                 if (swLogProcessed != null)
                 {
                     swLogProcessed.Close(); swLogProcessed = null;
@@ -80,7 +80,7 @@ namespace BelmeRix
             {
                 // When AutoSave is off, nothing is written and any existing settings file is left
                 // as it is.
-                if (!settings.AutoSave) return;
+                if (!m_Settings.AutoSave) return;
                 StreamWriter swTmp;
                 swTmp = new StreamWriter(File.Open((GetTempDir("SearchSettings.dat")), FileMode.Create), Encoding.UTF8);
                 StringBuilder sbData = new StringBuilder();
@@ -127,7 +127,7 @@ namespace BelmeRix
             try
             {
                 // When AutoSave is off, the saved lists are not restored, even if the file exists.
-                if (!settings.AutoSave) return;
+                if (!m_Settings.AutoSave) return;
 
                 Application.UseWaitCursor = false;
 
@@ -242,7 +242,7 @@ namespace BelmeRix
             // Saved grid data loads on a separate thread while the search settings load here on
             // the UI thread. LoadSearchSettings touches the list views, so it runs on the UI
             // thread.
-            new Thread(new ThreadStart(LoadSavedGridData)).Start();
+            new Thread(new ThreadStart(LoadAutoSaveData)).Start();
             LoadSearchSettings();
         }
 

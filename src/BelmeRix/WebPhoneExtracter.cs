@@ -49,6 +49,61 @@ namespace BelmeRix
         private readonly object m_statsLock = new object();
         private readonly object m_saveLock = new object();
 
+        // The one window, for the static crawl handlers; the crawler's queue kept for resuming; the
+        // search-complete signal.
+        private static WebPhoneExtracter eh;
+        private static ConcurrentQueue<PageToCrawl> qPageTocrawl;
+        private static bool C50A0;
+        private LinkProcessorPhoneProLib.Crawler C30A0;
+        private IWebCrawler ek;
+        private Thread en;
+        private Thread eo;
+        private Stopwatch C20A0;
+        // Found phone numbers (digits only) and found domains.
+        private ConcurrentDictionary<string, object> es = new ConcurrentDictionary<string, object>();
+        private ConcurrentDictionary<string, object> et = new ConcurrentDictionary<string, object>();
+        private List<string> fc = new List<string>();
+        private List<string> fd = new List<string>();
+        private List<string> fe = new List<string>();
+        private List<string> ff = new List<string>();
+        private List<string> fk;
+        private List<string> fj;
+        private List<string> fg;
+        private List<string> _UserTagsList;
+        private List<string> B20AA;
+        private StreamWriter swLogProcessed;
+        private StreamWriter swDataStrm;
+        private SolidBrush sbRowNumber;
+        private readonly object fv = new object();
+        private readonly object fw = new object();
+        private readonly object fz = new object();
+        private readonly object fl = new object();
+        private string C40A0;
+        private string fq;
+        private int bj;
+        private int ao;
+        private int eq;
+        private int el;
+        private int ep;
+        private int fh;
+        private int fi;
+        private int fn;
+        private int fs = -1;
+        private int DGP;
+        private bool er;
+        private bool ev;
+        private bool eu;
+        private bool ex;
+        private bool fy;
+        private bool fa;
+        private bool fx;
+        private bool ga;
+        private bool B30AA;
+        private bool B40AA;
+
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "GetPrivateProfileString")]
+        private static extern int GetPrivateProfileString([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpApplicationName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpKeyName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpDefault, byte[] lpReturnedString, int nSize, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpFileName);
+
         public WebPhoneExtracter()
         {
 
@@ -75,7 +130,7 @@ namespace BelmeRix
             CreateCrawler("LinkProcessorPhonePro.dll");
 
 
-            hf();
+            InitializeComponent();
 
             this.ResizeRedraw = true;
 
@@ -101,15 +156,15 @@ namespace BelmeRix
             po.Y = po.Y - 10;
             cw.Location = po;
 
-            ir(false);
+            ShowSearchOptionsEx(false);
 
             var header = new ColumnHeader();
             header.Text = "Keywords List";
-            header.Width = cu.Width - 25;
-            cu.Columns.AddRange(new ColumnHeader[] { header });
-            cu.View = View.Details;
-            cu.GridLines = true;
-            cu.FullRowSelect = true;
+            header.Width = listViewKeywords.Width - 25;
+            listViewKeywords.Columns.AddRange(new ColumnHeader[] { header });
+            listViewKeywords.View = View.Details;
+            listViewKeywords.GridLines = true;
+            listViewKeywords.FullRowSelect = true;
 
             var header1 = new ColumnHeader();
             header1.Text = "Search Engine";
@@ -161,20 +216,30 @@ namespace BelmeRix
         	
              var header4 = new ColumnHeader();
             header4.Text = "Websites List";
-            header4.Width = bd.Width - 25;
+            header4.Width = listViewWebSites.Width - 25;
        
-            bd.Columns.AddRange(new ColumnHeader[] { header4 });
+            listViewWebSites.Columns.AddRange(new ColumnHeader[] { header4 });
             
-            bd.View = View.Details;
-            bd.GridLines = true;
-            bd.FullRowSelect = true;
+            listViewWebSites.View = View.Details;
+            listViewWebSites.GridLines = true;
+            listViewWebSites.FullRowSelect = true;
 
             this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Phone Number" });
             this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "User Name/Company Name" });
             this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Page Title" });
             this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Web Site (Double Click to Open Page)" });
 
-            ao = C30A0.Initialize(eq, iz());
+            // WMI is not there on every system (under Mono it throws NotImplementedException); the
+            // licence component then gets no machine id.
+            string machineId = "";
+            try
+            {
+                machineId = MachineExtension();
+            }
+            catch (Exception)
+            {
+            }
+            ao = C30A0.Initialize(eq, machineId);
 
             B10AA.Columns[0].Width = 150;
           
@@ -216,8 +281,8 @@ namespace BelmeRix
             // HTTP headers do not fail the request.
             ToggleAllowUnsafeHeaderParsing(true);
 
-            fr = new SolidBrush(B10AA.RowHeadersDefaultCellStyle.ForeColor);
-            fr.Color = Color.SteelBlue;
+            sbRowNumber = new SolidBrush(B10AA.RowHeadersDefaultCellStyle.ForeColor);
+            sbRowNumber.Color = Color.SteelBlue;
 
 
             ef.Visible = false;
@@ -289,7 +354,7 @@ namespace BelmeRix
         {
             try
             {
-                C30A0 = (LinkProcessorPhoneProLib.Crawler)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("AEC6D860-BFE1-4569-9A9C-AA16271A01F5")));
+                C30A0 = new LinkProcessorPhoneProLib.Crawler();
             }
             catch (Exception)
             {
@@ -314,7 +379,7 @@ namespace BelmeRix
 
                 try
                 {
-                    C30A0 = (LinkProcessorPhoneProLib.Crawler)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("AEC6D860-BFE1-4569-9A9C-AA16271A01F5")));
+                    C30A0 = new LinkProcessorPhoneProLib.Crawler();
                 }
                 catch (Exception)
                 {
@@ -420,9 +485,9 @@ namespace BelmeRix
                 {
                     // FindItemWithText matches by prefix, so a URL that begins an existing entry
                     // is reported as a duplicate.
-                    ListViewItem item = bd.FindItemWithText(url.Trim());
-                    if (!(item != null && bd.Items.Contains(item)))
-                        bd.Items.Add(new ListViewItem(url.Trim()));
+                    ListViewItem item = listViewWebSites.FindItemWithText(url.Trim());
+                    if (!(item != null && listViewWebSites.Items.Contains(item)))
+                        listViewWebSites.Items.Add(new ListViewItem(url.Trim()));
                     else
                         MessageBox.Show("Item already exists in list:" + site);
                 }
@@ -476,9 +541,9 @@ namespace BelmeRix
                             // unlike typed entries, which show a message.
                             if (IsValidUrl)
                             {
-                                ListViewItem item = bd.FindItemWithText(url.Trim());
-                                if (!(item != null && bd.Items.Contains(item)))
-                                    bd.Items.Add(new ListViewItem(url.Trim()));
+                                ListViewItem item = listViewWebSites.FindItemWithText(url.Trim());
+                                if (!(item != null && listViewWebSites.Items.Contains(item)))
+                                    listViewWebSites.Items.Add(new ListViewItem(url.Trim()));
                             }
                         }
                     }
@@ -488,7 +553,7 @@ namespace BelmeRix
 
         void SaveJsonList(object sender, EventArgs e)
         {
-            if (bd.Items.Count <= 0)
+            if (listViewWebSites.Items.Count <= 0)
             {
                 MessageBox.Show("Empty List can not be saved.");
                 return;
@@ -510,7 +575,7 @@ namespace BelmeRix
             saveFileDialog.RestoreDirectory = true;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                var lines = bd.Items.Cast<ListViewItem>().Select(x => x.SubItems[0].Text).ToList();
+                var lines = listViewWebSites.Items.Cast<ListViewItem>().Select(x => x.SubItems[0].Text).ToList();
                 File.WriteAllLines(saveFileDialog.FileName, lines);
             }
 
@@ -520,10 +585,10 @@ namespace BelmeRix
         {
             // Items are removed from the end backwards so removing one does not shift the indexes
             // still to be visited.
-            for (int x = bd.SelectedItems.Count - 1; x >= 0; x--)
+            for (int x = listViewWebSites.SelectedItems.Count - 1; x >= 0; x--)
             {
-                ListViewItem item = bd.SelectedItems[x];
-                bd.Items.Remove(item);
+                ListViewItem item = listViewWebSites.SelectedItems[x];
+                listViewWebSites.Items.Remove(item);
             }
         }
 
@@ -531,10 +596,10 @@ namespace BelmeRix
         {
             if (MessageBox.Show("Are you sure to clear the websites/pages list?", "Web Phone Extactor ", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            for (int x = bd.Items.Count - 1; x >= 0; x--)
+            for (int x = listViewWebSites.Items.Count - 1; x >= 0; x--)
             {
-                ListViewItem item = bd.Items[x];
-                bd.Items.Remove(item);
+                ListViewItem item = listViewWebSites.Items[x];
+                listViewWebSites.Items.Remove(item);
             }
         }
         #endregion
@@ -553,9 +618,9 @@ namespace BelmeRix
             // stays part of the keyword.
             foreach (string line in content.ToString().Split('\n'))
             {
-                ListViewItem item = cu.FindItemWithText(line);
-                if (!(item != null && cu.Items.Contains(item)))
-                    cu.Items.Add(new ListViewItem(line));
+                ListViewItem item = listViewKeywords.FindItemWithText(line);
+                if (!(item != null && listViewKeywords.Items.Contains(item)))
+                    listViewKeywords.Items.Add(new ListViewItem(line));
                 else
                     MessageBox.Show("Item already exists in keywords list.");
             }
@@ -582,7 +647,7 @@ namespace BelmeRix
             while (er == true)
             {
 
-                it();
+                UpdateElapsedTime();
                 Thread.Sleep(1000);
             }
             C20A0.Stop();
