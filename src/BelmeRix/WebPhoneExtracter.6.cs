@@ -363,19 +363,19 @@ namespace BelmeRix
 							switch (matchSide)
 							{
 							case 0:
-								if (!filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().Contains(filter.ToLower())))
+								if (filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().Contains(filter.ToLower())))
 								{
 									continue;
 								}
 								break;
 							case 1:
-								if (!filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().StartsWith(filter.ToLower())))
+								if (filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().StartsWith(filter.ToLower())))
 								{
 									continue;
 								}
 								break;
 							case 2:
-								if (!filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().EndsWith(filter.ToLower())))
+								if (filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().EndsWith(filter.ToLower())))
 								{
 									continue;
 								}

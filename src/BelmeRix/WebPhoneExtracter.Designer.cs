@@ -964,6 +964,7 @@ namespace BelmeRix
             this.B10AA.Location = new System.Drawing.Point(0, 0);
             this.B10AA.Name = "B10AA";
             this.B10AA.Size = new System.Drawing.Size(556, 541);
+            this.B10AA.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.B10AA.TabIndex = 1;
             this.B10AA.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMainView_CellContentClick);
             this.B10AA.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMainView_CellDoubleClick);

@@ -118,8 +118,9 @@ namespace BelmeRix.Tests
                 {
                     Messages.Add(Field<string>(form, "msgbox_text"));
                     var buttons = Field<Button[]>(form, "buttons").Where(b => b != null).ToList();
+                    // Mono's message box buttons carry no DialogResult, so the answer is matched by the button's text.
                     DialogResult wanted = answers.Count > 0 ? answers.Dequeue() : DialogResult.No;
-                    (buttons.FirstOrDefault(b => b.DialogResult == wanted) ?? buttons.First()).PerformClick();
+                    (buttons.FirstOrDefault(b => b.Text == wanted.ToString()) ?? buttons.First()).PerformClick();
                 }
                 else if (type == "DialogForm" && fileAnswers.Count > 0)
                 {
