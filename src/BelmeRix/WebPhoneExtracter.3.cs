@@ -373,6 +373,12 @@ namespace BelmeRix
                     }
                 }
 
+                // Domains are recorded only while ev is false, before the counts below show them.
+                if (!ev)
+                {
+                    AddUrlToConcurrentDomains(url);
+                }
+
                 // The counter el is bumped without a lock and may be updated from several crawler
                 // threads at once.
                 el++;
@@ -399,13 +405,8 @@ namespace BelmeRix
                         dv.Text = et.Count.ToString();
                     }));
                 }
-                // Domains are recorded only while ev is false. When ev is set, the method returns
-                // here before the limit check.
-                if (!ev)
-                {
-                    AddUrlToConcurrentDomains(url);
-                }
 
+                // When ev is set, the method returns here before the limit check.
                 if (ev)
                 {
                     return;

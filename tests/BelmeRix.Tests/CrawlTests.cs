@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -144,7 +143,10 @@ namespace BelmeRix.Tests
                 });
         }
 
-        /// <summary>A home page linking to p1..p3, each with a number; Settings' default delay of 1000 ms between pages of one host makes the crawl take seconds.</summary>
+        /// <summary>
+        /// A home page linking to p1..p3, each with a number. With one crawler thread and Settings' default
+        /// delay of 1000 ms per host, each page starts when the one before is done and waits its turn a second.
+        /// </summary>
         static PageServer FourPages()
         {
             var pages = new Dictionary<string, string> { { "/", PageServer.Page("Home", Tel("555-500-0000") + "<a href='/p1'>1</a><a href='/p2'>2</a><a href='/p3'>3</a>") } };
@@ -165,14 +167,13 @@ namespace BelmeRix.Tests
                     CrawlSteps.Reply("No");
                     Ui.Field<ToolStripButton>(window, "g4").PerformClick();
                     Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "av").Text == server.Root + "p2"));
-                    Assert.Equal("1", Ui.Field<Label>(window, "dw").Text);
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "dw").Text == "1"));
                     Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "au").Text != "Time Elapse: 00:00:00"));
 
                     Ui.Answer(DialogResult.Yes);
                     Ui.Field<Button>(window, "btnStop").PerformClick();
                     Assert.Equal("Are you sure to stop the Phone crawler?", Ui.Messages.Last());
                     Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled && !Ui.Field<Label>(window, "ef").Visible));
-                    Ui.Pump(300); // StopCrawl's last steps, after the waiting label hides
                     Assert.DoesNotContain("/p3", server.Requested);
                     Assert.Equal(new[] { "555-500-0000", "555-500-0001", "555-500-0002" }, CrawlSteps.Phones(window));
                     Ui.Close(window);
@@ -187,19 +188,22 @@ namespace BelmeRix.Tests
                 {
                     var window = Ui.NewWindow();
                     CrawlSteps.AddWebsite(window, server.Root);
+                    Ui.Field<ComboBox>(window, "db").SelectedItem = "1";
                     var pause = Ui.Field<Button>(window, "ar");
                     CrawlSteps.Reply("No");
                     Ui.Field<ToolStripButton>(window, "g4").PerformClick();
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "av").Text == server.Root), "W1 " + Ui.Field<Label>(window, "av").Text + " C=" + Ui.Field<Label>(window, "C00A0").Text + " R=" + string.Join(",", server.Requested) + " er=" + Ui.Field<bool>(window, "er") + " en=" + Ui.Field<System.Threading.Thread>(window, "en").ThreadState);
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "av").Text == server.Root + "p1"));
                     pause.PerformClick();
-                    Assert.Equal("      Resume", pause.Text);
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "C00A0").Text == "1"), "W2 " + Ui.Field<Label>(window, "av").Text + " C=" + Ui.Field<Label>(window, "C00A0").Text + " R=" + string.Join(",", server.Requested) + " er=" + Ui.Field<bool>(window, "er") + " en=" + Ui.Field<System.Threading.Thread>(window, "en").ThreadState);
+                    string pausedText = pause.Text;
+                    bool pageInProgressDone = Ui.WaitUntil(() => Ui.Field<Label>(window, "C00A0").Text == "2");
                     Ui.Pump(1500);
-                    Assert.Equal(new[] { "/" }, server.Requested);
-
-                    pause.PerformClick();
+                    var requestedWhilePaused = server.Requested.ToArray();
+                    pause.PerformClick(); // resumes before any assert: a suspended crawl thread would keep the run from ending
+                    Assert.Equal("      Resume", pausedText);
+                    Assert.True(pageInProgressDone);
+                    Assert.Equal(new[] { "/", "/p1" }, requestedWhilePaused);
                     Assert.Equal("    Pause", pause.Text);
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled), "W3 " + Ui.Field<Label>(window, "av").Text + " C=" + Ui.Field<Label>(window, "C00A0").Text + " R=" + string.Join(",", server.Requested) + " er=" + Ui.Field<bool>(window, "er") + " en=" + Ui.Field<System.Threading.Thread>(window, "en").ThreadState);
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled));
                     Assert.Equal(4, CrawlSteps.Phones(window).Count);
                     Ui.Close(window);
                 });
@@ -208,7 +212,7 @@ namespace BelmeRix.Tests
         [Fact]
         public void UnregisteredCopyStopsTheCrawlPastFiveHundredNumbers()
         {
-            string many = string.Concat(Enumerable.Range(0, 501).Select(i => Tel("555-" + (i % 1000).ToString("000") + "-" + i.ToString("0000"))));
+            string many = string.Concat(Enumerable.Range(0, 501).Select(i => Tel("555-" + i.ToString("000") + "-" + i.ToString("0000"))));
             var pages = new Dictionary<string, string>
             {
                 { "/", PageServer.Page("Many", many + "<a href='/more'>more</a>") },
@@ -219,12 +223,15 @@ namespace BelmeRix.Tests
                 {
                     var window = Ui.NewWindow();
                     CrawlSteps.AddWebsite(window, server.Root);
-                    CrawlSteps.Crawl(window);
+                    CrawlSteps.Reply("No");
+                    CrawlSteps.Reply("OK");
+                    Ui.Crawl(window);
 
                     Assert.Contains("Web Phone Extractor can extract 500 Phone Numbers per search. Please get registered to activate all the the features.", Ui.Messages);
                     var phones = CrawlSteps.Phones(window);
                     Assert.Equal(501, phones.Count);
                     Assert.DoesNotContain("555-999-9999", phones);
+                    Assert.DoesNotContain("/more", server.Requested);
 
                     Ui.Field<ToolStripButton>(window, "CGAA0").PerformClick();
                     Assert.True(Ui.Field<Panel>(window, "cr").Visible);

@@ -32,15 +32,16 @@ namespace BelmeRix.Tests
         }
 
         /// <summary>
-        /// Clicks the named button (Yes, No, OK) of the next message box and records its text. Mono's
-        /// message box buttons carry no DialogResult, so Ui.Answer's match falls back to the first button.
+        /// Clicks the named button (Yes, No, OK) of the next message box, on the box's own thread (a crawl
+        /// thread may show one), and records its text. Mono's message box buttons carry no DialogResult,
+        /// so Ui.Answer's match falls back to the first button, and its click runs on the UI thread.
         /// </summary>
         public static void Reply(string button)
         {
             Ui.OnDialog("MessageBoxForm", f =>
             {
                 Ui.Messages.Add(Ui.Field<string>(f, "msgbox_text"));
-                Ui.Field<Button[]>(f, "buttons").First(b => b != null && b.Text == button).PerformClick();
+                f.BeginInvoke(new Action(Ui.Field<Button[]>(f, "buttons").First(b => b != null && b.Text == button).PerformClick));
             });
         }
 

@@ -173,8 +173,17 @@ namespace BelmeRix.Tests
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value == null ? null : c.Value.ToString()).ToArray()).ToList();
         }
 
+        /// <summary>
+        /// Lets a window that has crawled finish its stop steps (they Invoke onto this thread from the
+        /// window's own threads), then disposes it.
+        /// </summary>
         public static void Close(Form window)
         {
+            if (window is WebPhoneExtracter && Field<Thread>(window, "en") != null)
+            {
+                WaitUntil(() => !Field<bool>(window, "er") && !Field<Thread>(window, "en").IsAlive, 10000);
+                Pump(1500);
+            }
             window.Dispose();
             Pump(100);
         }
