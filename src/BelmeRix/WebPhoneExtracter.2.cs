@@ -330,10 +330,11 @@ namespace BelmeRix
                     return;
                 }
                 // Thread.Suspend and Resume act on the crawl thread directly. The eu flag records
-                // the paused state for other code.
+                // the paused state for other code, set first so the elapsed-time check never resumes
+                // the thread in between.
+                this.eu = true;
                 this.en.Suspend();
                 this.ar.Text = "      Resume";
-                this.eu = true;
                 this.ar.Image = Resources.resume;
             }
         }

@@ -71,7 +71,6 @@ namespace BelmeRix.Tests
                         CrawlSteps.Crawl(window);
                         Assert.Equal(new[] { new[] { "555-400-0001", "", "Plumbers Directory", server.Root + "dir" } }, Ui.Rows(window));
                         Assert.Equal(new[] { "1", "1" }, new[] { "C00A0", "B00AA" }.Select(l => Ui.Field<Label>(window, l).Text));
-                        // fails until: DemoCrawler shows et.Count in dv before AddUrlToConcurrentDomains adds the page's host
                         Assert.Equal("1", Ui.Field<Label>(window, "dv").Text);
                         Ui.Close(window);
                     });
