@@ -13,7 +13,7 @@ namespace BelmeRix.Tests
         /// <summary>Opens Settings from the tool strip, lets edit change its controls, then clicks OK.</summary>
         public static void Settings(WebPhoneExtracter window, Action<Form> edit)
         {
-            OnDialog("Settings", f =>
+            Ui.OnDialog("Settings", f =>
             {
                 edit(f);
                 Ui.Field<Button>(f, "button1").PerformClick();
@@ -22,26 +22,14 @@ namespace BelmeRix.Tests
         }
 
         /// <summary>
-        /// Ui.OnDialog, with the script posted to the dialog's own loop: run from the harness's timer
-        /// tick, the dialogs and message boxes it opens would never be answered (the tick does not
-        /// fire again while it runs).
-        /// </summary>
-        public static void OnDialog(string formType, Action<Form> script)
-        {
-            Ui.OnDialog(formType, f => f.BeginInvoke(new Action(() => script(f))));
-        }
-
-        /// <summary>
-        /// Clicks the named button (Yes, No, OK) of the next message box, on the box's own thread (a crawl
-        /// thread may show one), and records its text. Mono's message box buttons carry no DialogResult,
-        /// so Ui.Answer's match falls back to the first button, and its click runs on the UI thread.
+        /// Clicks the named button (Yes, No, OK) of the next message box and records its text.
         /// </summary>
         public static void Reply(string button)
         {
             Ui.OnDialog("MessageBoxForm", f =>
             {
                 Ui.Messages.Add(Ui.Field<string>(f, "msgbox_text"));
-                f.BeginInvoke(new Action(Ui.Field<Button[]>(f, "buttons").First(b => b != null && b.Text == button).PerformClick));
+                Ui.Field<Button[]>(f, "buttons").First(b => b != null && b.Text == button).PerformClick();
             });
         }
 
@@ -79,7 +67,7 @@ namespace BelmeRix.Tests
                     var window = Ui.NewWindow();
                     CrawlSteps.Settings(window, settings =>
                     {
-                        CrawlSteps.OnDialog("GetUserCustomTag", tag =>
+                        Ui.OnDialog("GetUserCustomTag", tag =>
                         {
                             Ui.Field<TextBox>(tag, "txtPageURL").Text = server.Root;
                             Ui.Field<Button>(tag, "btnLoadPage").PerformClick();

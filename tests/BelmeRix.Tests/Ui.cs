@@ -24,6 +24,7 @@ namespace BelmeRix.Tests
         static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         static readonly Queue<string> fileAnswers = new Queue<string>();
         static readonly List<KeyValuePair<string, Action<Form>>> dialogScripts = new List<KeyValuePair<string, Action<Form>>>();
+        static readonly HashSet<Form> answered = new HashSet<Form>();
         /// <summary>The text of every message box shown, in order.</summary>
         public static readonly List<string> Messages = new List<string>();
 
@@ -74,6 +75,7 @@ namespace BelmeRix.Tests
             answers.Clear();
             fileAnswers.Clear();
             dialogScripts.Clear();
+            answered.Clear();
             var window = new WebPhoneExtracter();
             window.Show();
             Pump(200);
@@ -112,15 +114,17 @@ namespace BelmeRix.Tests
                 {
                     Action<Form> action = dialogScripts[script].Value;
                     dialogScripts.RemoveAt(script);
-                    action(form);
+                    // Posted to the dialog's own loop: the timer does not tick again while a tick runs, so
+                    // dialogs the script opens would never be answered, and a box may belong to a crawl thread.
+                    form.BeginInvoke(new Action(() => action(form)));
                 }
-                else if (type == "MessageBoxForm")
+                else if (type == "MessageBoxForm" && answered.Add(form))
                 {
                     Messages.Add(Field<string>(form, "msgbox_text"));
                     var buttons = Field<Button[]>(form, "buttons").Where(b => b != null).ToList();
                     // Mono's message box buttons carry no DialogResult, so the answer is matched by the button's text.
                     DialogResult wanted = answers.Count > 0 ? answers.Dequeue() : DialogResult.No;
-                    (buttons.FirstOrDefault(b => b.Text == wanted.ToString()) ?? buttons.First()).PerformClick();
+                    form.BeginInvoke(new Action((buttons.FirstOrDefault(b => b.Text == wanted.ToString()) ?? buttons.First()).PerformClick));
                 }
                 else if (type == "DialogForm" && fileAnswers.Count > 0)
                 {
