@@ -111,6 +111,7 @@ namespace Abot.Core
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
                     crawled.ResponseUri = response.ResponseUri;
+                    crawled.StatusCode = response.StatusCode;
                     string contentType = response.ContentType ?? "";
                     string mediaType = contentType.Split(';')[0].Trim().ToLowerInvariant();
                     if (mediaType != "" && this.contentTypes.Length > 0 && !this.contentTypes.Contains(mediaType))
@@ -123,6 +124,10 @@ namespace Abot.Core
                     }
                     crawled.IsContentDownloaded = true;
                 }
+            }
+            catch (WebException e)
+            {
+                crawled.StatusCode = (e.Response as HttpWebResponse)?.StatusCode;
             }
             catch (Exception)
             {

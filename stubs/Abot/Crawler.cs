@@ -9,6 +9,7 @@ using System.Threading;
 using Abot.Core;
 using Abot.Poco;
 using Abot.Util;
+using log4net;
 
 namespace Abot.Crawler
 {
@@ -36,6 +37,8 @@ namespace Abot.Crawler
 
     public class PoliteWebCrawler : IWebCrawler
     {
+        // The crawl's lines in the program's log (log.txt, set up by the program's log4net configuration).
+        private static readonly ILog Log = LogManager.GetLogger(typeof(PoliteWebCrawler));
         private readonly CrawlConfiguration config;
         private readonly Scheduler scheduler;
         private readonly ThreadManager threadManager;
@@ -143,6 +146,7 @@ namespace Abot.Crawler
                 startPages.Add(uri);
             }
             startPages.AddRange(this.seeds);
+            Log.InfoFormat("Crawl started at {0}", string.Join(" ", startPages));
             foreach (Uri start in startPages)
             {
                 this.Schedule(new PageToCrawl(start) { IsRoot = true, IsSearchResultsPage = this.isSearchEngineCrawling });
@@ -188,6 +192,7 @@ namespace Abot.Crawler
                 string reason;
                 if (!this.decisionMaker.ShouldCrawlPage(page, out reason))
                 {
+                    Log.InfoFormat("Page not crawled: {0} ({1})", page.Uri, reason);
                     this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, reason));
                     continue;
                 }
@@ -205,6 +210,7 @@ namespace Abot.Crawler
                     this.Raise(this.MyBackupLinksOnStop, new MyBackupLinksOnStopArg(page));
                 }
             }
+            Log.InfoFormat("Crawl ended: {0} pages crawled in {1}", pagesCrawled, watch.Elapsed);
             this.Raise(this.ESearchComplete, new SearchComplete());
         }
 
@@ -213,18 +219,21 @@ namespace Abot.Crawler
         {
             if (this.config.IsRespectRobotsDotTextEnabled && !this.robots.IsAllowed(page.Uri))
             {
+                Log.InfoFormat("Page not crawled: {0} (Disallowed by robots.txt)", page.Uri);
                 this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, "Disallowed by robots.txt"));
                 return;
             }
             this.Raise(this.PageCrawlStartingAsync, new PageCrawlStartingArgs(page));
             this.rateLimiter.RateLimit(page.Uri);
             CrawledPage crawledPage = this.pageRequester.MakeRequest(page);
+            Log.InfoFormat("Page crawled: {0} {1}", ((int?)crawledPage.StatusCode)?.ToString() ?? "no response", crawledPage.Uri);
             this.Raise(this.PageCrawlCompletedAsync, new PageCrawlCompletedArgs(crawledPage));
 
             string reason = null;
             bool resultsPage = crawledPage.IsSearchResultsPage;
             if (resultsPage ? !crawledPage.IsContentDownloaded : !this.decisionMaker.ShouldCrawlLinksOf(crawledPage, out reason))
             {
+                Log.InfoFormat("Links not crawled: {0} ({1})", crawledPage.Uri, reason ?? "Page content was not downloaded");
                 this.Raise(this.PageLinksCrawlDisallowedAsync, new PageLinksCrawlDisallowedArgs(crawledPage, reason ?? "Page content was not downloaded"));
                 return;
             }

@@ -56,6 +56,8 @@ namespace Abot.Poco
         public string RawContent { get; set; } = "";
         // Address after redirects; links are resolved against it.
         public Uri ResponseUri { get; set; }
+        // The response's HTTP status; null when no response came.
+        public HttpStatusCode? StatusCode { get; set; }
         public bool IsContentDownloaded { get; set; }
     }
 

@@ -99,6 +99,10 @@ namespace BelmeRix.Tests
                     + "<a href='/other'>o</a><a href='" + Localhost(server) + "team-x'>x</a>");
                 Ui.Run(() =>
                 {
+                    // The runner's own config has no log4net section: the program's App.config sends the log to log.txt.
+                    log4net.Config.XmlConfigurator.Configure(new FileInfo(Path.Combine(Ui.Dir, "BelmeRix.exe.config")));
+                    string log = Path.Combine(Ui.Dir, "log.txt");
+                    File.Delete(log);
                     var window = Ui.NewWindow();
                     CrawlSteps.Settings(window, settings =>
                     {
@@ -114,6 +118,9 @@ namespace BelmeRix.Tests
 
                     Assert.Equal(new[] { "/", "/team-a", "/team-b" }, server.Requested.OrderBy(p => p));
                     Assert.Equal(new[] { "555-100-0001", "555-100-0003" }, CrawlSteps.Phones(window).OrderBy(p => p));
+                    Assert.Contains("Page crawled: 200 " + server.Root + "team-b", File.ReadAllText(log));
+                    log4net.LogManager.ResetConfiguration();
+                    File.Delete(log);
                     Ui.Close(window);
                 });
             }
