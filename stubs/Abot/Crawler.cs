@@ -219,8 +219,9 @@ namespace Abot.Crawler
         {
             if (this.config.IsRespectRobotsDotTextEnabled && !this.robots.IsAllowed(page.Uri))
             {
-                Log.InfoFormat("Page not crawled: {0} (Disallowed by robots.txt)", page.Uri);
-                this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, "Disallowed by robots.txt"));
+                const string robotsReason = "Disallowed by robots.txt";
+                Log.InfoFormat("Page not crawled: {0} ({1})", page.Uri, robotsReason);
+                this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, robotsReason));
                 return;
             }
             this.Raise(this.PageCrawlStartingAsync, new PageCrawlStartingArgs(page));
@@ -233,8 +234,9 @@ namespace Abot.Crawler
             bool resultsPage = crawledPage.IsSearchResultsPage;
             if (resultsPage ? !crawledPage.IsContentDownloaded : !this.decisionMaker.ShouldCrawlLinksOf(crawledPage, out reason))
             {
-                Log.InfoFormat("Links not crawled: {0} ({1})", crawledPage.Uri, reason ?? "Page content was not downloaded");
-                this.Raise(this.PageLinksCrawlDisallowedAsync, new PageLinksCrawlDisallowedArgs(crawledPage, reason ?? "Page content was not downloaded"));
+                reason = reason ?? "Page content was not downloaded";
+                Log.InfoFormat("Links not crawled: {0} ({1})", crawledPage.Uri, reason);
+                this.Raise(this.PageLinksCrawlDisallowedAsync, new PageLinksCrawlDisallowedArgs(crawledPage, reason));
                 return;
             }
             int results = 0;
