@@ -192,8 +192,7 @@ namespace Abot.Crawler
                 string reason;
                 if (!this.decisionMaker.ShouldCrawlPage(page, out reason))
                 {
-                    Log.InfoFormat("Page not crawled: {0} ({1})", page.Uri, reason);
-                    this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, reason));
+                    this.PageNotCrawled(page, reason);
                     continue;
                 }
                 pagesCrawled++;
@@ -214,14 +213,18 @@ namespace Abot.Crawler
             this.Raise(this.ESearchComplete, new SearchComplete());
         }
 
+        private void PageNotCrawled(PageToCrawl page, string reason)
+        {
+            Log.InfoFormat("Page not crawled: {0} ({1})", page.Uri, reason);
+            this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, reason));
+        }
+
         // Runs on a worker thread.
         private void CrawlPage(PageToCrawl page)
         {
             if (this.config.IsRespectRobotsDotTextEnabled && !this.robots.IsAllowed(page.Uri))
             {
-                const string robotsReason = "Disallowed by robots.txt";
-                Log.InfoFormat("Page not crawled: {0} ({1})", page.Uri, robotsReason);
-                this.Raise(this.PageCrawlDisallowedAsync, new PageCrawlDisallowedArgs(page, robotsReason));
+                this.PageNotCrawled(page, "Disallowed by robots.txt");
                 return;
             }
             this.Raise(this.PageCrawlStartingAsync, new PageCrawlStartingArgs(page));
