@@ -241,11 +241,15 @@ namespace BelmeRix.Tests
                 Assert.StartsWith("Saved URL file not found at path:", Ui.Messages.Single());
                 File.WriteAllText(log, "crawl started\n");
                 viewLog.PerformClick();
-                // The log opens in notepad.exe (the stand-in beside the exe), started with log.txt.
-                Func<string> notepad = () => Directory.GetDirectories("/proc").Select(d => { try { return File.ReadAllText(d + "/cmdline").Replace('\0', ' '); } catch (Exception) { return ""; } })
-                    .FirstOrDefault(c => c.Contains("notepad.exe log.txt"));
-                Assert.True(Ui.WaitUntil(() => notepad() != null, 10000));
-                System.Diagnostics.Process.Start("pkill", "-f \"notepad.exe log.txt\"").WaitForExit();
+                // The log opens in notepad.exe (the stand-in beside the exe), started with log.txt by this process:
+                // a child's stat names this process's id as its parent, in the field after its state.
+                string self = System.Diagnostics.Process.GetCurrentProcess().Id.ToString();
+                Func<string, string> read = f => { try { return File.ReadAllText(f); } catch (Exception) { return ""; } };
+                Func<string> notepad = () => Directory.GetDirectories("/proc").FirstOrDefault(d => read(d + "/cmdline").Replace('\0', ' ').Contains("notepad.exe log.txt")
+                    && read(d + "/stat").Split(')').Last().Split(' ').Skip(2).FirstOrDefault() == self);
+                string found = null;
+                Assert.True(Ui.WaitUntil(() => (found = notepad()) != null, 10000));
+                System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(found))).Kill();
                 File.Delete(log);
                 Ui.Close(w);
                 Assert.Single(Ui.Messages);
