@@ -693,7 +693,7 @@ namespace BelmeRix
             string withoutHtmlString = StripHTML(temp);
             // Runs on the tag-stripped text, but highlighting uses searchableTemp, which still
             // holds tags with only script and style removed.
-            MatchCollection matches1 = Regex.Matches(withoutHtmlString, @"[0-9+][0-9() -.,]*");
+            MatchCollection matches1 = Regex.Matches(withoutHtmlString, @"[0-9+][0-9() \-.,]*");
             string searchableTemp = StripHtmlComponent(temp);
             int lastPointer = 0;
             richTxtHTML.Text = "";

@@ -240,7 +240,13 @@ namespace BelmeRix
             }
             this.ga = true;
             // Aborting the crawl thread ends Crawl immediately, so FinishCrawl on that thread may
-            // not run. This method therefore repeats its reset steps itself.
+            // not run. This method therefore repeats its reset steps itself. A paused thread is
+            // resumed first, since a suspended thread cannot be aborted.
+            if (this.eu)
+            {
+                this.en.Resume();
+                this.PauseShowAfterPauseBeenClicked();
+            }
             this.en.Abort();
             this.ap.Invoke(new MethodInvoker(() => this.ap.Hide()));
             el = 0;

@@ -104,10 +104,8 @@ namespace BelmeRix
                 var bodyStart = rawContent.IndexOf("<body", StringComparison.CurrentCultureIgnoreCase);
                 var bodyEnd = rawContent.LastIndexOf("</body>", StringComparison.CurrentCultureIgnoreCase);
                 // Cut from the first "<body" to the end of the last "</body>" so the title and
-                // head markup are not scanned for numbers. If either tag is missing, IndexOf
-                // returns -1 and Substring throws; the outer catch then drops the whole page
-                // silently, so pages without a body never yield numbers.
-                var formatedHtml = rawContent.Substring(bodyStart, bodyEnd - bodyStart + "</body>".Length);
+                // head markup are not scanned for numbers. A page lacking either tag is scanned whole.
+                var formatedHtml = bodyStart < 0 || bodyEnd < 0 ? rawContent : rawContent.Substring(bodyStart, bodyEnd - bodyStart + "</body>".Length);
 
                 formatedHtml = HtmlAgilityPackUtil(formatedHtml);
 
@@ -197,11 +195,9 @@ namespace BelmeRix
 
                                         foreach (string splitPhone in splitPhones)
                                         {
-                                            // The fc list is applied only when the fragment fails
-                                            // the bracket-prefix pattern. Every element of that
-                                            // pattern is optional, so it matches any string; the
-                                            // fc test is therefore reached only in unusual cases.
-                                            if (fc.Count > 0 && !Regex.Match(splitPhone, @"([+(]?\d{0,2}[)]?)").Success)
+                                            // The fc list is applied unless the whole fragment is
+                                            // no more than a bracket prefix such as "+44" or "(1)".
+                                            if (fc.Count > 0 && !Regex.Match(splitPhone, @"^([+(]?\d{0,2}[)]?)$").Success)
                                             {
                                                 if (!fc.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
                                                 {
@@ -265,7 +261,7 @@ namespace BelmeRix
 
                                         if (Regex.Match(more[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                         {
-                                            if (fc.Count > 0 && !Regex.Match(phone, @"([+(]?\d{0,2}[)]?)").Success)
+                                            if (fc.Count > 0 && !Regex.Match(phone, @"^([+(]?\d{0,2}[)]?)$").Success)
                                             {
                                                 if (!fc.Any(w => phone.ToLower().Contains(w.ToLower())))
                                                 {
@@ -322,7 +318,7 @@ namespace BelmeRix
                             }
                             if (Regex.Match(mc[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
-                                if (fc.Count > 0 && !Regex.Match(phone, @"([+(]?\d{0,2}[)]?)").Success)
+                                if (fc.Count > 0 && !Regex.Match(phone, @"^([+(]?\d{0,2}[)]?)$").Success)
                                 {
                                     if (!fc.Any(w => phone.ToLower().Contains(w.ToLower())))
                                     {
@@ -379,9 +375,8 @@ namespace BelmeRix
                     AddUrlToConcurrentDomains(url);
                 }
 
-                // The counter el is bumped without a lock and may be updated from several crawler
-                // threads at once.
-                el++;
+                // The counter el is bumped atomically, since several crawler threads update it at once.
+                Interlocked.Increment(ref el);
                 if (C00A0.InvokeRequired)
                 {
                     B10AA.Invoke(new MethodInvoker(delegate
@@ -722,9 +717,7 @@ namespace BelmeRix
             {
                 try
                 {
-                    var found = bg.FindItemWithText(filename);
-                    // FindItemWithText matches by prefix, so a file whose path begins with an
-                    // already listed path is reported as a duplicate.
+                    var found = FindWholeItem(bg, filename);
                     if (found == null || !bg.Items.Contains(found))
                     {
                         bg.Items.Add(new ListViewItem(filename));

@@ -40,7 +40,9 @@ namespace BelmeRix
                     var number = Regex.Replace(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
                     @"[^0-9+-]", "");
 
-                    if (Regex.Matches(number, @"[-]").Count <= m_Settings.Dashes && Regex.Matches(number, @"[.]").Count <= m_Settings.Dots && Regex.Matches(number, @"[ ]").Count <= m_Settings.Spaces && Regex.Matches(number, @",").Count <= m_Settings.Commas)
+                    // Dots, spaces and commas are counted in the match itself, since number no longer holds them.
+                    string match = EmailMatches[i].Groups[0].Value.Trim();
+                    if (Regex.Matches(number, @"[-]").Count <= m_Settings.Dashes && Regex.Matches(match, @"[.]").Count <= m_Settings.Dots && Regex.Matches(match, @"[ ]").Count <= m_Settings.Spaces && Regex.Matches(match, @",").Count <= m_Settings.Commas)
                     {
                         var count = number.Count(char.IsDigit);
                         if (count >= m_iMinPhoneLength && count <= 15)
@@ -53,7 +55,7 @@ namespace BelmeRix
                             if (Regex.Match(EmailMatches[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
 
-                                if (fc.Count > 0 && !Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success && !fc.Any((check) => number.Contains(check)))
+                                if (fc.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !fc.Any((check) => number.Contains(check)))
                                 {
                                     continue;
                                 }
@@ -123,7 +125,7 @@ namespace BelmeRix
                                     if (Regex.Match(methePrice[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                     {
 
-                                        if (fc.Count > 0 && !Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success && !fc.Any((check) => number.Contains(check)))
+                                        if (fc.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !fc.Any((check) => number.Contains(check)))
                                         {
                                             continue;
                                         }
@@ -133,7 +135,7 @@ namespace BelmeRix
                                             switch (fi)
                                             {
                                                 case 0:
-                                                    if (!fe.Any((check) => EmailMatches[i].Groups[0].Value.Contains(check)))
+                                                    if (!fe.Any((check) => methePrice[j].Groups[0].Value.Contains(check)))
                                                     {
                                                         //skip if not found
                                                         continue;

@@ -350,8 +350,13 @@ namespace BelmeRix
 						if (B10AA.Rows[i].Cells[0].Value.ToString().Count(char.IsDigit) < phoneMinLen || B10AA.Rows[i].Cells[0].Value.ToString().Count(char.IsDigit) > phoneMaxLen)
 						{
 							// After a row is removed, i is decremented so the next row, which
-							// shifts down into slot i, is not skipped.
+							// shifts down into slot i, is not skipped. A removed row already
+							// auto-saved moves DGP, the first row not yet saved, back by one.
 							B10AA.Rows.RemoveAt(i);
+							if (i < DGP)
+							{
+								DGP--;
+							}
 							i--;
 						}
 						else if (filters != null)
@@ -382,6 +387,10 @@ namespace BelmeRix
 								break;
 							}
 							B10AA.Rows.RemoveAt(i);
+							if (i < DGP)
+							{
+								DGP--;
+							}
 							i--;
 						}
 					}
@@ -421,6 +430,7 @@ namespace BelmeRix
 					es = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
 					et = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
 					ep = 0;
+					DGP = 0;
 					if (MessageBox.Show("Would like to clear crawl history?", "Web Phone Extactor ", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
 						dictCrawledPages = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
@@ -627,7 +637,7 @@ namespace BelmeRix
 					int pending = 0;
 					// DGP marks the first row not yet appended, so each save writes only new rows
 					// to GridData.csv. It is set to the row count after the write, skipping the
-					// new-row placeholder.
+					// new-row placeholder; clearing the grid resets it and removing rows moves it back.
 					for (int i = DGP; i < B10AA.Rows.Count - 1; i++)
 					{
 						if (B10AA.Rows[i].Cells[0].Value != null)
@@ -716,9 +726,11 @@ namespace BelmeRix
 						B10AA[1, ep].Value = ((record.Length > 1) ? record[1].Replace(Environment.NewLine, "") : "");
 						B10AA[2, ep].Value = ((record.Length > 2) ? record[2].Replace(Environment.NewLine, "") : "");
 						B10AA[3, ep].Value = ((record.Length > 3) ? record[3].Replace(Environment.NewLine, "") : "");
-						if (record.Length > 3 && record[3] != "")
+						// A website that is not a valid address adds no domain, and the rows after it still load.
+						Uri site;
+						if (record.Length > 3 && record[3] != "" && Uri.TryCreate(((record[3].Contains("http://") || record[3].Contains("https://")) ? record[3] : ("http://" + record[3])), UriKind.Absolute, out site))
 						{
-							et.TryAdd(new Uri(((record[3].Contains("http://") || record[3].Contains("https://")) ? record[3] : ("http://" + record[3]))).Host, null);
+							et.TryAdd(site.Host, null);
 						}
 					}
 					path = GetTempDir("stats.dat");

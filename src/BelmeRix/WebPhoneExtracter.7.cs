@@ -169,14 +169,14 @@ namespace BelmeRix
                             {
                                 case 0: //Keywords List
                                     var newKeywordsToAdd = from lkeyword in records
-                                                           let item = listViewKeywords.FindItemWithText(lkeyword)
+                                                           let item = FindWholeItem(listViewKeywords, lkeyword)
                                                            select new
                                                            {
                                                                lkeyword,
                                                                item
                                                            };
 
-                                    // The query is lazy, so each FindItemWithText runs only when
+                                    // The query is lazy, so each FindWholeItem runs only when
                                     // its keyword is reached, after the earlier keywords from the
                                     // same line have already been added. A keyword repeated later
                                     // in the line is therefore found and skipped too. Blank
@@ -194,7 +194,7 @@ namespace BelmeRix
                                                         .Select(completeUrl => new
                                                         {
                                                             completeUrl,
-                                                            item = listViewWebSites.FindItemWithText(completeUrl.Trim())
+                                                            item = FindWholeItem(listViewWebSites, completeUrl.Trim())
                                                         });
 
                                     // This filter is evaluated lazily as well, so duplicates
@@ -255,9 +255,14 @@ namespace BelmeRix
                 Process.Start("notepad.exe", "log.txt");
                 return;
             }
-            MessageBox.Show("Saved URL file not found at path:" + GetTempDir("LinksProcessed.dat"));
+            MessageBox.Show("Saved URL file not found at path:" + Path.GetFullPath("log.txt"));
         }
 
+        /// <summary>
+        /// The item whose text is the whole of text, compared without regard to case as
+        /// FindItemWithText does, or null; an item that only begins with text is not taken.
+        /// </summary>
+        private static ListViewItem FindWholeItem(ListView list, string text) { return list.Items.Count == 0 ? null : list.FindItemWithText(text, true, 0, false); }
         private static bool IsValidTextEntry(string s) { return s.Trim() != string.Empty; }
         private static bool ILTEAdd(string s) { return s.Trim() != string.Empty; }
         /// <summary>

@@ -26,9 +26,9 @@ namespace BelmeRix
         private string m_sPhoneRegEx = "^\\D*(?:\\d\\D*){7,}$";
         /// <summary>
         /// Picks out a run that starts with a digit or plus and continues with digits, brackets,
-        /// spaces or the range from space to dot.
+        /// spaces, dashes, dots or commas.
         /// </summary>
-        private string m_sPhoneCharsRegEx = "[0-9+][0-9() -.]*";
+        private string m_sPhoneCharsRegEx = "[0-9+][0-9() \\-.,]*";
         private string m_sRegistrationMsg = "Web Phone Extractor can extract 500 Phone Numbers per search. Please get registered to activate all the the features.";
         private int m_iMaxUnregisteredPhones = 500;
         private Settings m_Settings = new Settings();
@@ -439,13 +439,12 @@ namespace BelmeRix
                         SEImgIndex = 7;
                     ListViewItem SEItem = bc.Items.Add(key, SEImgIndex);
 
-                    // The buffer is reused and decoded in full, so the text can carry trailing
-                    // null characters after the value.
-                    GetPrivateProfileString(key, "Country", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
-                    SEItem.SubItems.Add(Encoding.Default.GetString(buffer));
+                    // The buffer is reused, so only the length each call returns is decoded.
+                    int length = GetPrivateProfileString(key, "Country", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
+                    SEItem.SubItems.Add(Encoding.Default.GetString(buffer, 0, length));
 
-                    GetPrivateProfileString(key, "URL", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
-                    SEItem.SubItems.Add(Encoding.Default.GetString(buffer));
+                    length = GetPrivateProfileString(key, "URL", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
+                    SEItem.SubItems.Add(Encoding.Default.GetString(buffer, 0, length));
 
                     // Only engines whose country holds "International" and whose name holds
                     // "Google" are checked on first load.
@@ -483,9 +482,7 @@ namespace BelmeRix
                 }
                 else
                 {
-                    // FindItemWithText matches by prefix, so a URL that begins an existing entry
-                    // is reported as a duplicate.
-                    ListViewItem item = listViewWebSites.FindItemWithText(url.Trim());
+                    ListViewItem item = FindWholeItem(listViewWebSites, url.Trim());
                     if (!(item != null && listViewWebSites.Items.Contains(item)))
                         listViewWebSites.Items.Add(new ListViewItem(url.Trim()));
                     else
@@ -541,7 +538,7 @@ namespace BelmeRix
                             // unlike typed entries, which show a message.
                             if (IsValidUrl)
                             {
-                                ListViewItem item = listViewWebSites.FindItemWithText(url.Trim());
+                                ListViewItem item = FindWholeItem(listViewWebSites, url.Trim());
                                 if (!(item != null && listViewWebSites.Items.Contains(item)))
                                     listViewWebSites.Items.Add(new ListViewItem(url.Trim()));
                             }
@@ -614,11 +611,10 @@ namespace BelmeRix
                 return;
             }
 
-            // Each line is added as typed; a trailing carriage return from Windows line breaks
-            // stays part of the keyword.
-            foreach (string line in content.ToString().Split('\n'))
+            // Each line is added as typed; Windows line breaks split as plain line feeds do.
+            foreach (string line in content.ToString().Split(new[] { "\r\n", "\n" }, StringSplitOptions.None))
             {
-                ListViewItem item = listViewKeywords.FindItemWithText(line);
+                ListViewItem item = FindWholeItem(listViewKeywords, line);
                 if (!(item != null && listViewKeywords.Items.Contains(item)))
                     listViewKeywords.Items.Add(new ListViewItem(line));
                 else

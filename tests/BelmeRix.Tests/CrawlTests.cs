@@ -129,7 +129,7 @@ namespace BelmeRix.Tests
         [Fact]
         public void PhoneMustHaveAndLengthBoundsSetInSettingsKeepOnlyMatchingNumbers()
         {
-            var page = PageServer.Page("Numbers", Tel("555-200-1234") + Tel("444-200-1234") + Tel("555-200-123") + Tel("555-2001-23456") + Tel("1-555-200-9876"));
+            var page = PageServer.Page("Numbers", Tel("555-200-1234") + Tel("444-200-1234") + Tel("555-200-123") + Tel("555-2001-23456") + Tel("1-555-200-9876") + Tel("555-300-1234"));
             using (var server = new PageServer(new Dictionary<string, string> { { "/", page } }))
                 Ui.Run(() =>
                 {
@@ -137,6 +137,7 @@ namespace BelmeRix.Tests
                     CrawlSteps.Settings(window, settings =>
                     {
                         Ui.Field<RichTextBox>(settings, "richTextBox3").Text = "555";
+                        Ui.Field<RichTextBox>(settings, "richTextBox8").Text = "-200-";
                         Ui.Field<ComboBox>(settings, "comboBox2").SelectedItem = 10;
                         Ui.Field<ComboBox>(settings, "comboBox1").SelectedItem = 11;
                     });
@@ -213,6 +214,42 @@ namespace BelmeRix.Tests
                     Assert.Equal(4, CrawlSteps.Phones(window).Count);
                     Ui.Close(window);
                 });
+        }
+
+        [Fact]
+        public void StopOfAPausedFilesRunEndsItAndShowsPauseAgain()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "belmerix-many.txt");
+            File.WriteAllLines(file, Enumerable.Range(0, 3000).Select(i => "Office 555-" + (i % 1000).ToString("000") + "-" + i.ToString("0000")));
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var window = Ui.NewWindow();
+                    var pause = Ui.Field<Button>(window, "ar");
+                    Ui.Field<TabControl>(window, "aj").SelectedIndex = 2;
+                    Ui.AnswerFile("\"" + file + "\"");
+                    Ui.Field<Button>(window, "btnAddFiles").PerformClick();
+                    CrawlSteps.Reply("No");
+                    Ui.Field<ToolStripButton>(window, "g4").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => Ui.Rows(window).Count > 5));
+                    pause.PerformClick();
+                    Assert.Equal("      Resume", pause.Text);
+
+                    Ui.Answer(DialogResult.Yes);
+                    Ui.Field<Button>(window, "btnStop").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled
+                        && !Ui.Field<System.Threading.Thread>(window, "en").IsAlive));
+                    Assert.Equal("    Pause", pause.Text);
+                    Assert.False(Ui.Field<bool>(window, "eu"));
+                    Assert.InRange(Ui.Rows(window).Count, 6, 2999);
+                    Ui.Close(window);
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

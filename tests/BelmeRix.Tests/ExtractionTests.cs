@@ -99,13 +99,18 @@ namespace BelmeRix.Tests
         public void FilesTabTextFileGivesItsNumbersOnceWithoutOmittedOnes()
         {
             string file = Path.Combine(Path.GetTempPath(), "belmerix-numbers.txt");
-            File.WriteAllText(file, "Sales 555-123-4567\nAgain (555) 123-4567\nFax 555-999-0000\nHome +44 20 7946 0958\n");
+            File.WriteAllText(file, "Sales 555-123-4567\nAgain (555) 123-4567\nFax 555-999-0000\nHome +44 20 7946 0958\nShop 555.222.3333\nDepot 666-321-7654\n");
             try
             {
                 Ui.Run(() =>
                 {
                     var window = Ui.NewWindow();
-                    CrawlSteps.Settings(window, settings => Ui.Field<RichTextBox>(settings, "richTextBox4").Text = "999");
+                    CrawlSteps.Settings(window, settings =>
+                    {
+                        Ui.Field<RichTextBox>(settings, "richTextBox4").Text = "999";
+                        Ui.Field<RichTextBox>(settings, "richTextBox8").Text = "555\n+44";
+                        Ui.Field<ComboBox>(settings, "comboBox4").SelectedIndex = 1;
+                    });
                     Ui.Field<TabControl>(window, "aj").SelectedIndex = 2;
                     Assert.True(Ui.Field<RadioButton>(window, "bn").Checked);
                     Ui.AnswerFile("\"" + file + "\"");

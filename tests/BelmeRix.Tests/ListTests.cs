@@ -75,12 +75,15 @@ namespace BelmeRix.Tests
                 Press(w, 0, "btnAddKeyword");
                 Assert.Equal(new[] { "Item already exists in keywords list." }, Ui.Messages);
                 Assert.Equal(3, list.Items.Count);
+                al.Text = "dent";
+                Press(w, 0, "btnAddKeyword");
+                Assert.Single(Ui.Messages);
                 list.Items[1].Selected = true;
                 Press(w, 0, "btnDeleteKeyword");
-                Assert.Equal(new[] { "plumber leeds", "carpenter" }, Texts(list));
+                Assert.Equal(new[] { "plumber leeds", "carpenter", "dent" }, Texts(list));
                 Press(w, 0, "btnClearKeywords");
                 Assert.Equal("Are you sure to clear the keywords list?", Ui.Messages.Last());
-                Assert.Equal(2, list.Items.Count);
+                Assert.Equal(3, list.Items.Count);
                 Ui.Answer(DialogResult.Yes);
                 Press(w, 0, "btnClearKeywords");
                 Assert.Empty(list.Items);
