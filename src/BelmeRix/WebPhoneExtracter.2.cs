@@ -153,16 +153,16 @@ namespace BelmeRix
                 this.ga = true;
                 this.er = false;
                 el = 0;
-                // Control changes are marshalled through ap.Invoke because this method runs on the
+                // Control changes are marshalled through panelCrawling.Invoke because this method runs on the
                 // crawl thread, not the UI thread.
-                this.ap.Invoke(new MethodInvoker(() =>
+                this.panelCrawling.Invoke(new MethodInvoker(() =>
                 {
                     this.ToggleButtonsPanel();
-                    foreach (Control control in this.aj.Controls)
+                    foreach (Control control in this.tabControlMain.Controls)
                     {
                         control.Enabled = true;
                     }
-                    foreach (Control control2 in this.cv.Controls)
+                    foreach (Control control2 in this.panelOptions.Controls)
                     {
                         control2.Enabled = true;
                     }
@@ -185,10 +185,10 @@ namespace BelmeRix
         }
         private void SetCrawlButtons(bool enable = true)
         {
-            this.ce.Invoke(new MethodInvoker(delegate()
+            this.toolStripMain.Invoke(new MethodInvoker(delegate()
             {
-                this.g4.Enabled = enable;
-                this.uz.Enabled = !enable;
+                this.toolStripButtonStart.Enabled = enable;
+                this.toolStripButtonStop.Enabled = !enable;
             }));
         }
         private void ReleaseObject(object obj)
@@ -221,15 +221,15 @@ namespace BelmeRix
                 {
                     // This hides the overlay early on timeout. The unconditional hide after the
                     // loop covers the normal path.
-                    this.ef.Invoke(new MethodInvoker(() =>
+                    this.labelPleaseWait.Invoke(new MethodInvoker(() =>
                     {
-                        this.ef.Visible = false;
+                        this.labelPleaseWait.Visible = false;
                     }));
                     this.ToggleButtonsPanel();
                     break;
                 }
             }
-            this.ef.Invoke(new MethodInvoker(() => this.ef.Visible = false));
+            this.labelPleaseWait.Invoke(new MethodInvoker(() => this.labelPleaseWait.Visible = false));
             eh.StopCrawl();
         }
         private void StopCrawl()
@@ -248,17 +248,17 @@ namespace BelmeRix
                 this.PauseShowAfterPauseBeenClicked();
             }
             this.en.Abort();
-            this.ap.Invoke(new MethodInvoker(() => this.ap.Hide()));
+            this.panelCrawling.Invoke(new MethodInvoker(() => this.panelCrawling.Hide()));
             el = 0;
             this.C20A0.Stop();
             this.er = false;
-            foreach (Control control in this.aj.Controls)
+            foreach (Control control in this.tabControlMain.Controls)
             {
                 // Each control's Invoke is used because this may be called from the
                 // WaitForSearchComplete worker thread.
                 control.Invoke(new MethodInvoker(() => control.Enabled = true));
             }
-            foreach (Control control2 in this.cv.Controls)
+            foreach (Control control2 in this.panelOptions.Controls)
             {
                 control2.Invoke(new MethodInvoker(() => control2.Enabled = true));
             }
@@ -284,7 +284,7 @@ namespace BelmeRix
         }
         private void StopButton_Click(object sender, EventArgs e)
         {
-            if (this.ap.Visible)
+            if (this.panelCrawling.Visible)
             {
                 if (MessageBox.Show("Are you sure to stop the Phone crawler?", "Web Phone Extractor", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
@@ -298,13 +298,13 @@ namespace BelmeRix
                     }
                     else
                     {
-                        this.ef.Invoke(new MethodInvoker(() =>
+                        this.labelPleaseWait.Invoke(new MethodInvoker(() =>
                         {
                             // Centres the waiting overlay inside its parent, for example (800 -
                             // 200) / 2 = 300.
-                            this.ef.Left = (this.ef.Parent.Width - this.ef.Width) / 2;
-                            this.ef.Top = (this.ef.Parent.Height - this.ef.Height) / 2;
-                            this.ef.Visible = true;
+                            this.labelPleaseWait.Left = (this.labelPleaseWait.Parent.Width - this.labelPleaseWait.Width) / 2;
+                            this.labelPleaseWait.Top = (this.labelPleaseWait.Parent.Height - this.labelPleaseWait.Height) / 2;
+                            this.labelPleaseWait.Visible = true;
                         }));
                         this.ek.StopCrawler();
                         new Thread(new ThreadStart(this.WaitForSearchComplete)).Start();
@@ -315,7 +315,7 @@ namespace BelmeRix
         private void PauseButton_Click(object sender, EventArgs e)
         {
             string text;
-            if ((text = this.ar.Text) != null)
+            if ((text = this.btnPause.Text) != null)
             {
                 // The button text, including its leading spaces, doubles as the pause/resume
                 // state. Any other text makes the click do nothing, so changing the label text
@@ -330,9 +330,9 @@ namespace BelmeRix
                 else
                 {
                     this.en.Resume();
-                    this.ar.Text = "    Pause";
+                    this.btnPause.Text = "    Pause";
                     this.eu = false;
-                    this.ar.Image = Resources.pause;
+                    this.btnPause.Image = Resources.pause;
                     return;
                 }
                 // Thread.Suspend and Resume act on the crawl thread directly. The eu flag records
@@ -340,8 +340,8 @@ namespace BelmeRix
                 // the thread in between.
                 this.eu = true;
                 this.en.Suspend();
-                this.ar.Text = "      Resume";
-                this.ar.Image = Resources.resume;
+                this.btnPause.Text = "      Resume";
+                this.btnPause.Image = Resources.resume;
             }
         }
         /// <summary>
@@ -350,10 +350,10 @@ namespace BelmeRix
         private void PauseShowAfterPauseBeenClicked()
         {
             this.eu = false;
-            this.ar.Invoke(new MethodInvoker(() =>
+            this.btnPause.Invoke(new MethodInvoker(() =>
             {
-                this.ar.Text = "    Pause";
-                this.ar.Image = Resources.pause;
+                this.btnPause.Text = "    Pause";
+                this.btnPause.Image = Resources.pause;
             }));
         }
         /// <summary>
@@ -363,7 +363,7 @@ namespace BelmeRix
         private void kc()
         {
             this.AutoSaveGrid();
-            this.ap.Invoke(new MethodInvoker(this.SaveSearchSettings));
+            this.panelCrawling.Invoke(new MethodInvoker(this.SaveSearchSettings));
         }
         private void PopulatePreferences()
         {
@@ -372,8 +372,8 @@ namespace BelmeRix
         private void ResetStatus()
         {
             this.ga = false;
-            this.av.Text = "";
-            this.au.Text = "Time Elapse: 00:00:00";
+            this.labelCurrentUrl.Text = "";
+            this.labelElapsed.Text = "Time Elapse: 00:00:00";
         }
         private void ResetLists()
         {
@@ -428,15 +428,15 @@ namespace BelmeRix
         {
             if (this.er)
             {
-                if (this.av.InvokeRequired)
+                if (this.labelCurrentUrl.InvokeRequired)
                 {
                     // Updates are made only when InvokeRequired is true, so calls already on the
                     // UI thread change nothing.
-                    this.av.Invoke(new MethodInvoker(() => this.av.Text = link));
+                    this.labelCurrentUrl.Invoke(new MethodInvoker(() => this.labelCurrentUrl.Text = link));
                 }
-                if (this.dw.InvokeRequired)
+                if (this.labelQueueCount.InvokeRequired)
                 {
-                    this.dw.Invoke(new MethodInvoker(() => this.dw.Text = this.ek.UrlInQueque().ToString() ?? ""));
+                    this.labelQueueCount.Invoke(new MethodInvoker(() => this.labelQueueCount.Text = this.ek.UrlInQueque().ToString() ?? ""));
                 }
             }
         }

@@ -242,9 +242,9 @@ namespace BelmeRix
                                             if (splitPhone.Count(char.IsDigit) <= m_iMaxPhoneLength &&
                                                 es.TryAdd(Regex.Replace(splitPhone, @"[^0-9]", ""), null))
                                             {
-                                                B10AA.Invoke(new MethodInvoker(delegate
+                                                dataGridViewResults.Invoke(new MethodInvoker(delegate
                                                 {
-                                                    B10AA.Rows.Add(splitPhone, username, pageTitle, pageUrl);
+                                                    dataGridViewResults.Rows.Add(splitPhone, username, pageTitle, pageUrl);
                                                     B30AA = true;
                                                 }));
                                             }
@@ -299,9 +299,9 @@ namespace BelmeRix
                                             if (letterCount_NUMBER <= m_iMaxPhoneLength &&
                                                es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
                                             {
-                                                B10AA.Invoke(new MethodInvoker(delegate
+                                                dataGridViewResults.Invoke(new MethodInvoker(delegate
                                                 {
-                                                    B10AA.Rows.Add(phone, username, pageTitle, pageUrl);
+                                                    dataGridViewResults.Rows.Add(phone, username, pageTitle, pageUrl);
                                                     B30AA = true;
                                                 }));
                                             }
@@ -355,12 +355,12 @@ namespace BelmeRix
                                 // Unlike the other two add paths, this one also needs
                                 // InvokeRequired. A call made on the UI thread therefore records
                                 // nothing, and the number is not entered into es either.
-                                if (phoneDigits <= m_iMaxPhoneLength && B10AA.InvokeRequired &&
+                                if (phoneDigits <= m_iMaxPhoneLength && dataGridViewResults.InvokeRequired &&
                                     es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
                                 {
-                                    B10AA.Invoke(new MethodInvoker(delegate
+                                    dataGridViewResults.Invoke(new MethodInvoker(delegate
                                     {
-                                        B10AA.Rows.Add(phone, username, pageTitle, pageUrl);
+                                        dataGridViewResults.Rows.Add(phone, username, pageTitle, pageUrl);
                                         B30AA = true;
                                     }));
                                 }
@@ -377,27 +377,27 @@ namespace BelmeRix
 
                 // The counter el is bumped atomically, since several crawler threads update it at once.
                 Interlocked.Increment(ref el);
-                if (C00A0.InvokeRequired)
+                if (labelProcessedCount.InvokeRequired)
                 {
-                    B10AA.Invoke(new MethodInvoker(delegate
+                    dataGridViewResults.Invoke(new MethodInvoker(delegate
                     {
-                        C00A0.Text = el.ToString();
+                        labelProcessedCount.Text = el.ToString();
                     }));
                 }
 
-                if (C00A0.InvokeRequired)
+                if (labelProcessedCount.InvokeRequired)
                 {
-                    B10AA.Invoke(new MethodInvoker(delegate
+                    dataGridViewResults.Invoke(new MethodInvoker(delegate
                     {
                         // RowCount minus one leaves out the grid's blank new-row line.
-                        B00AA.Text = (B10AA.RowCount - 1).ToString();
+                        labelNumbersCount.Text = (dataGridViewResults.RowCount - 1).ToString();
                     }));
                 }
-                if (C00A0.InvokeRequired)
+                if (labelProcessedCount.InvokeRequired)
                 {
-                    B10AA.Invoke(new MethodInvoker(delegate
+                    dataGridViewResults.Invoke(new MethodInvoker(delegate
                     {
-                        dv.Text = et.Count.ToString();
+                        labelDomainsCount.Text = et.Count.ToString();
                     }));
                 }
 
@@ -414,7 +414,7 @@ namespace BelmeRix
 
                 // The result limit applies only while ao differs from bj and the grid holds more
                 // than m_iMaxUnregisteredPhones rows.
-                if (B10AA.RowCount <= m_iMaxUnregisteredPhones)
+                if (dataGridViewResults.RowCount <= m_iMaxUnregisteredPhones)
                 {
                     return;
                 }
@@ -440,14 +440,14 @@ namespace BelmeRix
                     }
 
                     ao = bj;
-                    cr.Visible = false;
-                    CGAA0.Visible = false;
+                    panelUnregistered.Visible = false;
+                    toolStripButtonActivate.Visible = false;
                     if (!cc.IsBusy)
                     {
                         cc.RunWorkerAsync();
                     }
 
-                    B10AA.Invoke(new MethodInvoker(delegate { B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText; }));
+                    dataGridViewResults.Invoke(new MethodInvoker(delegate { dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText; }));
                 }
             }
             catch (Exception)
@@ -531,19 +531,19 @@ namespace BelmeRix
 
         private void ResizeListColumns()
         {
-            // The four result columns share the grid width in quarters with small offsets. The bk
-            // control is hidden when at is narrower than 850 pixels.
-            B10AA.Columns[0].Width = B10AA.Width / 4 - 75;
-            B10AA.Columns[1].Width = B10AA.Width / 4 - 20;
-            B10AA.Columns[2].Width = B10AA.Width / 4;
-            B10AA.Columns[3].Width = B10AA.Width / 4 + 10;
-            bc.Columns[0].Width = bc.Width / 2 - 5;
-            bc.Columns[1].Width = bc.Width / 2 - 15;
-            cb.Columns[0].Width = cb.Width - 25;
+            // The four result columns share the grid width in quarters with small offsets. The
+            // visit-site link is hidden when panelHeader is narrower than 850 pixels.
+            dataGridViewResults.Columns[0].Width = dataGridViewResults.Width / 4 - 75;
+            dataGridViewResults.Columns[1].Width = dataGridViewResults.Width / 4 - 20;
+            dataGridViewResults.Columns[2].Width = dataGridViewResults.Width / 4;
+            dataGridViewResults.Columns[3].Width = dataGridViewResults.Width / 4 + 10;
+            listViewSearchEngines.Columns[0].Width = listViewSearchEngines.Width / 2 - 5;
+            listViewSearchEngines.Columns[1].Width = listViewSearchEngines.Width / 2 - 15;
+            listViewDirectorySites.Columns[0].Width = listViewDirectorySites.Width - 25;
             listViewKeywords.Columns[0].Width = listViewKeywords.Width - 25;
             listViewWebSites.Columns[0].Width = listViewWebSites.Width - 25;
-            bg.Columns[0].Width = bg.Width - 25;
-            bk.Visible = at.Width >= 850;
+            listViewFiles.Columns[0].Width = listViewFiles.Width - 25;
+            linkLabelVisitSite.Visible = panelHeader.Width >= 850;
         }
 
         #endregion
@@ -600,21 +600,21 @@ namespace BelmeRix
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             ResizeListColumns();
-            switch (aj.SelectedIndex)
+            switch (tabControlMain.SelectedIndex)
             {
                 case 0:
                     {
-                        Point top = cw.Location;
-                        // Moves cw up 10 pixels only while the new Y stays at or below fn.
+                        Point top = checkBoxResume.Location;
+                        // Moves checkBoxResume up 10 pixels only while the new Y stays at or below fn.
                         // Repeated switching between tabs then keeps the shift within that limit.
                         if ((top.Y - 10) <= fn)
                         {
                             top.Y = top.Y - 10;
                         }
 
-                        cw.Location = top;
+                        checkBoxResume.Location = top;
 
-                        cw.Visible = true;
+                        checkBoxResume.Visible = true;
                         ShowSearchOptionsEx(false);
                         break;
                     }
@@ -624,20 +624,20 @@ namespace BelmeRix
                 case 1:
                 case 3:
                     {
-                        Point top = cw.Location;
+                        Point top = checkBoxResume.Location;
                         if (top.Y + 10 <= fn)
                         {
                             top.Y = top.Y + 10;
                         }
 
-                        cw.Location = top;
-                        cw.Visible = true;
+                        checkBoxResume.Location = top;
+                        checkBoxResume.Visible = true;
                         ShowSearchOptionsEx(true);
                         break;
                     }
                 default:
                     {
-                        cw.Visible = false;
+                        checkBoxResume.Visible = false;
                         ShowSearchOptionsEx(false);
                         break;
                     }
@@ -646,9 +646,9 @@ namespace BelmeRix
 
         private void ShowSearchOptionsEx(bool b = true)
         {
-            cx.Visible = b;
-            da.Visible = b;
-            BHAAA.Visible = b;
+            radioButtonLight.Visible = b;
+            radioButtonNormal.Visible = b;
+            radioButtonLocal.Visible = b;
         }
 
         private void UpdateElapsedTime()
@@ -662,12 +662,12 @@ namespace BelmeRix
             string elapsedTime =
                 $"Time Elapse: {span.Hours:00}:{span.Minutes:00}:{span.Seconds:00}";
 
-            if (au.InvokeRequired)
+            if (labelElapsed.InvokeRequired)
             {
-                au.Invoke(
+                labelElapsed.Invoke(
                     new MethodInvoker(delegate
                     {
-                        au.Text = elapsedTime;
+                        labelElapsed.Text = elapsedTime;
                     }));
             }
 
@@ -683,16 +683,16 @@ namespace BelmeRix
             {
 
                 en.Suspend();
-                be.Invoke(new MethodInvoker(delegate { be.Visible = true; }));
-                av.Invoke(new MethodInvoker(delegate { av.Visible = false; }));
+                labelOffline.Invoke(new MethodInvoker(delegate { labelOffline.Visible = true; }));
+                labelCurrentUrl.Invoke(new MethodInvoker(delegate { labelCurrentUrl.Visible = false; }));
                 return;
             }
 
             if (!eu && en.ThreadState == System.Threading.ThreadState.Suspended)
             {
                 en.Resume();
-                be.Invoke(new MethodInvoker(delegate { be.Visible = false; }));
-                av.Invoke(new MethodInvoker(delegate { av.Visible = true; }));
+                labelOffline.Invoke(new MethodInvoker(delegate { labelOffline.Visible = false; }));
+                labelCurrentUrl.Invoke(new MethodInvoker(delegate { labelCurrentUrl.Visible = true; }));
             }
 
 
@@ -717,10 +717,10 @@ namespace BelmeRix
             {
                 try
                 {
-                    var found = FindWholeItem(bg, filename);
-                    if (found == null || !bg.Items.Contains(found))
+                    var found = FindWholeItem(listViewFiles, filename);
+                    if (found == null || !listViewFiles.Items.Contains(found))
                     {
-                        bg.Items.Add(new ListViewItem(filename));
+                        listViewFiles.Items.Add(new ListViewItem(filename));
                     }
                     else
                     {
@@ -751,10 +751,10 @@ namespace BelmeRix
                 return;
             }
 
-            for (int i = bg.Items.Count - 1; i >= 0; i--)
+            for (int i = listViewFiles.Items.Count - 1; i >= 0; i--)
             {
-                ListViewItem item = bg.Items[i];
-                bg.Items.Remove(item);
+                ListViewItem item = listViewFiles.Items[i];
+                listViewFiles.Items.Remove(item);
             }
 
         }
@@ -769,9 +769,9 @@ namespace BelmeRix
             string path = "";
             // Files are processed from the end of the list backwards. The limit check runs before
             // each file, and a declined activation stops the loop for all remaining files.
-            for (int i = bg.Items.Count - 1; i >= 0; i--)
+            for (int i = listViewFiles.Items.Count - 1; i >= 0; i--)
             {
-                if (ao != bj && B10AA.RowCount >= m_iMaxUnregisteredPhones)
+                if (ao != bj && dataGridViewResults.RowCount >= m_iMaxUnregisteredPhones)
                 {
                     MessageBox.Show(m_sRegistrationMsg);
                     if (C30A0.Activate() != 1)
@@ -779,31 +779,31 @@ namespace BelmeRix
                         break;
                     }
 
-                    cr.Visible = false;
-                    CGAA0.Visible = false;
-                    if (!B10AA.InvokeRequired)
+                    panelUnregistered.Visible = false;
+                    toolStripButtonActivate.Visible = false;
+                    if (!dataGridViewResults.InvokeRequired)
                     {
                         break;
                     }
 
-                    B10AA.Invoke(new MethodInvoker(delegate { B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText; }));
+                    dataGridViewResults.Invoke(new MethodInvoker(delegate { dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText; }));
                     break;
                 }
 
-                if (bg.InvokeRequired)
+                if (listViewFiles.InvokeRequired)
                 {
                     // The path is read through Invoke. When the call is already on the UI thread,
                     // path is never set, stays "", and File.Exists then skips every file.
-                    bg.Invoke(new MethodInvoker(delegate { path = bg.Items[i].Text; }));
-                    if (av.InvokeRequired)
+                    listViewFiles.Invoke(new MethodInvoker(delegate { path = listViewFiles.Items[i].Text; }));
+                    if (labelCurrentUrl.InvokeRequired)
                     {
-                        av.Invoke(new MethodInvoker(delegate { av.Text = path; }));
+                        labelCurrentUrl.Invoke(new MethodInvoker(delegate { labelCurrentUrl.Text = path; }));
                     }
                 }
 
                 if (File.Exists(path))
                 {
-                    if (bn.Checked)
+                    if (radioButtonTextFiles.Checked)
                     {
                         string content = "";
                         int lineCount = 0;

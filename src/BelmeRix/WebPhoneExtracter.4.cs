@@ -90,13 +90,13 @@ namespace BelmeRix
 
                                 if (number.Count(char.IsDigit) <= m_iMaxPhoneLength)
                                 {
-                                    if (B10AA.InvokeRequired)
+                                    if (dataGridViewResults.InvokeRequired)
                                     {
                                         if (es.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
                                         {
-                                            B10AA.Invoke(new MethodInvoker(() =>
+                                            dataGridViewResults.Invoke(new MethodInvoker(() =>
                                             {
-                                                B10AA.Rows.Add(number, "", "", pageUrl);
+                                                dataGridViewResults.Rows.Add(number, "", "", pageUrl);
                                             }));//if add fails it will be duplicate, don't add.
                                         }
                                     }
@@ -160,13 +160,13 @@ namespace BelmeRix
 
                                         if (number.Count(char.IsDigit) <= m_iMaxPhoneLength)
                                         {
-                                            if (B10AA.InvokeRequired)
+                                            if (dataGridViewResults.InvokeRequired)
                                             {
                                                 if (es.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
                                                 {
-                                                    B10AA.Invoke(new MethodInvoker(() =>
+                                                    dataGridViewResults.Invoke(new MethodInvoker(() =>
                                                     {
-                                                        B10AA.Rows.Add(number, "", "", pageUrl);
+                                                        dataGridViewResults.Rows.Add(number, "", "", pageUrl);
                                                     }));//if add fails it will be duplicate, don't add.
                                                 }
                                             }
@@ -185,9 +185,9 @@ namespace BelmeRix
 
 
                 el += 1;
-                if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => C00A0.Text = "" + el));
-                if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => B00AA.Text = "" + (B10AA.RowCount - 1)));
-                if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => dv.Text = "" + et.Count));
+                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelProcessedCount.Text = "" + el));
+                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelNumbersCount.Text = "" + (dataGridViewResults.RowCount - 1)));
+                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelDomainsCount.Text = "" + et.Count));
 
 
                 if (ev) { return; }
@@ -195,7 +195,7 @@ namespace BelmeRix
                 if (ao == bj) { return; }
 
 
-                if (B10AA.RowCount <= m_iMaxUnregisteredPhones) { return; }
+                if (dataGridViewResults.RowCount <= m_iMaxUnregisteredPhones) { return; }
                 ex = true;
                 CheckForStop();
 
@@ -204,14 +204,14 @@ namespace BelmeRix
 
 
                 ao = bj;
-                cr.Visible = false;
-                CGAA0.Visible = false;
+                panelUnregistered.Visible = false;
+                toolStripButtonActivate.Visible = false;
 
                 if (!cc.IsBusy)
                 {
                     cc.RunWorkerAsync();
                 }
-                if (B10AA.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText));
+                if (dataGridViewResults.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText));
 
             }
             catch (Exception)
@@ -234,12 +234,12 @@ namespace BelmeRix
                 {
                     continue;
                 }
-                if (B10AA.InvokeRequired)
+                if (dataGridViewResults.InvokeRequired)
                 {
                     //compare url
                     if (es.TryAdd(links[i].Groups[0].Value.ToLower(), null))
                     {
-                        B10AA.Invoke(new MethodInvoker(() =>
+                        dataGridViewResults.Invoke(new MethodInvoker(() =>
                         {
                         }));//if add fails it will be duplicate, don't add.
                     }
@@ -249,9 +249,9 @@ namespace BelmeRix
             }
 
             el += 1;
-            if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => C00A0.Text = "" + el));
-            if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => B00AA.Text = "" + (B10AA.RowCount - 1)));
-            if (C00A0.InvokeRequired) B10AA.Invoke(new MethodInvoker(() => dv.Text = "" + et.Count));
+            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelProcessedCount.Text = "" + el));
+            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelNumbersCount.Text = "" + (dataGridViewResults.RowCount - 1)));
+            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelDomainsCount.Text = "" + et.Count));
         }
 
         private string MachineExtension()
@@ -308,18 +308,18 @@ namespace BelmeRix
         private void GridMainView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (C30A0.CheckGridVals() != bj) { return; }
-            if (B10AA.RowCount < 2) { return; }
+            if (dataGridViewResults.RowCount < 2) { return; }
 
-            if (B10AA.CurrentRow == null || B10AA.CurrentRow.Cells[3] == null || B10AA.CurrentRow.Cells[3].Value == null || B10AA.CurrentRow.Cells[3].Value.Equals("")) { return; }
+            if (dataGridViewResults.CurrentRow == null || dataGridViewResults.CurrentRow.Cells[3] == null || dataGridViewResults.CurrentRow.Cells[3].Value == null || dataGridViewResults.CurrentRow.Cells[3].Value.Equals("")) { return; }
 
 
-            if (!B10AA.CurrentRow.Cells[3].Value.ToString().StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !B10AA.CurrentRow.Cells[3].Value.ToString().StartsWith("https://", StringComparison.OrdinalIgnoreCase))
+            if (!dataGridViewResults.CurrentRow.Cells[3].Value.ToString().StartsWith("http://", StringComparison.OrdinalIgnoreCase) && !dataGridViewResults.CurrentRow.Cells[3].Value.ToString().StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                Process.Start("http://" + B10AA.CurrentRow.Cells[3].Value);
+                Process.Start("http://" + dataGridViewResults.CurrentRow.Cells[3].Value);
             }
             else
             {
-                Process.Start(B10AA.CurrentRow.Cells[3].Value.ToString());
+                Process.Start(dataGridViewResults.CurrentRow.Cells[3].Value.ToString());
             }
         }
 
@@ -341,10 +341,10 @@ namespace BelmeRix
 
         private void CheckForStop()
         {
-            if (!ap.Visible) { return; }
+            if (!panelCrawling.Visible) { return; }
             if (!ev)
             {
-                ef.Invoke(new MethodInvoker(() => { ef.Left = (ef.Parent.Width - ef.Width) / 2; ef.Top = (ef.Parent.Height - ef.Height) / 2; ef.Visible = true; }));
+                labelPleaseWait.Invoke(new MethodInvoker(() => { labelPleaseWait.Left = (labelPleaseWait.Parent.Width - labelPleaseWait.Width) / 2; labelPleaseWait.Top = (labelPleaseWait.Parent.Height - labelPleaseWait.Height) / 2; labelPleaseWait.Visible = true; }));
 
 
                 ek.StopCrawler();
@@ -396,16 +396,16 @@ namespace BelmeRix
 
         private void btnAllowUnsafeHeader_Click(object sender, EventArgs e)
         {
-            if (CEAA0.CheckState == CheckState.Checked)
+            if (allowUnsafeHeaderParsingToolStripMenuItem.CheckState == CheckState.Checked)
             {
-                CEAA0.Checked = false;
+                allowUnsafeHeaderParsingToolStripMenuItem.Checked = false;
                 ToggleAllowUnsafeHeaderParsing(false);
 
 
             }
             else
             {
-                CEAA0.Checked = true;
+                allowUnsafeHeaderParsingToolStripMenuItem.Checked = true;
                 ToggleAllowUnsafeHeaderParsing(true);
             }
         }

@@ -35,7 +35,7 @@ namespace BelmeRix
             ex = false;
 
 			// Tab 2 is exempt from the connectivity check.
-			if (C30A0.IsInternetAvailable()==0 && aj.SelectedIndex!=2)
+			if (C30A0.IsInternetAvailable()==0 && tabControlMain.SelectedIndex!=2)
 			{
 				MessageBox.Show("Internet connection is not available. Please check your internet connection.","Internet Failure",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				return;
@@ -48,15 +48,15 @@ namespace BelmeRix
             string currentGoogleSearchKey = "";
             C50A0 = false;
 			
-			switch(aj.SelectedIndex)
+			switch(tabControlMain.SelectedIndex)
 			{
 				#region TabBtn_SearchEngines
 				case 0:
 					if(listViewKeywords.Items.Count<1){MessageBox.Show("Please add Keywords to search Phone Number."); return;}
 
-                    if (bc.CheckedItems.Count == 0) { MessageBox.Show("Please select one or more search engines from search engine list."); return; }
+                    if (listViewSearchEngines.CheckedItems.Count == 0) { MessageBox.Show("Please select one or more search engines from search engine list."); return; }
 					
-					foreach (ListViewItem listItem in bc.CheckedItems)
+					foreach (ListViewItem listItem in listViewSearchEngines.CheckedItems)
 					{
 						if(listItem.SubItems[0].Text.IndexOf("Bing",StringComparison.OrdinalIgnoreCase)>= 0){
 							// Bing, Ask, Mail and Rambler templates get only %search% and %page%;
@@ -108,14 +108,14 @@ namespace BelmeRix
 				#endregion
                 #region TabBtn_Sites_Crawlers_List
                 case 3:
-                    if (cb.CheckedItems.Count <= 0)
+                    if (listViewDirectorySites.CheckedItems.Count <= 0)
                     {
                         MessageBox.Show("Please select one or more sites in the list."); return;
                     }
 
                     // CheckedItems already holds only checked items, so the Where filter never
                     // removes anything.
-                    uriList.AddRange(cb.CheckedItems.Cast<ListViewItem>().Where(item => item.Checked).Select(item => item.SubItems[0].Text));
+                    uriList.AddRange(listViewDirectorySites.CheckedItems.Cast<ListViewItem>().Where(item => item.Checked).Select(item => item.SubItems[0].Text));
                     break;
                 #endregion
             }
@@ -140,14 +140,14 @@ namespace BelmeRix
 
 
 			//Validations
-			if(aj.SelectedIndex!=2 && uriList.Count==0){MessageBox.Show("URL List is empty."); return;}
+			if(tabControlMain.SelectedIndex!=2 && uriList.Count==0){MessageBox.Show("URL List is empty."); return;}
             // Anchored pattern that accepts a string with at least m_iMinPhoneLength digits anywhere, ignoring
             // separators. Example: with m_iMinPhoneLength = 7 the quantifier is {7,}, so "555-1234" matches
             // (seven digits) while "555-123" does not. No upper bound is placed here, so m_iMaxPhoneLength must
             // be applied elsewhere.
             m_sPhoneRegEx = "^\\D*(?:\\d\\D*){" + m_iMinPhoneLength + ",}$";
 
-            if(!ap.Visible)
+            if(!panelCrawling.Visible)
                 ToggleButtonsPanel();
 			
 			
@@ -246,7 +246,7 @@ namespace BelmeRix
             }
 
 			// Tab 2 runs ProcessFilesList instead of the crawler and skips the resume logic.
-			if(aj.SelectedIndex ==2)
+			if(tabControlMain.SelectedIndex ==2)
 			{
 				ev = true;
                 er = true;
@@ -263,9 +263,9 @@ namespace BelmeRix
                 ek = GetCrawler(isSearchEngineEmailCrawling);
 				ev = false;
 
-                int itab = aj.SelectedIndex;
+                int itab = tabControlMain.SelectedIndex;
                 
-                if (cw.Checked)
+                if (checkBoxResume.Checked)
                 {
                     object removedValue;
                     foreach (string uri in uriList.Where(item => !string.IsNullOrEmpty(item)))
@@ -359,7 +359,7 @@ namespace BelmeRix
                 en.Start();
                 // Recorded after the worker starts, so the next click compares against this run's
                 // tab.
-                fs = aj.SelectedIndex;
+                fs = tabControlMain.SelectedIndex;
 
                 #endregion
 
@@ -371,9 +371,9 @@ namespace BelmeRix
             
             // Inputs stay disabled while the worker runs, so the filters parsed above cannot be
             // changed mid-run.
-            foreach (System.Windows.Forms.Control c in aj.Controls)
+            foreach (System.Windows.Forms.Control c in tabControlMain.Controls)
                 c.Enabled=false;
-            foreach (System.Windows.Forms.Control c in cv.Controls)
+            foreach (System.Windows.Forms.Control c in panelOptions.Controls)
                 c.Enabled = false;
             #region KeywordGroupBox
             SetCrawlButtons(false);

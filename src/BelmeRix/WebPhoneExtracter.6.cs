@@ -20,7 +20,7 @@ namespace BelmeRix
 				MessageBox.Show(Parent, "Your registration has been canceled due to refunding amount or any reason. Your software copy will not work properly." + Environment.NewLine + "Please contact support@software.example with your purchase information.", "Registeraton Cancelled");
 				return;
 			}
-			if (B10AA.RowCount < 2)
+			if (dataGridViewResults.RowCount < 2)
 			{
 				MessageBox.Show("Phone list is empty.");
 				return;
@@ -29,11 +29,11 @@ namespace BelmeRix
 			{
 				return;
 			}
-			if (cr.Visible)
+			if (panelUnregistered.Visible)
 			{
-				cr.Visible = false;
-				CGAA0.Visible = false;
-				B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+				panelUnregistered.Visible = false;
+				toolStripButtonActivate.Visible = false;
+				dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 			}
 			if (m_SaveOptions.ShowDialog() == DialogResult.OK)
 			{
@@ -47,7 +47,7 @@ namespace BelmeRix
 					{
 						return;
 					}
-					int rowCount = B10AA.Rows.Count;
+					int rowCount = dataGridViewResults.Rows.Count;
 					StringBuilder stringBuilder = new StringBuilder();
 					int serial = 1;
 					// The extension decides the format, not FilterIndex, so a name typed without
@@ -60,7 +60,7 @@ namespace BelmeRix
 							// Rows count only when the name or title cell and the phone or website
 							// cell hold text; the null checks cover cells 1 and 0 only, so a null
 							// in cell 2 or 3 throws here.
-							if (B10AA.Rows[i].Cells[1].Value != null && ((!B10AA.Rows[i].Cells[1].Value.Equals("")) || (!B10AA.Rows[i].Cells[2].Value.Equals(""))) && B10AA.Rows[i].Cells[0].Value != null && ((!B10AA.Rows[i].Cells[0].Value.Equals("")) || (!B10AA.Rows[i].Cells[3].Value.Equals(""))))
+							if (dataGridViewResults.Rows[i].Cells[1].Value != null && ((!dataGridViewResults.Rows[i].Cells[1].Value.Equals("")) || (!dataGridViewResults.Rows[i].Cells[2].Value.Equals(""))) && dataGridViewResults.Rows[i].Cells[0].Value != null && ((!dataGridViewResults.Rows[i].Cells[0].Value.Equals("")) || (!dataGridViewResults.Rows[i].Cells[3].Value.Equals(""))))
 							{
 								bool hasColumn = false;
 								if (m_SaveOptions.serial)
@@ -78,7 +78,7 @@ namespace BelmeRix
 										stringBuilder.Append("\t\t");
 									}
 									hasColumn = true;
-									stringBuilder.Append(B10AA.Rows[i].Cells[0].Value.ToString().PadRight(20, ' '));
+									stringBuilder.Append(dataGridViewResults.Rows[i].Cells[0].Value.ToString().PadRight(20, ' '));
 								}
 								if (m_SaveOptions.name)
 								{
@@ -87,7 +87,7 @@ namespace BelmeRix
 										stringBuilder.Append("\t\t");
 									}
 									hasColumn = true;
-									stringBuilder.Append(B10AA.Rows[i].Cells[1].Value.ToString().PadRight(50, ' '));
+									stringBuilder.Append(dataGridViewResults.Rows[i].Cells[1].Value.ToString().PadRight(50, ' '));
 								}
 								if (m_SaveOptions.title)
 								{
@@ -96,7 +96,7 @@ namespace BelmeRix
 										stringBuilder.Append("\t\t");
 									}
 									hasColumn = true;
-									stringBuilder.Append(B10AA.Rows[i].Cells[2].Value.ToString().PadRight(50, ' '));
+									stringBuilder.Append(dataGridViewResults.Rows[i].Cells[2].Value.ToString().PadRight(50, ' '));
 								}
 								if (m_SaveOptions.website)
 								{
@@ -104,7 +104,7 @@ namespace BelmeRix
 									{
 										stringBuilder.Append("\t\t");
 									}
-									stringBuilder.Append(B10AA.Rows[i].Cells[3].Value);
+									stringBuilder.Append(dataGridViewResults.Rows[i].Cells[3].Value);
 								}
 								stringBuilder.AppendLine("");
 							}
@@ -141,29 +141,29 @@ namespace BelmeRix
 							if (m_SaveOptions.Phone)
 							{
 								widths[column - 1] = 25;
-								worksheet.Cells[1, column++] = B10AA.Columns[0].HeaderText;
+								worksheet.Cells[1, column++] = dataGridViewResults.Columns[0].HeaderText;
 							}
 							if (m_SaveOptions.name)
 							{
 								widths[column - 1] = 25;
-								worksheet.Cells[1, column++] = B10AA.Columns[1].HeaderText;
+								worksheet.Cells[1, column++] = dataGridViewResults.Columns[1].HeaderText;
 							}
 							if (m_SaveOptions.title)
 							{
 								widths[column - 1] = 25;
-								worksheet.Cells[1, column++] = B10AA.Columns[2].HeaderText;
+								worksheet.Cells[1, column++] = dataGridViewResults.Columns[2].HeaderText;
 							}
 							if (m_SaveOptions.website)
 							{
 								widths[column - 1] = 50;
 								// Website is always the last possible column, so column is not
 								// advanced after it.
-								worksheet.Cells[1, column] = B10AA.Columns[3].HeaderText;
+								worksheet.Cells[1, column] = dataGridViewResults.Columns[3].HeaderText;
 							}
 							// Count - 1 skips the grid's trailing new-row placeholder. Unlike the
 							// text and CSV paths, rows are not filtered here, so a null cell value
 							// throws and the catch below reports it.
-							for (int row = 0; row < B10AA.Rows.Count - 1; row++)
+							for (int row = 0; row < dataGridViewResults.Rows.Count - 1; row++)
 							{
 								column = 1;
 								if (m_SaveOptions.serial)
@@ -173,19 +173,19 @@ namespace BelmeRix
 								}
 								if (m_SaveOptions.Phone)
 								{
-									worksheet.Cells[row + 2, column++] = B10AA.Rows[row].Cells[0].Value.ToString();
+									worksheet.Cells[row + 2, column++] = dataGridViewResults.Rows[row].Cells[0].Value.ToString();
 								}
 								if (m_SaveOptions.name)
 								{
-									worksheet.Cells[row + 2, column++] = B10AA.Rows[row].Cells[1].Value.ToString();
+									worksheet.Cells[row + 2, column++] = dataGridViewResults.Rows[row].Cells[1].Value.ToString();
 								}
 								if (m_SaveOptions.title)
 								{
-									worksheet.Cells[row + 2, column++] = B10AA.Rows[row].Cells[2].Value.ToString();
+									worksheet.Cells[row + 2, column++] = dataGridViewResults.Rows[row].Cells[2].Value.ToString();
 								}
 								if (m_SaveOptions.website)
 								{
-									worksheet.Cells[row + 2, column] = B10AA.Rows[row].Cells[3].Value.ToString();
+									worksheet.Cells[row + 2, column] = dataGridViewResults.Rows[row].Cells[3].Value.ToString();
 								}
 							}
 							Microsoft.Office.Interop.Excel.Range range = worksheet.Rows[1];
@@ -267,7 +267,7 @@ namespace BelmeRix
 							// The CSV path checks only the name and title cells, not the phone or
 							// website cells as the text path does, so the two exports can hold
 							// different rows.
-							if (B10AA.Rows[k].Cells[1].Value != null && ((!B10AA.Rows[k].Cells[1].Value.Equals("")) || (!B10AA.Rows[k].Cells[2].Value.Equals(""))))
+							if (dataGridViewResults.Rows[k].Cells[1].Value != null && ((!dataGridViewResults.Rows[k].Cells[1].Value.Equals("")) || (!dataGridViewResults.Rows[k].Cells[2].Value.Equals(""))))
 							{
 								hasField = false;
 								if (m_SaveOptions.serial)
@@ -284,7 +284,7 @@ namespace BelmeRix
 									hasField = true;
 									// The leading space goes before the phone value so spreadsheet
 									// apps read it as text and keep leading zeros.
-									stringBuilder.Append(" " + B10AA.Rows[k].Cells[0].Value);
+									stringBuilder.Append(" " + dataGridViewResults.Rows[k].Cells[0].Value);
 								}
 								if (m_SaveOptions.name)
 								{
@@ -295,7 +295,7 @@ namespace BelmeRix
 									hasField = true;
 									// Values are written raw, so a comma inside a name, title or
 									// website splits that field into extra columns.
-									stringBuilder.Append(B10AA.Rows[k].Cells[1].Value);
+									stringBuilder.Append(dataGridViewResults.Rows[k].Cells[1].Value);
 								}
 								if (m_SaveOptions.title)
 								{
@@ -304,7 +304,7 @@ namespace BelmeRix
 										stringBuilder.Append(",");
 									}
 									hasField = true;
-									stringBuilder.Append(B10AA.Rows[k].Cells[2].Value);
+									stringBuilder.Append(dataGridViewResults.Rows[k].Cells[2].Value);
 								}
 								if (m_SaveOptions.website)
 								{
@@ -312,7 +312,7 @@ namespace BelmeRix
 									{
 										stringBuilder.Append(",");
 									}
-									stringBuilder.Append(B10AA.Rows[k].Cells[3].Value);
+									stringBuilder.Append(dataGridViewResults.Rows[k].Cells[3].Value);
 								}
 								stringBuilder.AppendLine("");
 							}
@@ -341,18 +341,18 @@ namespace BelmeRix
 				int phoneMinLen = m_PhoneFilters.PhoneMinLen();
 				int phoneMaxLen = m_PhoneFilters.PhoneMaxLen();
 				int matchSide = m_PhoneFilters.MatchSide();
-				for (int i = 0; i < B10AA.Rows.Count; i++)
+				for (int i = 0; i < dataGridViewResults.Rows.Count; i++)
 				{
-					if (B10AA.Rows[i].Cells[0].Value != null)
+					if (dataGridViewResults.Rows[i].Cells[0].Value != null)
 					{
 						// Length counts digits only. For example, "+1 (555) 010-2000" has 11
 						// digits, so it passes min 10 and max 15.
-						if (B10AA.Rows[i].Cells[0].Value.ToString().Count(char.IsDigit) < phoneMinLen || B10AA.Rows[i].Cells[0].Value.ToString().Count(char.IsDigit) > phoneMaxLen)
+						if (dataGridViewResults.Rows[i].Cells[0].Value.ToString().Count(char.IsDigit) < phoneMinLen || dataGridViewResults.Rows[i].Cells[0].Value.ToString().Count(char.IsDigit) > phoneMaxLen)
 						{
 							// After a row is removed, i is decremented so the next row, which
 							// shifts down into slot i, is not skipped. A removed row already
 							// auto-saved moves DGP, the first row not yet saved, back by one.
-							B10AA.Rows.RemoveAt(i);
+							dataGridViewResults.Rows.RemoveAt(i);
 							if (i < DGP)
 							{
 								DGP--;
@@ -368,25 +368,25 @@ namespace BelmeRix
 							switch (matchSide)
 							{
 							case 0:
-								if (filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().Contains(filter.ToLower())))
+								if (filters.Any((string filter) => dataGridViewResults.Rows[i].Cells[0].Value.ToString().ToLower().Contains(filter.ToLower())))
 								{
 									continue;
 								}
 								break;
 							case 1:
-								if (filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().StartsWith(filter.ToLower())))
+								if (filters.Any((string filter) => dataGridViewResults.Rows[i].Cells[0].Value.ToString().ToLower().StartsWith(filter.ToLower())))
 								{
 									continue;
 								}
 								break;
 							case 2:
-								if (filters.Any((string filter) => B10AA.Rows[i].Cells[0].Value.ToString().ToLower().EndsWith(filter.ToLower())))
+								if (filters.Any((string filter) => dataGridViewResults.Rows[i].Cells[0].Value.ToString().ToLower().EndsWith(filter.ToLower())))
 								{
 									continue;
 								}
 								break;
 							}
-							B10AA.Rows.RemoveAt(i);
+							dataGridViewResults.Rows.RemoveAt(i);
 							if (i < DGP)
 							{
 								DGP--;
@@ -399,18 +399,18 @@ namespace BelmeRix
 				{
 					return;
 				}
-				for (int j = 0; j < B10AA.Rows.Count; j++)
+				for (int j = 0; j < dataGridViewResults.Rows.Count; j++)
 				{
-					if (B10AA.Rows[j].Cells[0].Value != null)
+					if (dataGridViewResults.Rows[j].Cells[0].Value != null)
 					{
-						string phone = B10AA.Rows[j].Cells[0].Value.ToString();
+						string phone = dataGridViewResults.Rows[j].Cells[0].Value.ToString();
 						if (charFilters.Any((string filter) => phone.ToLower().Contains(filter.ToLower())))
 						{
 							// The Any test ignores case, but Replace is case-sensitive, so a
 							// filter differing only in case triggers the pass without changing the
 							// text.
 							phone = charFilters.Aggregate(phone, (string current, string filter) => current.Replace(filter, ""));
-							B10AA[0, j].Value = phone;
+							dataGridViewResults[0, j].Value = phone;
 						}
 					}
 				}
@@ -423,7 +423,7 @@ namespace BelmeRix
 			{
 				if (MessageBox.Show("Are you sure to clear the Phone Numbers list?", "Web Phone Extactor ", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
-					B10AA.Rows.Clear();
+					dataGridViewResults.Rows.Clear();
 					// Resetting the phone and host sets along with the grid lets previously seen
 					// numbers be collected again; crawl history is kept unless the second prompt
 					// is confirmed.
@@ -467,10 +467,10 @@ namespace BelmeRix
 			// guards against a second RunWorkerAsync, which would throw.
 			if (C30A0.Activate() == 1)
 			{
-				cr.Visible = false;
-				CGAA0.Visible = false;
+				panelUnregistered.Visible = false;
+				toolStripButtonActivate.Visible = false;
 				ao = bj;
-				B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+				dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
 				if (!cc.IsBusy)
 				{
 					cc.RunWorkerAsync();
@@ -480,32 +480,32 @@ namespace BelmeRix
 
 		private void FirstMenu_MouseEnter(object sender, EventArgs e)
 		{
-			bp.ForeColor = Color.White;
+			fileToolStripMenuItem.ForeColor = Color.White;
 		}
 
 		private void FirstMenu_MouseLeave(object sender, EventArgs e)
 		{
-			bp.ForeColor = Color.Black;
+			fileToolStripMenuItem.ForeColor = Color.Black;
 		}
 
 		private void SecondMenu_MouseEnter(object sender, EventArgs e)
 		{
-			bs.ForeColor = Color.White;
+			toolsToolStripMenuItem.ForeColor = Color.White;
 		}
 
 		private void SecondMenu_MouseLeave(object sender, EventArgs e)
 		{
-			bs.ForeColor = Color.Black;
+			toolsToolStripMenuItem.ForeColor = Color.Black;
 		}
 
 		private void ThirdMenu_MouseEnter(object sender, EventArgs e)
 		{
-			bu.ForeColor = Color.White;
+			helpMenuToolStripMenuItem.ForeColor = Color.White;
 		}
 
 		private void ThirdMenu_MouseLeave(object sender, EventArgs e)
 		{
-			bu.ForeColor = Color.Black;
+			helpMenuToolStripMenuItem.ForeColor = Color.Black;
 		}
 
 		private void CallRecorderLink_Click(object sender, EventArgs e)
@@ -550,9 +550,9 @@ namespace BelmeRix
 
 		private void ListView_MouseClick(object sender, MouseEventArgs e)
 		{
-			if (bc.SelectedItems.Count > 0)
+			if (listViewSearchEngines.SelectedItems.Count > 0)
 			{
-				bc.SelectedItems[0].Checked = !bc.SelectedItems[0].Checked;
+				listViewSearchEngines.SelectedItems[0].Checked = !listViewSearchEngines.SelectedItems[0].Checked;
 			}
 		}
 
@@ -638,20 +638,20 @@ namespace BelmeRix
 					// DGP marks the first row not yet appended, so each save writes only new rows
 					// to GridData.csv. It is set to the row count after the write, skipping the
 					// new-row placeholder; clearing the grid resets it and removing rows moves it back.
-					for (int i = DGP; i < B10AA.Rows.Count - 1; i++)
+					for (int i = DGP; i < dataGridViewResults.Rows.Count - 1; i++)
 					{
-						if (B10AA.Rows[i].Cells[0].Value != null)
+						if (dataGridViewResults.Rows[i].Cells[0].Value != null)
 						{
 							// Commas become semicolons and newlines are removed so each record
 							// stays one line of four comma fields, which LoadAutoSaveData splits
 							// again.
-							stringBuilder.Append(B10AA.Rows[i].Cells[0].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
+							stringBuilder.Append(dataGridViewResults.Rows[i].Cells[0].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
 							stringBuilder.Append(",");
-							stringBuilder.Append(B10AA.Rows[i].Cells[1].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
+							stringBuilder.Append(dataGridViewResults.Rows[i].Cells[1].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
 							stringBuilder.Append(",");
-							stringBuilder.Append(B10AA.Rows[i].Cells[2].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
+							stringBuilder.Append(dataGridViewResults.Rows[i].Cells[2].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
 							stringBuilder.Append(",");
-							stringBuilder.Append(B10AA.Rows[i].Cells[3].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
+							stringBuilder.Append(dataGridViewResults.Rows[i].Cells[3].Value.ToString().Replace(',', ';').Replace(Environment.NewLine, ""));
 							stringBuilder.AppendLine("");
 							pending++;
 							// Buffered rows are written every 101 rows to limit memory on large
@@ -671,7 +671,7 @@ namespace BelmeRix
 					// file again in Append mode.
 					swDataStrm.Close();
 					swDataStrm = null;
-					DGP = B10AA.Rows.Count - 1;
+					DGP = dataGridViewResults.Rows.Count - 1;
 					// stats.dat is rewritten with an empty builder, so it ends up empty and the
 					// stats restore in LoadAutoSaveData finds no lines.
 					using (StreamWriter statsWriter = new StreamWriter(File.Open(GetTempDir("stats.dat"), FileMode.Create), Encoding.UTF8))
@@ -702,12 +702,12 @@ namespace BelmeRix
 		{
 			try
 			{
-				ef.Invoke((MethodInvoker)delegate
+				labelPleaseWait.Invoke((MethodInvoker)delegate
 				{
-					ef.Left = (ef.Parent.Width - ef.Width) / 2;
-					ef.Top = (ef.Parent.Height - ef.Height) / 2;
-					ef.Text = "Loading auto save data. Please Wait...";
-					ef.Visible = true;
+					labelPleaseWait.Left = (labelPleaseWait.Parent.Width - labelPleaseWait.Width) / 2;
+					labelPleaseWait.Top = (labelPleaseWait.Parent.Height - labelPleaseWait.Height) / 2;
+					labelPleaseWait.Text = "Loading auto save data. Please Wait...";
+					labelPleaseWait.Visible = true;
 				});
 				string path = GetTempDir("GridData.csv");
 				if (File.Exists(path))
@@ -720,12 +720,12 @@ namespace BelmeRix
 					{
 						// Each row is inserted just before the new-row placeholder, and ep tracks
 						// the last row filled.
-						ep = B10AA.RowCount - 1;
-						B10AA.Rows.Insert(ep);
-						B10AA[0, ep].Value = ((record.Length > 0) ? record[0].Replace(Environment.NewLine, "") : "");
-						B10AA[1, ep].Value = ((record.Length > 1) ? record[1].Replace(Environment.NewLine, "") : "");
-						B10AA[2, ep].Value = ((record.Length > 2) ? record[2].Replace(Environment.NewLine, "") : "");
-						B10AA[3, ep].Value = ((record.Length > 3) ? record[3].Replace(Environment.NewLine, "") : "");
+						ep = dataGridViewResults.RowCount - 1;
+						dataGridViewResults.Rows.Insert(ep);
+						dataGridViewResults[0, ep].Value = ((record.Length > 0) ? record[0].Replace(Environment.NewLine, "") : "");
+						dataGridViewResults[1, ep].Value = ((record.Length > 1) ? record[1].Replace(Environment.NewLine, "") : "");
+						dataGridViewResults[2, ep].Value = ((record.Length > 2) ? record[2].Replace(Environment.NewLine, "") : "");
+						dataGridViewResults[3, ep].Value = ((record.Length > 3) ? record[3].Replace(Environment.NewLine, "") : "");
 						// A website that is not a valid address adds no domain, and the rows after it still load.
 						Uri site;
 						if (record.Length > 3 && record[3] != "" && Uri.TryCreate(((record[3].Contains("http://") || record[3].Contains("https://")) ? record[3] : ("http://" + record[3])), UriKind.Absolute, out site))
@@ -744,10 +744,10 @@ namespace BelmeRix
 							try
 							{
 								string[] parts = statLine.Split(';');
-								dw.Text = parts[0];
-								C00A0.Text = parts[2];
-								B00AA.Text = parts[3];
-								dv.Text = parts[4];
+								labelQueueCount.Text = parts[0];
+								labelProcessedCount.Text = parts[2];
+								labelNumbersCount.Text = parts[3];
+								labelDomainsCount.Text = parts[4];
 								break;
 							}
 							catch (Exception)
@@ -757,7 +757,7 @@ namespace BelmeRix
 					}
 					// The count shown is always recomputed from the grid, overriding any value
 					// restored from stats.dat.
-					B00AA.Text = (B10AA.Rows.Count - 1).ToString();
+					labelNumbersCount.Text = (dataGridViewResults.Rows.Count - 1).ToString();
 				}
 				path = GetTempDir("LinksProcessed.dat");
 				if (File.Exists(path))
@@ -777,8 +777,8 @@ namespace BelmeRix
 					}
 				}
 				el = dictCrawledPages.Count;
-				C00A0.Text = $"{el}";
-				dv.Text = et.Count.ToString();
+				labelProcessedCount.Text = $"{el}";
+				labelDomainsCount.Text = et.Count.ToString();
 				path = GetTempDir("UnprocesssedLinks.dat");
 				if (File.Exists(path))
 				{
@@ -803,22 +803,22 @@ namespace BelmeRix
 						{
 						}
 					}
-					dw.Text = qPageTocrawl.Count.ToString();
+					labelQueueCount.Text = qPageTocrawl.Count.ToString();
 				}
-				ef.Invoke((MethodInvoker)delegate
+				labelPleaseWait.Invoke((MethodInvoker)delegate
 				{
-					ef.Visible = false;
+					labelPleaseWait.Visible = false;
 					// The overlay text is reset to the crawler-stopping message because the same
 					// label is reused for that notice later.
-					ef.Text = "The crawler is stopping connections. This process will take some time to complete. Please Wait...";
+					labelPleaseWait.Text = "The crawler is stopping connections. This process will take some time to complete. Please Wait...";
 				});
 			}
 			catch (Exception)
 			{
-				ef.Invoke((MethodInvoker)delegate
+				labelPleaseWait.Invoke((MethodInvoker)delegate
 				{
-					ef.Visible = false;
-					ef.Text = "The crawler is stopping connections. This process will take some time to complete. Please Wait...";
+					labelPleaseWait.Visible = false;
+					labelPleaseWait.Text = "The crawler is stopping connections. This process will take some time to complete. Please Wait...";
 				});
 			}
 		}

@@ -23,13 +23,13 @@ namespace BelmeRix
         {
             this.components = new System.ComponentModel.Container();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.bp = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.startToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stopToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.bs = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.filterPhonesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clearResultsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -39,8 +39,8 @@ namespace BelmeRix
             this.showProcessedLinksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.showUnprocessedLinksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.CEAA0 = new System.Windows.Forms.ToolStripMenuItem();
-            this.bu = new System.Windows.Forms.ToolStripMenuItem();
+            this.allowUnsafeHeaderParsingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.activateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -53,10 +53,10 @@ namespace BelmeRix
             this.sqlBackupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileBackupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.screenRecorderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ce = new System.Windows.Forms.ToolStrip();
-            this.g4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripMain = new System.Windows.Forms.ToolStrip();
+            this.toolStripButtonStart = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.uz = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonStop = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonSettings = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
@@ -66,27 +66,27 @@ namespace BelmeRix
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonClear = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
-            this.CGAA0 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonActivate = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonAbout = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonExit = new System.Windows.Forms.ToolStripButton();
-            this.at = new System.Windows.Forms.Panel();
+            this.panelHeader = new System.Windows.Forms.Panel();
             this.labelTitle = new System.Windows.Forms.Label();
-            this.cr = new System.Windows.Forms.Panel();
+            this.panelUnregistered = new System.Windows.Forms.Panel();
             this.labelUnregistered = new System.Windows.Forms.Label();
             this.btnActivate = new System.Windows.Forms.Button();
-            this.bk = new System.Windows.Forms.LinkLabel();
-            this.aj = new System.Windows.Forms.TabControl();
+            this.linkLabelVisitSite = new System.Windows.Forms.LinkLabel();
+            this.tabControlMain = new System.Windows.Forms.TabControl();
             this.tabPageSearchEngines = new System.Windows.Forms.TabPage();
-            this.bc = new System.Windows.Forms.ListView();
-            this.al = new System.Windows.Forms.TextBox();
+            this.listViewSearchEngines = new System.Windows.Forms.ListView();
+            this.textBoxKeywords = new System.Windows.Forms.TextBox();
             this.btnAddKeyword = new System.Windows.Forms.Button();
             this.btnDeleteKeyword = new System.Windows.Forms.Button();
             this.btnClearKeywords = new System.Windows.Forms.Button();
             this.listViewKeywords = new System.Windows.Forms.ListView();
             this.tabPageWebsites = new System.Windows.Forms.TabPage();
-            this.ay = new System.Windows.Forms.TextBox();
+            this.textBoxWebsites = new System.Windows.Forms.TextBox();
             this.btnAddWebsite = new System.Windows.Forms.Button();
             this.btnRemoveWebsite = new System.Windows.Forms.Button();
             this.btnClearWebsites = new System.Windows.Forms.Button();
@@ -94,86 +94,86 @@ namespace BelmeRix
             this.btnLoadList = new System.Windows.Forms.Button();
             this.btnSaveList = new System.Windows.Forms.Button();
             this.tabPageFiles = new System.Windows.Forms.TabPage();
-            this.bg = new System.Windows.Forms.ListView();
-            this.bn = new System.Windows.Forms.RadioButton();
+            this.listViewFiles = new System.Windows.Forms.ListView();
+            this.radioButtonTextFiles = new System.Windows.Forms.RadioButton();
             this.radioButtonHtmlFiles = new System.Windows.Forms.RadioButton();
             this.btnAddFiles = new System.Windows.Forms.Button();
             this.btnClearFiles = new System.Windows.Forms.Button();
             this.tabPageDirectorySites = new System.Windows.Forms.TabPage();
-            this.cb = new System.Windows.Forms.ListView();
-            this.cv = new System.Windows.Forms.Panel();
+            this.listViewDirectorySites = new System.Windows.Forms.ListView();
+            this.panelOptions = new System.Windows.Forms.Panel();
             this.gb_crawler_option = new System.Windows.Forms.GroupBox();
             this.labelThreads = new System.Windows.Forms.Label();
-            this.db = new System.Windows.Forms.ComboBox();
+            this.comboBoxThreads = new System.Windows.Forms.ComboBox();
             this.labelDepth = new System.Windows.Forms.Label();
-            this.cz = new System.Windows.Forms.ComboBox();
-            this.BHAAA = new System.Windows.Forms.RadioButton();
-            this.da = new System.Windows.Forms.RadioButton();
-            this.cx = new System.Windows.Forms.RadioButton();
-            this.cw = new System.Windows.Forms.CheckBox();
-            this.ee = new System.Windows.Forms.Panel();
-            this.ef = new System.Windows.Forms.Label();
-            this.B10AA = new System.Windows.Forms.DataGridView();
-            this.dg = new System.Windows.Forms.Panel();
+            this.comboBoxDepth = new System.Windows.Forms.ComboBox();
+            this.radioButtonLocal = new System.Windows.Forms.RadioButton();
+            this.radioButtonNormal = new System.Windows.Forms.RadioButton();
+            this.radioButtonLight = new System.Windows.Forms.RadioButton();
+            this.checkBoxResume = new System.Windows.Forms.CheckBox();
+            this.panelGrid = new System.Windows.Forms.Panel();
+            this.labelPleaseWait = new System.Windows.Forms.Label();
+            this.dataGridViewResults = new System.Windows.Forms.DataGridView();
+            this.panelStats = new System.Windows.Forms.Panel();
             this.labelQueueCaption = new System.Windows.Forms.Label();
-            this.dw = new System.Windows.Forms.Label();
+            this.labelQueueCount = new System.Windows.Forms.Label();
             this.labelDomainsCaption = new System.Windows.Forms.Label();
-            this.dv = new System.Windows.Forms.Label();
+            this.labelDomainsCount = new System.Windows.Forms.Label();
             this.labelNumbersCaption = new System.Windows.Forms.Label();
-            this.B00AA = new System.Windows.Forms.Label();
+            this.labelNumbersCount = new System.Windows.Forms.Label();
             this.labelProcessedCaption = new System.Windows.Forms.Label();
-            this.C00A0 = new System.Windows.Forms.Label();
-            this.au = new System.Windows.Forms.Label();
-            this.ap = new System.Windows.Forms.Panel();
+            this.labelProcessedCount = new System.Windows.Forms.Label();
+            this.labelElapsed = new System.Windows.Forms.Label();
+            this.panelCrawling = new System.Windows.Forms.Panel();
             this.pictureBoxCrawling = new System.Windows.Forms.PictureBox();
-            this.be = new System.Windows.Forms.Label();
-            this.av = new System.Windows.Forms.Label();
+            this.labelOffline = new System.Windows.Forms.Label();
+            this.labelCurrentUrl = new System.Windows.Forms.Label();
             this.btnStop = new System.Windows.Forms.Button();
-            this.ar = new System.Windows.Forms.Button();
-            this.dx = new System.Windows.Forms.ImageList(this.components);
+            this.btnPause = new System.Windows.Forms.Button();
+            this.imageListSearchEngines = new System.Windows.Forms.ImageList(this.components);
             this.cc = new System.ComponentModel.BackgroundWorker();
             this.menuStrip1.SuspendLayout();
-            this.ce.SuspendLayout();
-            this.at.SuspendLayout();
-            this.cr.SuspendLayout();
-            this.aj.SuspendLayout();
+            this.toolStripMain.SuspendLayout();
+            this.panelHeader.SuspendLayout();
+            this.panelUnregistered.SuspendLayout();
+            this.tabControlMain.SuspendLayout();
             this.tabPageSearchEngines.SuspendLayout();
             this.tabPageWebsites.SuspendLayout();
             this.tabPageFiles.SuspendLayout();
             this.tabPageDirectorySites.SuspendLayout();
-            this.cv.SuspendLayout();
+            this.panelOptions.SuspendLayout();
             this.gb_crawler_option.SuspendLayout();
-            this.ee.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.B10AA)).BeginInit();
-            this.dg.SuspendLayout();
-            this.ap.SuspendLayout();
+            this.panelGrid.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewResults)).BeginInit();
+            this.panelStats.SuspendLayout();
+            this.panelCrawling.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxCrawling)).BeginInit();
             this.SuspendLayout();
             // 
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bp,
-            this.bs,
-            this.bu});
+            this.fileToolStripMenuItem,
+            this.toolsToolStripMenuItem,
+            this.helpMenuToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1100, 24);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // bp
+            // fileToolStripMenuItem
             // 
-            this.bp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.startToolStripMenuItem,
             this.stopToolStripMenuItem,
             this.exportToolStripMenuItem,
             this.toolStripMenuSeparator1,
             this.exitToolStripMenuItem});
-            this.bp.Name = "bp";
-            this.bp.Text = "&File";
-            this.bp.MouseEnter += new System.EventHandler(this.FirstMenu_MouseEnter);
-            this.bp.MouseLeave += new System.EventHandler(this.FirstMenu_MouseLeave);
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Text = "&File";
+            this.fileToolStripMenuItem.MouseEnter += new System.EventHandler(this.FirstMenu_MouseEnter);
+            this.fileToolStripMenuItem.MouseLeave += new System.EventHandler(this.FirstMenu_MouseLeave);
             // 
             // startToolStripMenuItem
             // 
@@ -203,9 +203,9 @@ namespace BelmeRix
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.Exit_Click);
             // 
-            // bs
+            // toolsToolStripMenuItem
             // 
-            this.bs.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.settingsToolStripMenuItem,
             this.filterPhonesToolStripMenuItem,
             this.clearResultsToolStripMenuItem,
@@ -215,11 +215,11 @@ namespace BelmeRix
             this.showProcessedLinksToolStripMenuItem,
             this.showUnprocessedLinksToolStripMenuItem,
             this.toolStripMenuSeparator3,
-            this.CEAA0});
-            this.bs.Name = "bs";
-            this.bs.Text = "&Tools";
-            this.bs.MouseEnter += new System.EventHandler(this.SecondMenu_MouseEnter);
-            this.bs.MouseLeave += new System.EventHandler(this.SecondMenu_MouseLeave);
+            this.allowUnsafeHeaderParsingToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Text = "&Tools";
+            this.toolsToolStripMenuItem.MouseEnter += new System.EventHandler(this.SecondMenu_MouseEnter);
+            this.toolsToolStripMenuItem.MouseLeave += new System.EventHandler(this.SecondMenu_MouseLeave);
             // 
             // settingsToolStripMenuItem
             // 
@@ -271,26 +271,26 @@ namespace BelmeRix
             // 
             this.toolStripMenuSeparator3.Name = "toolStripMenuSeparator3";
             // 
-            // CEAA0
+            // allowUnsafeHeaderParsingToolStripMenuItem
             // 
-            this.CEAA0.Checked = true;
-            this.CEAA0.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.CEAA0.Name = "CEAA0";
-            this.CEAA0.Text = "Allow Unsafe Header Parsing";
-            this.CEAA0.Click += new System.EventHandler(this.btnAllowUnsafeHeader_Click);
+            this.allowUnsafeHeaderParsingToolStripMenuItem.Checked = true;
+            this.allowUnsafeHeaderParsingToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.allowUnsafeHeaderParsingToolStripMenuItem.Name = "allowUnsafeHeaderParsingToolStripMenuItem";
+            this.allowUnsafeHeaderParsingToolStripMenuItem.Text = "Allow Unsafe Header Parsing";
+            this.allowUnsafeHeaderParsingToolStripMenuItem.Click += new System.EventHandler(this.btnAllowUnsafeHeader_Click);
             // 
-            // bu
+            // helpMenuToolStripMenuItem
             // 
-            this.bu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.helpMenuToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.helpToolStripMenuItem,
             this.activateToolStripMenuItem,
             this.aboutToolStripMenuItem,
             this.toolStripMenuSeparator4,
             this.moreSoftwareToolStripMenuItem});
-            this.bu.Name = "bu";
-            this.bu.Text = "&Help";
-            this.bu.MouseEnter += new System.EventHandler(this.ThirdMenu_MouseEnter);
-            this.bu.MouseLeave += new System.EventHandler(this.ThirdMenu_MouseLeave);
+            this.helpMenuToolStripMenuItem.Name = "helpMenuToolStripMenuItem";
+            this.helpMenuToolStripMenuItem.Text = "&Help";
+            this.helpMenuToolStripMenuItem.MouseEnter += new System.EventHandler(this.ThirdMenu_MouseEnter);
+            this.helpMenuToolStripMenuItem.MouseLeave += new System.EventHandler(this.ThirdMenu_MouseLeave);
             // 
             // helpToolStripMenuItem
             // 
@@ -369,12 +369,12 @@ namespace BelmeRix
             this.screenRecorderToolStripMenuItem.Text = "Screen Recorder";
             this.screenRecorderToolStripMenuItem.Click += new System.EventHandler(this.ScreenRecorderLink_Click);
             // 
-            // ce
+            // toolStripMain
             // 
-            this.ce.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.g4,
+            this.toolStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButtonStart,
             this.toolStripSeparator1,
-            this.uz,
+            this.toolStripButtonStop,
             this.toolStripSeparator2,
             this.toolStripButtonSettings,
             this.toolStripSeparator3,
@@ -384,35 +384,35 @@ namespace BelmeRix
             this.toolStripSeparator5,
             this.toolStripButtonClear,
             this.toolStripSeparator6,
-            this.CGAA0,
+            this.toolStripButtonActivate,
             this.toolStripSeparator7,
             this.toolStripButtonAbout,
             this.toolStripSeparator8,
             this.toolStripButtonExit});
-            this.ce.Location = new System.Drawing.Point(0, 24);
-            this.ce.Name = "ce";
-            this.ce.Size = new System.Drawing.Size(1100, 25);
-            this.ce.TabIndex = 1;
-            this.ce.Text = "toolStrip1";
+            this.toolStripMain.Location = new System.Drawing.Point(0, 24);
+            this.toolStripMain.Name = "toolStripMain";
+            this.toolStripMain.Size = new System.Drawing.Size(1100, 25);
+            this.toolStripMain.TabIndex = 1;
+            this.toolStripMain.Text = "toolStrip1";
             // 
-            // g4
+            // toolStripButtonStart
             // 
-            this.g4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.g4.Name = "g4";
-            this.g4.Text = "Start";
-            this.g4.Click += new System.EventHandler(this.EmailExtractorNowBtn_Click);
+            this.toolStripButtonStart.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonStart.Name = "toolStripButtonStart";
+            this.toolStripButtonStart.Text = "Start";
+            this.toolStripButtonStart.Click += new System.EventHandler(this.EmailExtractorNowBtn_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             // 
-            // uz
+            // toolStripButtonStop
             // 
-            this.uz.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.uz.Enabled = false;
-            this.uz.Name = "uz";
-            this.uz.Text = "Stop";
-            this.uz.Click += new System.EventHandler(this.StopButton_Click);
+            this.toolStripButtonStop.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonStop.Enabled = false;
+            this.toolStripButtonStop.Name = "toolStripButtonStop";
+            this.toolStripButtonStop.Text = "Stop";
+            this.toolStripButtonStop.Click += new System.EventHandler(this.StopButton_Click);
             // 
             // toolStripSeparator2
             // 
@@ -462,12 +462,12 @@ namespace BelmeRix
             // 
             this.toolStripSeparator6.Name = "toolStripSeparator6";
             // 
-            // CGAA0
+            // toolStripButtonActivate
             // 
-            this.CGAA0.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.CGAA0.Name = "CGAA0";
-            this.CGAA0.Text = "Activate";
-            this.CGAA0.Click += new System.EventHandler(this.Activate_Click);
+            this.toolStripButtonActivate.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButtonActivate.Name = "toolStripButtonActivate";
+            this.toolStripButtonActivate.Text = "Activate";
+            this.toolStripButtonActivate.Click += new System.EventHandler(this.Activate_Click);
             // 
             // toolStripSeparator7
             // 
@@ -491,16 +491,16 @@ namespace BelmeRix
             this.toolStripButtonExit.Text = "Exit";
             this.toolStripButtonExit.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // at
+            // panelHeader
             // 
-            this.at.Controls.Add(this.labelTitle);
-            this.at.Controls.Add(this.cr);
-            this.at.Controls.Add(this.bk);
-            this.at.Dock = System.Windows.Forms.DockStyle.Top;
-            this.at.Location = new System.Drawing.Point(0, 49);
-            this.at.Name = "at";
-            this.at.Size = new System.Drawing.Size(1100, 50);
-            this.at.TabIndex = 2;
+            this.panelHeader.Controls.Add(this.labelTitle);
+            this.panelHeader.Controls.Add(this.panelUnregistered);
+            this.panelHeader.Controls.Add(this.linkLabelVisitSite);
+            this.panelHeader.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelHeader.Location = new System.Drawing.Point(0, 49);
+            this.panelHeader.Name = "panelHeader";
+            this.panelHeader.Size = new System.Drawing.Size(1100, 50);
+            this.panelHeader.TabIndex = 2;
             // 
             // labelTitle
             // 
@@ -513,16 +513,16 @@ namespace BelmeRix
             this.labelTitle.TabIndex = 0;
             this.labelTitle.Text = "Web Phone Extractor";
             // 
-            // cr
+            // panelUnregistered
             // 
-            this.cr.BackColor = System.Drawing.Color.LightYellow;
-            this.cr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.cr.Controls.Add(this.labelUnregistered);
-            this.cr.Controls.Add(this.btnActivate);
-            this.cr.Location = new System.Drawing.Point(290, 8);
-            this.cr.Name = "cr";
-            this.cr.Size = new System.Drawing.Size(540, 34);
-            this.cr.TabIndex = 1;
+            this.panelUnregistered.BackColor = System.Drawing.Color.LightYellow;
+            this.panelUnregistered.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelUnregistered.Controls.Add(this.labelUnregistered);
+            this.panelUnregistered.Controls.Add(this.btnActivate);
+            this.panelUnregistered.Location = new System.Drawing.Point(290, 8);
+            this.panelUnregistered.Name = "panelUnregistered";
+            this.panelUnregistered.Size = new System.Drawing.Size(540, 34);
+            this.panelUnregistered.TabIndex = 1;
             // 
             // labelUnregistered
             // 
@@ -543,37 +543,37 @@ namespace BelmeRix
             this.btnActivate.Text = "Activate";
             this.btnActivate.Click += new System.EventHandler(this.Activate_Click);
             // 
-            // bk
+            // linkLabelVisitSite
             // 
-            this.bk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.bk.AutoSize = true;
-            this.bk.Location = new System.Drawing.Point(1005, 18);
-            this.bk.Name = "bk";
-            this.bk.Size = new System.Drawing.Size(74, 13);
-            this.bk.TabIndex = 2;
-            this.bk.TabStop = true;
-            this.bk.Text = "Visit our site";
-            this.bk.Click += new System.EventHandler(this.LabelVisitMySite_Click);
+            this.linkLabelVisitSite.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.linkLabelVisitSite.AutoSize = true;
+            this.linkLabelVisitSite.Location = new System.Drawing.Point(1005, 18);
+            this.linkLabelVisitSite.Name = "linkLabelVisitSite";
+            this.linkLabelVisitSite.Size = new System.Drawing.Size(74, 13);
+            this.linkLabelVisitSite.TabIndex = 2;
+            this.linkLabelVisitSite.TabStop = true;
+            this.linkLabelVisitSite.Text = "Visit our site";
+            this.linkLabelVisitSite.Click += new System.EventHandler(this.LabelVisitMySite_Click);
             // 
-            // aj
+            // tabControlMain
             // 
-            this.aj.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.tabControlMain.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.aj.Controls.Add(this.tabPageSearchEngines);
-            this.aj.Controls.Add(this.tabPageWebsites);
-            this.aj.Controls.Add(this.tabPageFiles);
-            this.aj.Controls.Add(this.tabPageDirectorySites);
-            this.aj.Location = new System.Drawing.Point(4, 103);
-            this.aj.Name = "aj";
-            this.aj.SelectedIndex = 0;
-            this.aj.Size = new System.Drawing.Size(372, 410);
-            this.aj.TabIndex = 3;
-            this.aj.SelectedIndexChanged += new System.EventHandler(this.TabControl1_SelectedIndexChanged);
+            this.tabControlMain.Controls.Add(this.tabPageSearchEngines);
+            this.tabControlMain.Controls.Add(this.tabPageWebsites);
+            this.tabControlMain.Controls.Add(this.tabPageFiles);
+            this.tabControlMain.Controls.Add(this.tabPageDirectorySites);
+            this.tabControlMain.Location = new System.Drawing.Point(4, 103);
+            this.tabControlMain.Name = "tabControlMain";
+            this.tabControlMain.SelectedIndex = 0;
+            this.tabControlMain.Size = new System.Drawing.Size(372, 410);
+            this.tabControlMain.TabIndex = 3;
+            this.tabControlMain.SelectedIndexChanged += new System.EventHandler(this.TabControl1_SelectedIndexChanged);
             // 
             // tabPageSearchEngines
             // 
-            this.tabPageSearchEngines.Controls.Add(this.bc);
-            this.tabPageSearchEngines.Controls.Add(this.al);
+            this.tabPageSearchEngines.Controls.Add(this.listViewSearchEngines);
+            this.tabPageSearchEngines.Controls.Add(this.textBoxKeywords);
             this.tabPageSearchEngines.Controls.Add(this.btnAddKeyword);
             this.tabPageSearchEngines.Controls.Add(this.btnDeleteKeyword);
             this.tabPageSearchEngines.Controls.Add(this.btnClearKeywords);
@@ -586,28 +586,28 @@ namespace BelmeRix
             this.tabPageSearchEngines.Text = "Search Engines";
             this.tabPageSearchEngines.UseVisualStyleBackColor = true;
             // 
-            // bc
+            // listViewSearchEngines
             // 
-            this.bc.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.listViewSearchEngines.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.bc.Location = new System.Drawing.Point(3, 3);
-            this.bc.Name = "bc";
-            this.bc.Size = new System.Drawing.Size(358, 170);
-            this.bc.TabIndex = 0;
-            this.bc.UseCompatibleStateImageBehavior = false;
-            this.bc.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.ListView_ItemChecked);
-            this.bc.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ListView_MouseClick);
+            this.listViewSearchEngines.Location = new System.Drawing.Point(3, 3);
+            this.listViewSearchEngines.Name = "listViewSearchEngines";
+            this.listViewSearchEngines.Size = new System.Drawing.Size(358, 170);
+            this.listViewSearchEngines.TabIndex = 0;
+            this.listViewSearchEngines.UseCompatibleStateImageBehavior = false;
+            this.listViewSearchEngines.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.ListView_ItemChecked);
+            this.listViewSearchEngines.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ListView_MouseClick);
             // 
-            // al
+            // textBoxKeywords
             // 
-            this.al.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.textBoxKeywords.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.al.Location = new System.Drawing.Point(3, 179);
-            this.al.Multiline = true;
-            this.al.Name = "al";
-            this.al.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.al.Size = new System.Drawing.Size(272, 75);
-            this.al.TabIndex = 1;
+            this.textBoxKeywords.Location = new System.Drawing.Point(3, 179);
+            this.textBoxKeywords.Multiline = true;
+            this.textBoxKeywords.Name = "textBoxKeywords";
+            this.textBoxKeywords.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxKeywords.Size = new System.Drawing.Size(272, 75);
+            this.textBoxKeywords.TabIndex = 1;
             // 
             // btnAddKeyword
             // 
@@ -653,7 +653,7 @@ namespace BelmeRix
             // 
             // tabPageWebsites
             // 
-            this.tabPageWebsites.Controls.Add(this.ay);
+            this.tabPageWebsites.Controls.Add(this.textBoxWebsites);
             this.tabPageWebsites.Controls.Add(this.btnAddWebsite);
             this.tabPageWebsites.Controls.Add(this.btnRemoveWebsite);
             this.tabPageWebsites.Controls.Add(this.btnClearWebsites);
@@ -668,16 +668,16 @@ namespace BelmeRix
             this.tabPageWebsites.Text = "Websites List";
             this.tabPageWebsites.UseVisualStyleBackColor = true;
             // 
-            // ay
+            // textBoxWebsites
             // 
-            this.ay.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.textBoxWebsites.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.ay.Location = new System.Drawing.Point(3, 3);
-            this.ay.Multiline = true;
-            this.ay.Name = "ay";
-            this.ay.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.ay.Size = new System.Drawing.Size(272, 75);
-            this.ay.TabIndex = 0;
+            this.textBoxWebsites.Location = new System.Drawing.Point(3, 3);
+            this.textBoxWebsites.Multiline = true;
+            this.textBoxWebsites.Name = "textBoxWebsites";
+            this.textBoxWebsites.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBoxWebsites.Size = new System.Drawing.Size(272, 75);
+            this.textBoxWebsites.TabIndex = 0;
             // 
             // btnAddWebsite
             // 
@@ -743,8 +743,8 @@ namespace BelmeRix
             // 
             // tabPageFiles
             // 
-            this.tabPageFiles.Controls.Add(this.bg);
-            this.tabPageFiles.Controls.Add(this.bn);
+            this.tabPageFiles.Controls.Add(this.listViewFiles);
+            this.tabPageFiles.Controls.Add(this.radioButtonTextFiles);
             this.tabPageFiles.Controls.Add(this.radioButtonHtmlFiles);
             this.tabPageFiles.Controls.Add(this.btnAddFiles);
             this.tabPageFiles.Controls.Add(this.btnClearFiles);
@@ -756,29 +756,29 @@ namespace BelmeRix
             this.tabPageFiles.Text = "Files";
             this.tabPageFiles.UseVisualStyleBackColor = true;
             // 
-            // bg
+            // listViewFiles
             // 
-            this.bg.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.listViewFiles.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.bg.Location = new System.Drawing.Point(3, 3);
-            this.bg.Name = "bg";
-            this.bg.Size = new System.Drawing.Size(358, 323);
-            this.bg.TabIndex = 0;
-            this.bg.UseCompatibleStateImageBehavior = false;
-            this.bg.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ListView_KeyUp);
+            this.listViewFiles.Location = new System.Drawing.Point(3, 3);
+            this.listViewFiles.Name = "listViewFiles";
+            this.listViewFiles.Size = new System.Drawing.Size(358, 323);
+            this.listViewFiles.TabIndex = 0;
+            this.listViewFiles.UseCompatibleStateImageBehavior = false;
+            this.listViewFiles.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ListView_KeyUp);
             // 
-            // bn
+            // radioButtonTextFiles
             // 
-            this.bn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.bn.AutoSize = true;
-            this.bn.Checked = true;
-            this.bn.Location = new System.Drawing.Point(6, 332);
-            this.bn.Name = "bn";
-            this.bn.Size = new System.Drawing.Size(128, 17);
-            this.bn.TabIndex = 1;
-            this.bn.TabStop = true;
-            this.bn.Text = "Text files (.txt/.csv)";
+            this.radioButtonTextFiles.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.radioButtonTextFiles.AutoSize = true;
+            this.radioButtonTextFiles.Checked = true;
+            this.radioButtonTextFiles.Location = new System.Drawing.Point(6, 332);
+            this.radioButtonTextFiles.Name = "radioButtonTextFiles";
+            this.radioButtonTextFiles.Size = new System.Drawing.Size(128, 17);
+            this.radioButtonTextFiles.TabIndex = 1;
+            this.radioButtonTextFiles.TabStop = true;
+            this.radioButtonTextFiles.Text = "Text files (.txt/.csv)";
             // 
             // radioButtonHtmlFiles
             // 
@@ -812,7 +812,7 @@ namespace BelmeRix
             // 
             // tabPageDirectorySites
             // 
-            this.tabPageDirectorySites.Controls.Add(this.cb);
+            this.tabPageDirectorySites.Controls.Add(this.listViewDirectorySites);
             this.tabPageDirectorySites.Location = new System.Drawing.Point(4, 22);
             this.tabPageDirectorySites.Name = "tabPageDirectorySites";
             this.tabPageDirectorySites.Padding = new System.Windows.Forms.Padding(3);
@@ -821,35 +821,35 @@ namespace BelmeRix
             this.tabPageDirectorySites.Text = "Directory Sites";
             this.tabPageDirectorySites.UseVisualStyleBackColor = true;
             // 
-            // cb
+            // listViewDirectorySites
             // 
-            this.cb.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cb.Location = new System.Drawing.Point(3, 3);
-            this.cb.Name = "cb";
-            this.cb.Size = new System.Drawing.Size(358, 378);
-            this.cb.TabIndex = 0;
-            this.cb.UseCompatibleStateImageBehavior = false;
-            this.cb.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.ListView_ItemChecked);
+            this.listViewDirectorySites.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewDirectorySites.Location = new System.Drawing.Point(3, 3);
+            this.listViewDirectorySites.Name = "listViewDirectorySites";
+            this.listViewDirectorySites.Size = new System.Drawing.Size(358, 378);
+            this.listViewDirectorySites.TabIndex = 0;
+            this.listViewDirectorySites.UseCompatibleStateImageBehavior = false;
+            this.listViewDirectorySites.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.ListView_ItemChecked);
             // 
-            // cv
+            // panelOptions
             // 
-            this.cv.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cv.Controls.Add(this.gb_crawler_option);
-            this.cv.Location = new System.Drawing.Point(4, 517);
-            this.cv.Name = "cv";
-            this.cv.Size = new System.Drawing.Size(372, 179);
-            this.cv.TabIndex = 4;
+            this.panelOptions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.panelOptions.Controls.Add(this.gb_crawler_option);
+            this.panelOptions.Location = new System.Drawing.Point(4, 517);
+            this.panelOptions.Name = "panelOptions";
+            this.panelOptions.Size = new System.Drawing.Size(372, 179);
+            this.panelOptions.TabIndex = 4;
             // 
             // gb_crawler_option
             // 
             this.gb_crawler_option.Controls.Add(this.labelThreads);
-            this.gb_crawler_option.Controls.Add(this.db);
+            this.gb_crawler_option.Controls.Add(this.comboBoxThreads);
             this.gb_crawler_option.Controls.Add(this.labelDepth);
-            this.gb_crawler_option.Controls.Add(this.cz);
-            this.gb_crawler_option.Controls.Add(this.BHAAA);
-            this.gb_crawler_option.Controls.Add(this.da);
-            this.gb_crawler_option.Controls.Add(this.cx);
-            this.gb_crawler_option.Controls.Add(this.cw);
+            this.gb_crawler_option.Controls.Add(this.comboBoxDepth);
+            this.gb_crawler_option.Controls.Add(this.radioButtonLocal);
+            this.gb_crawler_option.Controls.Add(this.radioButtonNormal);
+            this.gb_crawler_option.Controls.Add(this.radioButtonLight);
+            this.gb_crawler_option.Controls.Add(this.checkBoxResume);
             this.gb_crawler_option.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gb_crawler_option.Location = new System.Drawing.Point(0, 0);
             this.gb_crawler_option.Name = "gb_crawler_option";
@@ -868,13 +868,13 @@ namespace BelmeRix
             this.labelThreads.TabIndex = 0;
             this.labelThreads.Text = "Threads:";
             // 
-            // db
+            // comboBoxThreads
             // 
-            this.db.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.db.Location = new System.Drawing.Point(70, 23);
-            this.db.Name = "db";
-            this.db.Size = new System.Drawing.Size(70, 21);
-            this.db.TabIndex = 1;
+            this.comboBoxThreads.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxThreads.Location = new System.Drawing.Point(70, 23);
+            this.comboBoxThreads.Name = "comboBoxThreads";
+            this.comboBoxThreads.Size = new System.Drawing.Size(70, 21);
+            this.comboBoxThreads.TabIndex = 1;
             // 
             // labelDepth
             // 
@@ -885,109 +885,109 @@ namespace BelmeRix
             this.labelDepth.TabIndex = 2;
             this.labelDepth.Text = "Crawl Depth:";
             // 
-            // cz
+            // comboBoxDepth
             // 
-            this.cz.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cz.Location = new System.Drawing.Point(245, 23);
-            this.cz.Name = "cz";
-            this.cz.Size = new System.Drawing.Size(70, 21);
-            this.cz.TabIndex = 3;
+            this.comboBoxDepth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxDepth.Location = new System.Drawing.Point(245, 23);
+            this.comboBoxDepth.Name = "comboBoxDepth";
+            this.comboBoxDepth.Size = new System.Drawing.Size(70, 21);
+            this.comboBoxDepth.TabIndex = 3;
             // 
-            // BHAAA
+            // radioButtonLocal
             // 
-            this.BHAAA.AutoSize = true;
-            this.BHAAA.Location = new System.Drawing.Point(10, 62);
-            this.BHAAA.Name = "BHAAA";
-            this.BHAAA.Size = new System.Drawing.Size(124, 17);
-            this.BHAAA.TabIndex = 4;
-            this.BHAAA.Text = "Local (same domain)";
+            this.radioButtonLocal.AutoSize = true;
+            this.radioButtonLocal.Location = new System.Drawing.Point(10, 62);
+            this.radioButtonLocal.Name = "radioButtonLocal";
+            this.radioButtonLocal.Size = new System.Drawing.Size(124, 17);
+            this.radioButtonLocal.TabIndex = 4;
+            this.radioButtonLocal.Text = "Local (same domain)";
             // 
-            // da
+            // radioButtonNormal
             // 
-            this.da.AutoSize = true;
-            this.da.Checked = true;
-            this.da.Location = new System.Drawing.Point(150, 62);
-            this.da.Name = "da";
-            this.da.Size = new System.Drawing.Size(58, 17);
-            this.da.TabIndex = 5;
-            this.da.TabStop = true;
-            this.da.Text = "Normal";
+            this.radioButtonNormal.AutoSize = true;
+            this.radioButtonNormal.Checked = true;
+            this.radioButtonNormal.Location = new System.Drawing.Point(150, 62);
+            this.radioButtonNormal.Name = "radioButtonNormal";
+            this.radioButtonNormal.Size = new System.Drawing.Size(58, 17);
+            this.radioButtonNormal.TabIndex = 5;
+            this.radioButtonNormal.TabStop = true;
+            this.radioButtonNormal.Text = "Normal";
             // 
-            // cx
+            // radioButtonLight
             // 
-            this.cx.AutoSize = true;
-            this.cx.Location = new System.Drawing.Point(230, 62);
-            this.cx.Name = "cx";
-            this.cx.Size = new System.Drawing.Size(48, 17);
-            this.cx.TabIndex = 6;
-            this.cx.Text = "Light";
+            this.radioButtonLight.AutoSize = true;
+            this.radioButtonLight.Location = new System.Drawing.Point(230, 62);
+            this.radioButtonLight.Name = "radioButtonLight";
+            this.radioButtonLight.Size = new System.Drawing.Size(48, 17);
+            this.radioButtonLight.TabIndex = 6;
+            this.radioButtonLight.Text = "Light";
             // 
-            // cw
+            // checkBoxResume
             // 
-            this.cw.AutoSize = true;
-            this.cw.Location = new System.Drawing.Point(10, 100);
-            this.cw.Name = "cw";
-            this.cw.Size = new System.Drawing.Size(254, 17);
-            this.cw.TabIndex = 7;
-            this.cw.Text = "Resume the last crawl (keep unprocessed pages)";
+            this.checkBoxResume.AutoSize = true;
+            this.checkBoxResume.Location = new System.Drawing.Point(10, 100);
+            this.checkBoxResume.Name = "checkBoxResume";
+            this.checkBoxResume.Size = new System.Drawing.Size(254, 17);
+            this.checkBoxResume.TabIndex = 7;
+            this.checkBoxResume.Text = "Resume the last crawl (keep unprocessed pages)";
             // 
-            // ee
+            // panelGrid
             // 
-            this.ee.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.panelGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.ee.Controls.Add(this.ef);
-            this.ee.Controls.Add(this.B10AA);
-            this.ee.Location = new System.Drawing.Point(380, 103);
-            this.ee.Name = "ee";
-            this.ee.Size = new System.Drawing.Size(556, 541);
-            this.ee.TabIndex = 5;
+            this.panelGrid.Controls.Add(this.labelPleaseWait);
+            this.panelGrid.Controls.Add(this.dataGridViewResults);
+            this.panelGrid.Location = new System.Drawing.Point(380, 103);
+            this.panelGrid.Name = "panelGrid";
+            this.panelGrid.Size = new System.Drawing.Size(556, 541);
+            this.panelGrid.TabIndex = 5;
             // 
-            // ef
+            // labelPleaseWait
             // 
-            this.ef.BackColor = System.Drawing.Color.LightYellow;
-            this.ef.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ef.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ef.Location = new System.Drawing.Point(68, 240);
-            this.ef.Name = "ef";
-            this.ef.Size = new System.Drawing.Size(420, 60);
-            this.ef.TabIndex = 0;
-            this.ef.Text = "The crawler is stopping connections. This process will take some time to complete. Please Wait...";
-            this.ef.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ef.Visible = false;
+            this.labelPleaseWait.BackColor = System.Drawing.Color.LightYellow;
+            this.labelPleaseWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelPleaseWait.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelPleaseWait.Location = new System.Drawing.Point(68, 240);
+            this.labelPleaseWait.Name = "labelPleaseWait";
+            this.labelPleaseWait.Size = new System.Drawing.Size(420, 60);
+            this.labelPleaseWait.TabIndex = 0;
+            this.labelPleaseWait.Text = "The crawler is stopping connections. This process will take some time to complete. Please Wait...";
+            this.labelPleaseWait.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelPleaseWait.Visible = false;
             // 
-            // B10AA
+            // dataGridViewResults
             // 
-            this.B10AA.BackgroundColor = System.Drawing.Color.White;
-            this.B10AA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.B10AA.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.B10AA.Location = new System.Drawing.Point(0, 0);
-            this.B10AA.Name = "B10AA";
-            this.B10AA.Size = new System.Drawing.Size(556, 541);
-            this.B10AA.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.B10AA.TabIndex = 1;
-            this.B10AA.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMainView_CellContentClick);
-            this.B10AA.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMainView_CellDoubleClick);
-            this.B10AA.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dataGridViewResults_RowPostPaint);
+            this.dataGridViewResults.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridViewResults.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewResults.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridViewResults.Location = new System.Drawing.Point(0, 0);
+            this.dataGridViewResults.Name = "dataGridViewResults";
+            this.dataGridViewResults.Size = new System.Drawing.Size(556, 541);
+            this.dataGridViewResults.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.dataGridViewResults.TabIndex = 1;
+            this.dataGridViewResults.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMainView_CellContentClick);
+            this.dataGridViewResults.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridMainView_CellDoubleClick);
+            this.dataGridViewResults.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dataGridViewResults_RowPostPaint);
             // 
-            // dg
+            // panelStats
             // 
-            this.dg.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.panelStats.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dg.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dg.Controls.Add(this.labelQueueCaption);
-            this.dg.Controls.Add(this.dw);
-            this.dg.Controls.Add(this.labelDomainsCaption);
-            this.dg.Controls.Add(this.dv);
-            this.dg.Controls.Add(this.labelNumbersCaption);
-            this.dg.Controls.Add(this.B00AA);
-            this.dg.Controls.Add(this.labelProcessedCaption);
-            this.dg.Controls.Add(this.C00A0);
-            this.dg.Controls.Add(this.au);
-            this.dg.Location = new System.Drawing.Point(940, 103);
-            this.dg.Name = "dg";
-            this.dg.Size = new System.Drawing.Size(156, 541);
-            this.dg.TabIndex = 6;
+            this.panelStats.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelStats.Controls.Add(this.labelQueueCaption);
+            this.panelStats.Controls.Add(this.labelQueueCount);
+            this.panelStats.Controls.Add(this.labelDomainsCaption);
+            this.panelStats.Controls.Add(this.labelDomainsCount);
+            this.panelStats.Controls.Add(this.labelNumbersCaption);
+            this.panelStats.Controls.Add(this.labelNumbersCount);
+            this.panelStats.Controls.Add(this.labelProcessedCaption);
+            this.panelStats.Controls.Add(this.labelProcessedCount);
+            this.panelStats.Controls.Add(this.labelElapsed);
+            this.panelStats.Location = new System.Drawing.Point(940, 103);
+            this.panelStats.Name = "panelStats";
+            this.panelStats.Size = new System.Drawing.Size(156, 541);
+            this.panelStats.TabIndex = 6;
             // 
             // labelQueueCaption
             // 
@@ -998,15 +998,15 @@ namespace BelmeRix
             this.labelQueueCaption.TabIndex = 0;
             this.labelQueueCaption.Text = "Pages in Queue:";
             // 
-            // dw
+            // labelQueueCount
             // 
-            this.dw.AutoSize = true;
-            this.dw.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dw.Location = new System.Drawing.Point(8, 30);
-            this.dw.Name = "dw";
-            this.dw.Size = new System.Drawing.Size(15, 16);
-            this.dw.TabIndex = 1;
-            this.dw.Text = "0";
+            this.labelQueueCount.AutoSize = true;
+            this.labelQueueCount.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelQueueCount.Location = new System.Drawing.Point(8, 30);
+            this.labelQueueCount.Name = "labelQueueCount";
+            this.labelQueueCount.Size = new System.Drawing.Size(15, 16);
+            this.labelQueueCount.TabIndex = 1;
+            this.labelQueueCount.Text = "0";
             // 
             // labelDomainsCaption
             // 
@@ -1017,15 +1017,15 @@ namespace BelmeRix
             this.labelDomainsCaption.TabIndex = 2;
             this.labelDomainsCaption.Text = "Domains Found:";
             // 
-            // dv
+            // labelDomainsCount
             // 
-            this.dv.AutoSize = true;
-            this.dv.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dv.Location = new System.Drawing.Point(8, 78);
-            this.dv.Name = "dv";
-            this.dv.Size = new System.Drawing.Size(15, 16);
-            this.dv.TabIndex = 3;
-            this.dv.Text = "0";
+            this.labelDomainsCount.AutoSize = true;
+            this.labelDomainsCount.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelDomainsCount.Location = new System.Drawing.Point(8, 78);
+            this.labelDomainsCount.Name = "labelDomainsCount";
+            this.labelDomainsCount.Size = new System.Drawing.Size(15, 16);
+            this.labelDomainsCount.TabIndex = 3;
+            this.labelDomainsCount.Text = "0";
             // 
             // labelNumbersCaption
             // 
@@ -1036,15 +1036,15 @@ namespace BelmeRix
             this.labelNumbersCaption.TabIndex = 4;
             this.labelNumbersCaption.Text = "Phone Numbers:";
             // 
-            // B00AA
+            // labelNumbersCount
             // 
-            this.B00AA.AutoSize = true;
-            this.B00AA.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.B00AA.Location = new System.Drawing.Point(8, 126);
-            this.B00AA.Name = "B00AA";
-            this.B00AA.Size = new System.Drawing.Size(15, 16);
-            this.B00AA.TabIndex = 5;
-            this.B00AA.Text = "0";
+            this.labelNumbersCount.AutoSize = true;
+            this.labelNumbersCount.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelNumbersCount.Location = new System.Drawing.Point(8, 126);
+            this.labelNumbersCount.Name = "labelNumbersCount";
+            this.labelNumbersCount.Size = new System.Drawing.Size(15, 16);
+            this.labelNumbersCount.TabIndex = 5;
+            this.labelNumbersCount.Text = "0";
             // 
             // labelProcessedCaption
             // 
@@ -1055,39 +1055,39 @@ namespace BelmeRix
             this.labelProcessedCaption.TabIndex = 6;
             this.labelProcessedCaption.Text = "Pages Processed:";
             // 
-            // C00A0
+            // labelProcessedCount
             // 
-            this.C00A0.AutoSize = true;
-            this.C00A0.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.C00A0.Location = new System.Drawing.Point(8, 174);
-            this.C00A0.Name = "C00A0";
-            this.C00A0.Size = new System.Drawing.Size(15, 16);
-            this.C00A0.TabIndex = 7;
-            this.C00A0.Text = "0";
+            this.labelProcessedCount.AutoSize = true;
+            this.labelProcessedCount.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelProcessedCount.Location = new System.Drawing.Point(8, 174);
+            this.labelProcessedCount.Name = "labelProcessedCount";
+            this.labelProcessedCount.Size = new System.Drawing.Size(15, 16);
+            this.labelProcessedCount.TabIndex = 7;
+            this.labelProcessedCount.Text = "0";
             // 
-            // au
+            // labelElapsed
             // 
-            this.au.AutoSize = true;
-            this.au.Location = new System.Drawing.Point(8, 210);
-            this.au.Name = "au";
-            this.au.Size = new System.Drawing.Size(113, 13);
-            this.au.TabIndex = 8;
-            this.au.Text = "Time Elapse: 00:00:00";
+            this.labelElapsed.AutoSize = true;
+            this.labelElapsed.Location = new System.Drawing.Point(8, 210);
+            this.labelElapsed.Name = "labelElapsed";
+            this.labelElapsed.Size = new System.Drawing.Size(113, 13);
+            this.labelElapsed.TabIndex = 8;
+            this.labelElapsed.Text = "Time Elapse: 00:00:00";
             // 
-            // ap
+            // panelCrawling
             // 
-            this.ap.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.panelCrawling.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.ap.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.ap.Controls.Add(this.pictureBoxCrawling);
-            this.ap.Controls.Add(this.be);
-            this.ap.Controls.Add(this.av);
-            this.ap.Controls.Add(this.btnStop);
-            this.ap.Controls.Add(this.ar);
-            this.ap.Location = new System.Drawing.Point(380, 648);
-            this.ap.Name = "ap";
-            this.ap.Size = new System.Drawing.Size(716, 48);
-            this.ap.TabIndex = 7;
+            this.panelCrawling.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelCrawling.Controls.Add(this.pictureBoxCrawling);
+            this.panelCrawling.Controls.Add(this.labelOffline);
+            this.panelCrawling.Controls.Add(this.labelCurrentUrl);
+            this.panelCrawling.Controls.Add(this.btnStop);
+            this.panelCrawling.Controls.Add(this.btnPause);
+            this.panelCrawling.Location = new System.Drawing.Point(380, 648);
+            this.panelCrawling.Name = "panelCrawling";
+            this.panelCrawling.Size = new System.Drawing.Size(716, 48);
+            this.panelCrawling.TabIndex = 7;
             // 
             // pictureBoxCrawling
             // 
@@ -1098,29 +1098,29 @@ namespace BelmeRix
             this.pictureBoxCrawling.TabIndex = 0;
             this.pictureBoxCrawling.TabStop = false;
             // 
-            // be
+            // labelOffline
             // 
-            this.be.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.labelOffline.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.be.ForeColor = System.Drawing.Color.Red;
-            this.be.Location = new System.Drawing.Point(46, 7);
-            this.be.Name = "be";
-            this.be.Size = new System.Drawing.Size(460, 32);
-            this.be.TabIndex = 1;
-            this.be.Text = "Internet connection is not available";
-            this.be.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.be.Visible = false;
+            this.labelOffline.ForeColor = System.Drawing.Color.Red;
+            this.labelOffline.Location = new System.Drawing.Point(46, 7);
+            this.labelOffline.Name = "labelOffline";
+            this.labelOffline.Size = new System.Drawing.Size(460, 32);
+            this.labelOffline.TabIndex = 1;
+            this.labelOffline.Text = "Internet connection is not available";
+            this.labelOffline.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelOffline.Visible = false;
             // 
-            // av
+            // labelCurrentUrl
             // 
-            this.av.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.labelCurrentUrl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.av.AutoEllipsis = true;
-            this.av.Location = new System.Drawing.Point(46, 7);
-            this.av.Name = "av";
-            this.av.Size = new System.Drawing.Size(460, 32);
-            this.av.TabIndex = 2;
-            this.av.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelCurrentUrl.AutoEllipsis = true;
+            this.labelCurrentUrl.Location = new System.Drawing.Point(46, 7);
+            this.labelCurrentUrl.Name = "labelCurrentUrl";
+            this.labelCurrentUrl.Size = new System.Drawing.Size(460, 32);
+            this.labelCurrentUrl.TabIndex = 2;
+            this.labelCurrentUrl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // btnStop
             // 
@@ -1132,22 +1132,22 @@ namespace BelmeRix
             this.btnStop.Text = "Stop";
             this.btnStop.Click += new System.EventHandler(this.StopButton_Click);
             // 
-            // ar
+            // btnPause
             // 
-            this.ar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ar.Image = global::BelmeRixAdv.Properties.Resources.pause;
-            this.ar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.ar.Location = new System.Drawing.Point(614, 8);
-            this.ar.Name = "ar";
-            this.ar.Size = new System.Drawing.Size(90, 30);
-            this.ar.TabIndex = 4;
-            this.ar.Text = "    Pause";
-            this.ar.Click += new System.EventHandler(this.PauseButton_Click);
+            this.btnPause.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPause.Image = global::BelmeRixAdv.Properties.Resources.pause;
+            this.btnPause.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnPause.Location = new System.Drawing.Point(614, 8);
+            this.btnPause.Name = "btnPause";
+            this.btnPause.Size = new System.Drawing.Size(90, 30);
+            this.btnPause.TabIndex = 4;
+            this.btnPause.Text = "    Pause";
+            this.btnPause.Click += new System.EventHandler(this.PauseButton_Click);
             // 
-            // dx
+            // imageListSearchEngines
             // 
-            this.dx.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.dx.ImageSize = new System.Drawing.Size(16, 16);
+            this.imageListSearchEngines.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.imageListSearchEngines.ImageSize = new System.Drawing.Size(16, 16);
             // 
             // cc
             // 
@@ -1159,13 +1159,13 @@ namespace BelmeRix
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(1100, 700);
-            this.Controls.Add(this.ap);
-            this.Controls.Add(this.dg);
-            this.Controls.Add(this.ee);
-            this.Controls.Add(this.cv);
-            this.Controls.Add(this.aj);
-            this.Controls.Add(this.at);
-            this.Controls.Add(this.ce);
+            this.Controls.Add(this.panelCrawling);
+            this.Controls.Add(this.panelStats);
+            this.Controls.Add(this.panelGrid);
+            this.Controls.Add(this.panelOptions);
+            this.Controls.Add(this.tabControlMain);
+            this.Controls.Add(this.panelHeader);
+            this.Controls.Add(this.toolStripMain);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.MinimumSize = new System.Drawing.Size(800, 600);
@@ -1178,13 +1178,13 @@ namespace BelmeRix
             this.Resize += new System.EventHandler(this.WebPhoneExtracterM_Resize);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            this.ce.ResumeLayout(false);
-            this.ce.PerformLayout();
-            this.at.ResumeLayout(false);
-            this.at.PerformLayout();
-            this.cr.ResumeLayout(false);
-            this.cr.PerformLayout();
-            this.aj.ResumeLayout(false);
+            this.toolStripMain.ResumeLayout(false);
+            this.toolStripMain.PerformLayout();
+            this.panelHeader.ResumeLayout(false);
+            this.panelHeader.PerformLayout();
+            this.panelUnregistered.ResumeLayout(false);
+            this.panelUnregistered.PerformLayout();
+            this.tabControlMain.ResumeLayout(false);
             this.tabPageSearchEngines.ResumeLayout(false);
             this.tabPageSearchEngines.PerformLayout();
             this.tabPageWebsites.ResumeLayout(false);
@@ -1192,14 +1192,14 @@ namespace BelmeRix
             this.tabPageFiles.ResumeLayout(false);
             this.tabPageFiles.PerformLayout();
             this.tabPageDirectorySites.ResumeLayout(false);
-            this.cv.ResumeLayout(false);
+            this.panelOptions.ResumeLayout(false);
             this.gb_crawler_option.ResumeLayout(false);
             this.gb_crawler_option.PerformLayout();
-            this.ee.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.B10AA)).EndInit();
-            this.dg.ResumeLayout(false);
-            this.dg.PerformLayout();
-            this.ap.ResumeLayout(false);
+            this.panelGrid.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewResults)).EndInit();
+            this.panelStats.ResumeLayout(false);
+            this.panelStats.PerformLayout();
+            this.panelCrawling.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxCrawling)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -1209,13 +1209,13 @@ namespace BelmeRix
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem bp;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem startToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem stopToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exportToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuSeparator1;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem bs;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem filterPhonesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearResultsToolStripMenuItem;
@@ -1225,8 +1225,8 @@ namespace BelmeRix
         private System.Windows.Forms.ToolStripMenuItem showProcessedLinksToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem showUnprocessedLinksToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuSeparator3;
-        private System.Windows.Forms.ToolStripMenuItem CEAA0;
-        private System.Windows.Forms.ToolStripMenuItem bu;
+        private System.Windows.Forms.ToolStripMenuItem allowUnsafeHeaderParsingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpMenuToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem activateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
@@ -1239,10 +1239,10 @@ namespace BelmeRix
         private System.Windows.Forms.ToolStripMenuItem sqlBackupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fileBackupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem screenRecorderToolStripMenuItem;
-        private System.Windows.Forms.ToolStrip ce;
-        private System.Windows.Forms.ToolStripButton g4;
+        private System.Windows.Forms.ToolStrip toolStripMain;
+        private System.Windows.Forms.ToolStripButton toolStripButtonStart;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton uz;
+        private System.Windows.Forms.ToolStripButton toolStripButtonStop;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton toolStripButtonSettings;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
@@ -1252,27 +1252,27 @@ namespace BelmeRix
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripButton toolStripButtonClear;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
-        private System.Windows.Forms.ToolStripButton CGAA0;
+        private System.Windows.Forms.ToolStripButton toolStripButtonActivate;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripButton toolStripButtonAbout;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripButton toolStripButtonExit;
-        private System.Windows.Forms.Panel at;
+        private System.Windows.Forms.Panel panelHeader;
         private System.Windows.Forms.Label labelTitle;
-        private System.Windows.Forms.Panel cr;
+        private System.Windows.Forms.Panel panelUnregistered;
         private System.Windows.Forms.Label labelUnregistered;
         private System.Windows.Forms.Button btnActivate;
-        private System.Windows.Forms.LinkLabel bk;
-        private System.Windows.Forms.TabControl aj;
+        private System.Windows.Forms.LinkLabel linkLabelVisitSite;
+        private System.Windows.Forms.TabControl tabControlMain;
         private System.Windows.Forms.TabPage tabPageSearchEngines;
-        private System.Windows.Forms.ListView bc;
-        private System.Windows.Forms.TextBox al;
+        private System.Windows.Forms.ListView listViewSearchEngines;
+        private System.Windows.Forms.TextBox textBoxKeywords;
         private System.Windows.Forms.Button btnAddKeyword;
         private System.Windows.Forms.Button btnDeleteKeyword;
         private System.Windows.Forms.Button btnClearKeywords;
         private System.Windows.Forms.ListView listViewKeywords;
         private System.Windows.Forms.TabPage tabPageWebsites;
-        private System.Windows.Forms.TextBox ay;
+        private System.Windows.Forms.TextBox textBoxWebsites;
         private System.Windows.Forms.Button btnAddWebsite;
         private System.Windows.Forms.Button btnRemoveWebsite;
         private System.Windows.Forms.Button btnClearWebsites;
@@ -1280,43 +1280,43 @@ namespace BelmeRix
         private System.Windows.Forms.Button btnLoadList;
         private System.Windows.Forms.Button btnSaveList;
         private System.Windows.Forms.TabPage tabPageFiles;
-        private System.Windows.Forms.ListView bg;
-        private System.Windows.Forms.RadioButton bn;
+        private System.Windows.Forms.ListView listViewFiles;
+        private System.Windows.Forms.RadioButton radioButtonTextFiles;
         private System.Windows.Forms.RadioButton radioButtonHtmlFiles;
         private System.Windows.Forms.Button btnAddFiles;
         private System.Windows.Forms.Button btnClearFiles;
         private System.Windows.Forms.TabPage tabPageDirectorySites;
-        private System.Windows.Forms.ListView cb;
-        private System.Windows.Forms.Panel cv;
+        private System.Windows.Forms.ListView listViewDirectorySites;
+        private System.Windows.Forms.Panel panelOptions;
         private System.Windows.Forms.GroupBox gb_crawler_option;
         private System.Windows.Forms.Label labelThreads;
-        private System.Windows.Forms.ComboBox db;
+        private System.Windows.Forms.ComboBox comboBoxThreads;
         private System.Windows.Forms.Label labelDepth;
-        private System.Windows.Forms.ComboBox cz;
-        private System.Windows.Forms.RadioButton BHAAA;
-        private System.Windows.Forms.RadioButton da;
-        private System.Windows.Forms.RadioButton cx;
-        private System.Windows.Forms.CheckBox cw;
-        private System.Windows.Forms.Panel ee;
-        private System.Windows.Forms.Label ef;
-        private System.Windows.Forms.DataGridView B10AA;
-        private System.Windows.Forms.Panel dg;
+        private System.Windows.Forms.ComboBox comboBoxDepth;
+        private System.Windows.Forms.RadioButton radioButtonLocal;
+        private System.Windows.Forms.RadioButton radioButtonNormal;
+        private System.Windows.Forms.RadioButton radioButtonLight;
+        private System.Windows.Forms.CheckBox checkBoxResume;
+        private System.Windows.Forms.Panel panelGrid;
+        private System.Windows.Forms.Label labelPleaseWait;
+        private System.Windows.Forms.DataGridView dataGridViewResults;
+        private System.Windows.Forms.Panel panelStats;
         private System.Windows.Forms.Label labelQueueCaption;
-        private System.Windows.Forms.Label dw;
+        private System.Windows.Forms.Label labelQueueCount;
         private System.Windows.Forms.Label labelDomainsCaption;
-        private System.Windows.Forms.Label dv;
+        private System.Windows.Forms.Label labelDomainsCount;
         private System.Windows.Forms.Label labelNumbersCaption;
-        private System.Windows.Forms.Label B00AA;
+        private System.Windows.Forms.Label labelNumbersCount;
         private System.Windows.Forms.Label labelProcessedCaption;
-        private System.Windows.Forms.Label C00A0;
-        private System.Windows.Forms.Label au;
-        private System.Windows.Forms.Panel ap;
+        private System.Windows.Forms.Label labelProcessedCount;
+        private System.Windows.Forms.Label labelElapsed;
+        private System.Windows.Forms.Panel panelCrawling;
         private System.Windows.Forms.PictureBox pictureBoxCrawling;
-        private System.Windows.Forms.Label be;
-        private System.Windows.Forms.Label av;
+        private System.Windows.Forms.Label labelOffline;
+        private System.Windows.Forms.Label labelCurrentUrl;
         private System.Windows.Forms.Button btnStop;
-        private System.Windows.Forms.Button ar;
-        private System.Windows.Forms.ImageList dx;
+        private System.Windows.Forms.Button btnPause;
+        private System.Windows.Forms.ImageList imageListSearchEngines;
         private System.ComponentModel.BackgroundWorker cc;
     }
 }

@@ -143,18 +143,18 @@ namespace BelmeRix
             // by their text, so 10 threads and depth 3.
             for (int j = 1; j < 101; j++)
             {
-                db.Items.Add(j.ToString());
-                cz.Items.Add(j.ToString());
+                comboBoxThreads.Items.Add(j.ToString());
+                comboBoxDepth.Items.Add(j.ToString());
             }
 
-            db.SelectedIndex = (db.Items.IndexOf("10"));
-            cz.SelectedIndex = (cz.Items.IndexOf("3"));
+            comboBoxThreads.SelectedIndex = (comboBoxThreads.Items.IndexOf("10"));
+            comboBoxDepth.SelectedIndex = (comboBoxDepth.Items.IndexOf("3"));
 
-            Point po = cw.Location;
+            Point po = checkBoxResume.Location;
 
-            fn = cw.Location.Y;
+            fn = checkBoxResume.Location.Y;
             po.Y = po.Y - 10;
-            cw.Location = po;
+            checkBoxResume.Location = po;
 
             ShowSearchOptionsEx(false);
 
@@ -169,38 +169,38 @@ namespace BelmeRix
             var header1 = new ColumnHeader();
             header1.Text = "Search Engine";
             header1.Width = 50;
-            this.bc.Columns.AddRange(new ColumnHeader[] { header1 });
+            this.listViewSearchEngines.Columns.AddRange(new ColumnHeader[] { header1 });
 
             var header2 = new ColumnHeader();
             header2.Text = "Country";
-            header2.Width = this.bc.Width - 20;
-            this.bc.Columns.AddRange(new ColumnHeader[] { header2 });
+            header2.Width = this.listViewSearchEngines.Width - 20;
+            this.listViewSearchEngines.Columns.AddRange(new ColumnHeader[] { header2 });
 
             var header3 = new ColumnHeader();
             header3.Text = "Site";
             // The Site column has width 0, so the URL loaded from se.ini is stored in the row but
             // stays hidden.
             header3.Width = 0;
-            this.bc.Columns.AddRange(new ColumnHeader[] { header3 });
-            this.bc.View = View.Details;
-            this.bc.CheckBoxes = true;
-            this.bc.FullRowSelect = true;
-            this.bc.GridLines = true;
-            this.bc.SmallImageList = this.dx;
+            this.listViewSearchEngines.Columns.AddRange(new ColumnHeader[] { header3 });
+            this.listViewSearchEngines.View = View.Details;
+            this.listViewSearchEngines.CheckBoxes = true;
+            this.listViewSearchEngines.FullRowSelect = true;
+            this.listViewSearchEngines.GridLines = true;
+            this.listViewSearchEngines.SmallImageList = this.imageListSearchEngines;
             LoadSearchEnginesListFromReg();
 
 
             
             var header12 = new ColumnHeader();
             header12.Text = "Well known Phone Number Directory Listing Sites";
-            header12.Width = cb.Width - 25;
+            header12.Width = listViewDirectorySites.Width - 25;
        
-            cb.Columns.AddRange(new ColumnHeader[] { header12 });
+            listViewDirectorySites.Columns.AddRange(new ColumnHeader[] { header12 });
             
-            cb.View = View.Details;
-            cb.CheckBoxes = true;
-            cb.FullRowSelect = true;
-            cb.GridLines = true;
+            listViewDirectorySites.View = View.Details;
+            listViewDirectorySites.CheckBoxes = true;
+            listViewDirectorySites.FullRowSelect = true;
+            listViewDirectorySites.GridLines = true;
 
 
             // url.dat is read relative to the current directory, and blank lines are skipped.
@@ -210,7 +210,7 @@ namespace BelmeRix
                 var lines = File.ReadAllLines("url.dat");
 
                 foreach (var line in lines.Where(delegate (string n) { return !n.Equals(""); }))
-                    cb.Items.Add(line);
+                    listViewDirectorySites.Items.Add(line);
             }
             bj = 4;
         	
@@ -224,10 +224,10 @@ namespace BelmeRix
             listViewWebSites.GridLines = true;
             listViewWebSites.FullRowSelect = true;
 
-            this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Phone Number" });
-            this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "User Name/Company Name" });
-            this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Page Title" });
-            this.B10AA.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Web Site (Double Click to Open Page)" });
+            this.dataGridViewResults.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Phone Number" });
+            this.dataGridViewResults.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "User Name/Company Name" });
+            this.dataGridViewResults.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Page Title" });
+            this.dataGridViewResults.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Web Site (Double Click to Open Page)" });
 
             // WMI is not there on every system (under Mono it throws NotImplementedException); the
             // licence component then gets no machine id.
@@ -241,16 +241,16 @@ namespace BelmeRix
             }
             ao = C30A0.Initialize(eq, machineId);
 
-            B10AA.Columns[0].Width = 150;
+            dataGridViewResults.Columns[0].Width = 150;
           
             C40A0 = C30A0.GetWorkerProc();
             // The registered-only panels are hidden, and the background worker started, only when
             // Initialize returns the expected code held in bj.
             if (ao == bj)
             {
-                cr.Visible = false;
-                CGAA0.Visible = false;
-                B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+                panelUnregistered.Visible = false;
+                toolStripButtonActivate.Visible = false;
+                dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
                 
                 if (cc.IsBusy != true)
                 {
@@ -259,20 +259,20 @@ namespace BelmeRix
              
             }
            
-            B10AA.RowHeadersWidth = 70;
+            dataGridViewResults.RowHeadersWidth = 70;
             // The four grid columns split the grid width roughly into quarters; the small offsets
             // leave room for the 70 pixel row headers.
-            B10AA.Columns[0].Width = B10AA.Width / 4 - 75;
-            B10AA.Columns[1].Width = B10AA.Width / 4 - 20;
-            B10AA.Columns[2].Width = B10AA.Width / 4;
-            B10AA.Columns[3].Width = B10AA.Width / 4 + 3;
+            dataGridViewResults.Columns[0].Width = dataGridViewResults.Width / 4 - 75;
+            dataGridViewResults.Columns[1].Width = dataGridViewResults.Width / 4 - 20;
+            dataGridViewResults.Columns[2].Width = dataGridViewResults.Width / 4;
+            dataGridViewResults.Columns[3].Width = dataGridViewResults.Width / 4 + 3;
             var header5 = new ColumnHeader();
             header5.Text = "Files List";
-            header5.Width = bg.Width - 20;
-            this.bg.Columns.AddRange(new ColumnHeader[] { header5 });
-            this.bg.View = View.Details;
-            this.bg.GridLines = true;
-            this.bg.FullRowSelect = true;
+            header5.Width = listViewFiles.Width - 20;
+            this.listViewFiles.Columns.AddRange(new ColumnHeader[] { header5 });
+            this.listViewFiles.View = View.Details;
+            this.listViewFiles.GridLines = true;
+            this.listViewFiles.FullRowSelect = true;
 
             m_Settings.LoadUrlFitlers(); 
             m_Settings.LoadPhoneFitlers();
@@ -281,12 +281,12 @@ namespace BelmeRix
             // HTTP headers do not fail the request.
             ToggleAllowUnsafeHeaderParsing(true);
 
-            sbRowNumber = new SolidBrush(B10AA.RowHeadersDefaultCellStyle.ForeColor);
+            sbRowNumber = new SolidBrush(dataGridViewResults.RowHeadersDefaultCellStyle.ForeColor);
             sbRowNumber.Color = Color.SteelBlue;
 
 
-            ef.Visible = false;
-            ap.Visible = true;
+            labelPleaseWait.Visible = false;
+            panelCrawling.Visible = true;
         }
 
 
@@ -298,17 +298,17 @@ namespace BelmeRix
         /// </summary>
         private void ToggleButtonsPanel()
         {
-            if (ap.Visible)
+            if (panelCrawling.Visible)
             {
-                ap.Invoke(new MethodInvoker(() => { ap.Visible = false; }));
-                ee.Invoke(new MethodInvoker(() => { ee.Height = ee.Height + 48; }));
-                dg.Invoke(new MethodInvoker(() => { dg.Height = dg.Height + 48; }));
+                panelCrawling.Invoke(new MethodInvoker(() => { panelCrawling.Visible = false; }));
+                panelGrid.Invoke(new MethodInvoker(() => { panelGrid.Height = panelGrid.Height + 48; }));
+                panelStats.Invoke(new MethodInvoker(() => { panelStats.Height = panelStats.Height + 48; }));
                 return;
             }
 
-            ap.Invoke(new MethodInvoker(() => { ap.Visible = true; }));
-            ee.Invoke(new MethodInvoker(() => { ee.Height = ee.Height - 48; }));
-            dg.Invoke(new MethodInvoker(() => { dg.Height = dg.Height - 48; }));
+            panelCrawling.Invoke(new MethodInvoker(() => { panelCrawling.Visible = true; }));
+            panelGrid.Invoke(new MethodInvoker(() => { panelGrid.Height = panelGrid.Height - 48; }));
+            panelStats.Invoke(new MethodInvoker(() => { panelStats.Height = panelStats.Height - 48; }));
         }
 
         private bool IsAdministrator()
@@ -437,7 +437,7 @@ namespace BelmeRix
                         SEImgIndex = 6;
                     else if (key.IndexOf("rambler", StringComparison.OrdinalIgnoreCase) >= 0)
                         SEImgIndex = 7;
-                    ListViewItem SEItem = bc.Items.Add(key, SEImgIndex);
+                    ListViewItem SEItem = listViewSearchEngines.Items.Add(key, SEImgIndex);
 
                     // The buffer is reused, so only the length each call returns is decoded.
                     int length = GetPrivateProfileString(key, "Country", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
@@ -459,7 +459,7 @@ namespace BelmeRix
         #region Json Files
         void AddWebsiteLinks(object sender, EventArgs e)
         {
-            string content = ay.Text.Trim();
+            string content = textBoxWebsites.Text.Trim();
             if (content.Length <= 0)
             {
                 return;
@@ -490,7 +490,7 @@ namespace BelmeRix
                 }
             }
 
-            ay.Text = "";
+            textBoxWebsites.Text = "";
         }
 
         private void OpenFileSelector(object sender, EventArgs e)
@@ -500,11 +500,11 @@ namespace BelmeRix
             if (C30A0.CheckGridVals() != bj)
                 return;
 
-            if (cr.Visible)
+            if (panelUnregistered.Visible)
             {
-                cr.Visible = false;
-                CGAA0.Visible = false;
-                B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+                panelUnregistered.Visible = false;
+                toolStripButtonActivate.Visible = false;
+                dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
             }
 
             OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -559,11 +559,11 @@ namespace BelmeRix
             if (C30A0.CheckGridVals() != bj)
                 return;
 
-            if (cr.Visible)
+            if (panelUnregistered.Visible)
             {
-                cr.Visible = false;
-                CGAA0.Visible = false;
-                B10AA.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+                panelUnregistered.Visible = false;
+                toolStripButtonActivate.Visible = false;
+                dataGridViewResults.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
             }
 
             SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -605,7 +605,7 @@ namespace BelmeRix
         void AddFilterKeywordEntry(object sender, EventArgs e)
         {
 
-            string content = al.Text.Trim();
+            string content = textBoxKeywords.Text.Trim();
             if (content.Length <= 0)
             {
                 return;
@@ -621,7 +621,7 @@ namespace BelmeRix
                     MessageBox.Show("Item already exists in keywords list.");
             }
 
-            al.Text = "";
+            textBoxKeywords.Text = "";
         }
 
         private void gb_crawler_option_Enter(object sender, EventArgs e)
@@ -652,9 +652,9 @@ namespace BelmeRix
         {
             // Mode 2 (normal) is the default when neither option button is checked.
             int selOpt = 2;
-            if (BHAAA.Checked)
+            if (radioButtonLocal.Checked)
                 selOpt = 1;
-            else if (cx.Checked)
+            else if (radioButtonLight.Checked)
                 selOpt = 3;
             // CrawlTimeoutSeconds of 0 places no overall time limit on the crawl in Abot, so a run
             // ends only when page, depth or domain limits are reached or it is stopped.
@@ -665,23 +665,23 @@ namespace BelmeRix
             config.IsExternalPageCrawlingEnabled = true;
             config.IsExternalPageLinksCrawlingEnabled = true;
 
-            config.MaxCrawlDepth = Convert.ToInt32(cz.SelectedItem);
-            config.MaxConcurrentThreads = Convert.ToInt32(this.db.SelectedItem);
+            config.MaxCrawlDepth = Convert.ToInt32(comboBoxDepth.SelectedItem);
+            config.MaxConcurrentThreads = Convert.ToInt32(this.comboBoxThreads.SelectedItem);
 
 
             // Thread count and depth are already set from the two combo boxes above; both branches
             // here assign the same values again, so the tab index does not change them.
             if (bDoAnalysis == false)
             {
-                if (aj.SelectedIndex == 3)
+                if (tabControlMain.SelectedIndex == 3)
                 {
-                    config.MaxConcurrentThreads = Convert.ToInt32(db.SelectedItem);
-                    config.MaxCrawlDepth = Convert.ToInt32(cz.SelectedItem);
+                    config.MaxConcurrentThreads = Convert.ToInt32(comboBoxThreads.SelectedItem);
+                    config.MaxCrawlDepth = Convert.ToInt32(comboBoxDepth.SelectedItem);
                 }
                 else
                 {
-                    config.MaxConcurrentThreads = Convert.ToInt32(db.SelectedItem);
-                    config.MaxCrawlDepth = Convert.ToInt32(cz.SelectedItem);
+                    config.MaxConcurrentThreads = Convert.ToInt32(comboBoxThreads.SelectedItem);
+                    config.MaxCrawlDepth = Convert.ToInt32(comboBoxDepth.SelectedItem);
                 }
                 // The chosen mode is stored before the switch so other code can read which crawl
                 // mode the running crawl uses.

@@ -35,7 +35,7 @@ namespace BelmeRix.Tests
                 Ui.Run(() =>
                 {
                     var window = Ui.NewWindow("[Google]\nCountry=International\nURL=" + server.Root + "search?q=%search%&num=%linksnum%\n");
-                    Ui.Field<TextBox>(window, "al").Text = "acme plumbers";
+                    Ui.Field<TextBox>(window, "textBoxKeywords").Text = "acme plumbers";
                     Ui.Field<Button>(window, "btnAddKeyword").PerformClick();
                     CrawlSteps.Crawl(window);
 
@@ -43,7 +43,7 @@ namespace BelmeRix.Tests
                     Assert.DoesNotContain("/about", server.Requested);
                     Assert.Equal(new[] { new[] { "555-300-0001", "", "Plumber A", other + "a" }, new[] { "555-300-0002", "", "Plumber B", other + "b" } },
                         Ui.Rows(window).OrderBy(r => r[0]));
-                    Assert.Equal(new[] { "3", "2", "2" }, new[] { "C00A0", "B00AA", "dv" }.Select(l => Ui.Field<Label>(window, l).Text));
+                    Assert.Equal(new[] { "3", "2", "2" }, new[] { "labelProcessedCount", "labelNumbersCount", "labelDomainsCount" }.Select(l => Ui.Field<Label>(window, l).Text));
                     Ui.Close(window);
                 });
             }
@@ -61,17 +61,17 @@ namespace BelmeRix.Tests
                     Ui.Run(() =>
                     {
                         var window = Ui.NewWindow();
-                        Ui.Field<TabControl>(window, "aj").SelectedIndex = 3;
-                        var site = Ui.Field<ListView>(window, "cb").Items.Cast<ListViewItem>().Single();
+                        Ui.Field<TabControl>(window, "tabControlMain").SelectedIndex = 3;
+                        var site = Ui.Field<ListView>(window, "listViewDirectorySites").Items.Cast<ListViewItem>().Single();
                         Assert.Equal(server.Root + "dir", site.Text);
-                        Ui.Field<ToolStripButton>(window, "g4").PerformClick();
+                        Ui.Field<ToolStripButton>(window, "toolStripButtonStart").PerformClick();
                         Assert.Equal("Please select one or more sites in the list.", Ui.Messages.Last());
 
                         site.Checked = true;
                         CrawlSteps.Crawl(window);
                         Assert.Equal(new[] { new[] { "555-400-0001", "", "Plumbers Directory", server.Root + "dir" } }, Ui.Rows(window));
-                        Assert.Equal(new[] { "1", "1" }, new[] { "C00A0", "B00AA" }.Select(l => Ui.Field<Label>(window, l).Text));
-                        Assert.Equal("1", Ui.Field<Label>(window, "dv").Text);
+                        Assert.Equal(new[] { "1", "1" }, new[] { "labelProcessedCount", "labelNumbersCount" }.Select(l => Ui.Field<Label>(window, l).Text));
+                        Assert.Equal("1", Ui.Field<Label>(window, "labelDomainsCount").Text);
                         Ui.Close(window);
                     });
                 }
@@ -112,8 +112,8 @@ namespace BelmeRix.Tests
                         Ui.Field<TextBox>(settings, "textBox9").Text = "0";
                     });
                     CrawlSteps.AddWebsite(window, server.Root);
-                    Ui.Field<ComboBox>(window, "cz").SelectedItem = "2";
-                    Ui.Field<RadioButton>(window, "BHAAA").Checked = true;
+                    Ui.Field<ComboBox>(window, "comboBoxDepth").SelectedItem = "2";
+                    Ui.Field<RadioButton>(window, "radioButtonLocal").Checked = true;
                     CrawlSteps.Crawl(window);
 
                     Assert.Equal(new[] { "/", "/team-a", "/team-b" }, server.Requested.OrderBy(p => p));
@@ -170,17 +170,17 @@ namespace BelmeRix.Tests
                 {
                     var window = Ui.NewWindow();
                     CrawlSteps.AddWebsite(window, server.Root);
-                    Ui.Field<ComboBox>(window, "db").SelectedItem = "1";
+                    Ui.Field<ComboBox>(window, "comboBoxThreads").SelectedItem = "1";
                     CrawlSteps.Reply("No");
-                    Ui.Field<ToolStripButton>(window, "g4").PerformClick();
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "av").Text == server.Root + "p2"));
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "dw").Text == "1"));
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "au").Text != "Time Elapse: 00:00:00"));
+                    Ui.Field<ToolStripButton>(window, "toolStripButtonStart").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "labelCurrentUrl").Text == server.Root + "p2"));
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "labelQueueCount").Text == "1"));
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "labelElapsed").Text != "Time Elapse: 00:00:00"));
 
                     Ui.Answer(DialogResult.Yes);
                     Ui.Field<Button>(window, "btnStop").PerformClick();
                     Assert.Equal("Are you sure to stop the Phone crawler?", Ui.Messages.Last());
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled && !Ui.Field<Label>(window, "ef").Visible));
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled && !Ui.Field<Label>(window, "labelPleaseWait").Visible));
                     Assert.DoesNotContain("/p3", server.Requested);
                     Assert.Equal(new[] { "555-500-0000", "555-500-0001", "555-500-0002" }, CrawlSteps.Phones(window));
                     Ui.Close(window);
@@ -195,14 +195,14 @@ namespace BelmeRix.Tests
                 {
                     var window = Ui.NewWindow();
                     CrawlSteps.AddWebsite(window, server.Root);
-                    Ui.Field<ComboBox>(window, "db").SelectedItem = "1";
-                    var pause = Ui.Field<Button>(window, "ar");
+                    Ui.Field<ComboBox>(window, "comboBoxThreads").SelectedItem = "1";
+                    var pause = Ui.Field<Button>(window, "btnPause");
                     CrawlSteps.Reply("No");
-                    Ui.Field<ToolStripButton>(window, "g4").PerformClick();
-                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "av").Text == server.Root + "p1"));
+                    Ui.Field<ToolStripButton>(window, "toolStripButtonStart").PerformClick();
+                    Assert.True(Ui.WaitUntil(() => Ui.Field<Label>(window, "labelCurrentUrl").Text == server.Root + "p1"));
                     pause.PerformClick();
                     string pausedText = pause.Text;
-                    bool pageInProgressDone = Ui.WaitUntil(() => Ui.Field<Label>(window, "C00A0").Text == "2");
+                    bool pageInProgressDone = Ui.WaitUntil(() => Ui.Field<Label>(window, "labelProcessedCount").Text == "2");
                     Ui.Pump(1500);
                     var requestedWhilePaused = server.Requested.ToArray();
                     pause.PerformClick(); // resumes before any assert: a suspended crawl thread would keep the run from ending
@@ -210,7 +210,7 @@ namespace BelmeRix.Tests
                     Assert.True(pageInProgressDone);
                     Assert.Equal(new[] { "/", "/p1" }, requestedWhilePaused);
                     Assert.Equal("    Pause", pause.Text);
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled));
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled));
                     Assert.Equal(4, CrawlSteps.Phones(window).Count);
                     Ui.Close(window);
                 });
@@ -226,19 +226,19 @@ namespace BelmeRix.Tests
                 Ui.Run(() =>
                 {
                     var window = Ui.NewWindow();
-                    var pause = Ui.Field<Button>(window, "ar");
-                    Ui.Field<TabControl>(window, "aj").SelectedIndex = 2;
+                    var pause = Ui.Field<Button>(window, "btnPause");
+                    Ui.Field<TabControl>(window, "tabControlMain").SelectedIndex = 2;
                     Ui.AnswerFile("\"" + file + "\"");
                     Ui.Field<Button>(window, "btnAddFiles").PerformClick();
                     CrawlSteps.Reply("No");
-                    Ui.Field<ToolStripButton>(window, "g4").PerformClick();
+                    Ui.Field<ToolStripButton>(window, "toolStripButtonStart").PerformClick();
                     Assert.True(Ui.WaitUntil(() => Ui.Rows(window).Count > 5));
                     pause.PerformClick();
                     Assert.Equal("      Resume", pause.Text);
 
                     Ui.Answer(DialogResult.Yes);
                     Ui.Field<Button>(window, "btnStop").PerformClick();
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "g4").Enabled
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled
                         && !Ui.Field<System.Threading.Thread>(window, "en").IsAlive));
                     Assert.Equal("    Pause", pause.Text);
                     Assert.False(Ui.Field<bool>(window, "eu"));
@@ -276,8 +276,8 @@ namespace BelmeRix.Tests
                     Assert.DoesNotContain("555-999-9999", phones);
                     Assert.DoesNotContain("/more", server.Requested);
 
-                    Ui.Field<ToolStripButton>(window, "CGAA0").PerformClick();
-                    Assert.True(Ui.Field<Panel>(window, "cr").Visible);
+                    Ui.Field<ToolStripButton>(window, "toolStripButtonActivate").PerformClick();
+                    Assert.True(Ui.Field<Panel>(window, "panelUnregistered").Visible);
                     Ui.Close(window);
                 });
         }

@@ -43,8 +43,8 @@ namespace BelmeRix.Tests
         /// <summary>Types a site into the websites tab and clicks its Add.</summary>
         public static void AddWebsite(WebPhoneExtracter window, string url)
         {
-            Ui.Field<TabControl>(window, "aj").SelectedIndex = 1;
-            Ui.Field<TextBox>(window, "ay").Text = url;
+            Ui.Field<TabControl>(window, "tabControlMain").SelectedIndex = 1;
+            Ui.Field<TextBox>(window, "textBoxWebsites").Text = url;
             Ui.Field<Button>(window, "btnAddWebsite").PerformClick();
         }
 
@@ -111,8 +111,8 @@ namespace BelmeRix.Tests
                         Ui.Field<RichTextBox>(settings, "richTextBox8").Text = "555\n+44";
                         Ui.Field<ComboBox>(settings, "comboBox4").SelectedIndex = 1;
                     });
-                    Ui.Field<TabControl>(window, "aj").SelectedIndex = 2;
-                    Assert.True(Ui.Field<RadioButton>(window, "bn").Checked);
+                    Ui.Field<TabControl>(window, "tabControlMain").SelectedIndex = 2;
+                    Assert.True(Ui.Field<RadioButton>(window, "radioButtonTextFiles").Checked);
                     Ui.AnswerFile("\"" + file + "\"");
                     Ui.Field<Button>(window, "btnAddFiles").PerformClick();
                     CrawlSteps.Crawl(window);
@@ -138,7 +138,7 @@ namespace BelmeRix.Tests
                 Ui.Run(() =>
                 {
                     var window = Ui.NewWindow();
-                    Ui.Field<TabControl>(window, "aj").SelectedIndex = 2;
+                    Ui.Field<TabControl>(window, "tabControlMain").SelectedIndex = 2;
                     Ui.Field<RadioButton>(window, "radioButtonHtmlFiles").Checked = true;
                     Ui.AnswerFile("\"" + file + "\"");
                     Ui.Field<Button>(window, "btnAddFiles").PerformClick();

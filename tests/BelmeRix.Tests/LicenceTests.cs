@@ -20,8 +20,8 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow();
-                var panel = Ui.Field<Panel>(w, "cr");
-                var activate = Ui.Field<ToolStripButton>(w, "CGAA0");
+                var panel = Ui.Field<Panel>(w, "panelUnregistered");
+                var activate = Ui.Field<ToolStripButton>(w, "toolStripButtonActivate");
                 var sites = Ui.Field<ListView>(w, "listViewWebSites");
                 Assert.True(panel.Visible);
                 Assert.True(activate.Visible);
@@ -41,7 +41,7 @@ namespace BelmeRix.Tests
                 File.WriteAllText(file, "http://127.0.0.1:9/loaded\n");
                 Ui.AnswerFile(file);
                 ListTests.Press(w, 1, "btnLoadList");
-                Ui.Field<TextBox>(w, "ay").Text = "http://127.0.0.1:9/typed";
+                Ui.Field<TextBox>(w, "textBoxWebsites").Text = "http://127.0.0.1:9/typed";
                 ListTests.Press(w, 1, "btnAddWebsite");
                 Ui.AnswerFile(file);
                 ListTests.Press(w, 1, "btnSaveList");
@@ -76,14 +76,14 @@ namespace BelmeRix.Tests
                     Assert.False(exportOptionsShown);
 
                     // Past the check, the double click would start a browser on the row's site.
-                    var grid = Ui.Field<DataGridView>(w, "B10AA");
+                    var grid = Ui.Field<DataGridView>(w, "dataGridViewResults");
                     grid.CurrentCell = grid[3, 0];
                     int requests = server.Requested.Count;
                     Ui.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(3, 0));
                     Ui.Pump(300);
                     Assert.Equal(requests, server.Requested.Count);
                     Assert.Single(Ui.Messages);
-                    Assert.True(Ui.Field<Panel>(w, "cr").Visible);
+                    Assert.True(Ui.Field<Panel>(w, "panelUnregistered").Visible);
                     Ui.Close(w);
                 }
             });
@@ -95,7 +95,7 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow("[Alpha]\ncountry = Narnia \nURL=http://127.0.0.1:9/a?q=%search%&p=%page%\n\n[Beta Engine]\nURL=http://127.0.0.1:9/b?q=%search%\n");
-                var engines = Ui.Field<ListView>(w, "bc").Items.Cast<ListViewItem>()
+                var engines = Ui.Field<ListView>(w, "listViewSearchEngines").Items.Cast<ListViewItem>()
                     .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text.TrimEnd('\0')).ToArray()).ToList();
                 Assert.Equal(new[] { "Alpha", "Narnia", "http://127.0.0.1:9/a?q=%search%&p=%page%" }, engines[0]);
                 Assert.Equal(new[] { "Beta Engine", "", "http://127.0.0.1:9/b?q=%search%" }, engines[1]);

@@ -16,7 +16,7 @@ namespace BelmeRix.Tests
         /// <summary>Shows the tab and clicks the button on it, as a user does.</summary>
         internal static void Press(WebPhoneExtracter w, int tab, string button)
         {
-            Ui.Field<TabControl>(w, "aj").SelectedIndex = tab;
+            Ui.Field<TabControl>(w, "tabControlMain").SelectedIndex = tab;
             Ui.Field<Button>(w, button).PerformClick();
         }
 
@@ -30,7 +30,7 @@ namespace BelmeRix.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), "belmerix-phones.txt");
             File.WriteAllLines(path, lines);
-            if (Ui.Field<ListView>(w, "bg").Items.Count == 0)
+            if (Ui.Field<ListView>(w, "listViewFiles").Items.Count == 0)
             {
                 Ui.AnswerFile(path);
                 Press(w, 2, "btnAddFiles");
@@ -43,7 +43,7 @@ namespace BelmeRix.Tests
         {
             if (Ui.Field<ListView>(w, "listViewWebSites").Items.Count == 0)
             {
-                Ui.Field<TextBox>(w, "ay").Text = server.Root;
+                Ui.Field<TextBox>(w, "textBoxWebsites").Text = server.Root;
                 Press(w, 1, "btnAddWebsite");
             }
             Ui.Crawl(w);
@@ -65,17 +65,17 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow();
-                var al = Ui.Field<TextBox>(w, "al");
+                var keywords = Ui.Field<TextBox>(w, "textBoxKeywords");
                 var list = Ui.Field<ListView>(w, "listViewKeywords");
-                al.Text = "plumber leeds\ndentist\ncarpenter";
+                keywords.Text = "plumber leeds\ndentist\ncarpenter";
                 Press(w, 0, "btnAddKeyword");
                 Assert.Equal(new[] { "plumber leeds", "dentist", "carpenter" }, Texts(list));
-                Assert.Equal("", al.Text);
-                al.Text = "dentist";
+                Assert.Equal("", keywords.Text);
+                keywords.Text = "dentist";
                 Press(w, 0, "btnAddKeyword");
                 Assert.Equal(new[] { "Item already exists in keywords list." }, Ui.Messages);
                 Assert.Equal(3, list.Items.Count);
-                al.Text = "dent";
+                keywords.Text = "dent";
                 Press(w, 0, "btnAddKeyword");
                 Assert.Single(Ui.Messages);
                 list.Items[1].Selected = true;
@@ -97,7 +97,7 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow("[Google]\nCountry=International\nURL=http://127.0.0.1:9/g?q=%search%\n\n[Bing]\nCountry=International\nURL=http://127.0.0.1:9/b?q=%search%\n");
-                var engines = Ui.Field<ListView>(w, "bc");
+                var engines = Ui.Field<ListView>(w, "listViewSearchEngines");
                 ListViewItem bing = engines.Items[1];
                 Assert.False(bing.Checked);
                 bing.Selected = true;
@@ -119,14 +119,14 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow();
-                var ay = Ui.Field<TextBox>(w, "ay");
+                var websites = Ui.Field<TextBox>(w, "textBoxWebsites");
                 var list = Ui.Field<ListView>(w, "listViewWebSites");
-                ay.Text = "example.com http://127.0.0.1:9/a\nhttps://shop.example.org/p?id=1 not_a_url";
+                websites.Text = "example.com http://127.0.0.1:9/a\nhttps://shop.example.org/p?id=1 not_a_url";
                 Press(w, 1, "btnAddWebsite");
                 Assert.Equal(new[] { "http://example.com", "http://127.0.0.1:9/a", "https://shop.example.org/p?id=1" }, Texts(list));
                 Assert.Equal(new[] { "URL is not valid: not_a_url" }, Ui.Messages);
-                Assert.Equal("", ay.Text);
-                ay.Text = "example.com";
+                Assert.Equal("", websites.Text);
+                websites.Text = "example.com";
                 Press(w, 1, "btnAddWebsite");
                 Assert.Equal("Item already exists in list:example.com", Ui.Messages.Last());
                 Assert.Equal(3, list.Items.Count);
@@ -156,7 +156,7 @@ namespace BelmeRix.Tests
                 File.WriteAllText(a, "555-123-4567");
                 File.WriteAllText(b, "555-765-4321");
                 var w = Ui.NewWindow();
-                var files = Ui.Field<ListView>(w, "bg");
+                var files = Ui.Field<ListView>(w, "listViewFiles");
                 Ui.AnswerFile("\"" + a + "\" \"" + b + "\"");
                 Press(w, 2, "btnAddFiles");
                 Assert.Equal(new[] { a, b }, Texts(files).OrderBy(f => f));
@@ -265,7 +265,7 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow();
-                var item = Ui.Field<ToolStripMenuItem>(w, "CEAA0");
+                var item = Ui.Field<ToolStripMenuItem>(w, "allowUnsafeHeaderParsingToolStripMenuItem");
                 Assert.True(item.Checked);
                 item.PerformClick();
                 Assert.False(item.Checked);

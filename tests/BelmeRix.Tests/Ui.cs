@@ -163,9 +163,9 @@ namespace BelmeRix.Tests
         /// <summary>Starts the crawl from the selected tab (the tool strip's Start) and waits for its end.</summary>
         public static void Crawl(WebPhoneExtracter window, int milliseconds = 60000)
         {
-            Field<ToolStripButton>(window, "g4").PerformClick();
+            Field<ToolStripButton>(window, "toolStripButtonStart").PerformClick();
             Pump(300);
-            if (!WaitUntil(() => !Field<bool>(window, "er") && Field<ToolStripButton>(window, "g4").Enabled, milliseconds))
+            if (!WaitUntil(() => !Field<bool>(window, "er") && Field<ToolStripButton>(window, "toolStripButtonStart").Enabled, milliseconds))
                 throw new TimeoutException("the crawl did not end");
             Pump(300);
         }
@@ -173,7 +173,7 @@ namespace BelmeRix.Tests
         /// <summary>The grid's rows (phone, user name, title, website), without the new-row line.</summary>
         public static List<string[]> Rows(WebPhoneExtracter window)
         {
-            return Field<DataGridView>(window, "B10AA").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+            return Field<DataGridView>(window, "dataGridViewResults").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value == null ? null : c.Value.ToString()).ToArray()).ToList();
         }
 
