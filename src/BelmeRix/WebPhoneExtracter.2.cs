@@ -19,11 +19,11 @@ namespace BelmeRix
         private void DoWork(List<string> urlList, bool isSearchEngineEmailCrawling, IWebCrawler crawler, int searchTab)
         {
             XmlConfigurator.Configure();
-            if (((searchTab == 1) || (searchTab == 3)) && (this.fh == 1))
+            if (((searchTab == 1) || (searchTab == 3)) && (this.crawlMode == 1))
             {
-                // Same-domain mode applies only to search tabs 1 and 3 and only when fh is 1;
+                // Same-domain mode applies only to search tabs 1 and 3 and only when crawlMode is 1;
                 // every other case turns the restriction off.
-                this.ek.IsSameDomain(1);
+                this.crawler.IsSameDomain(1);
                 List<string> list = new List<string>();
                 List<string> list2 = new List<string>();
                 foreach (string str in urlList)
@@ -45,7 +45,7 @@ namespace BelmeRix
                 }
                 if (list.Count > 0)
                 {
-                    this.ek.SameSiteDomainList(list);
+                    this.crawler.SameSiteDomainList(list);
                 }
                 if (list2.Count > 0)
                 {
@@ -57,14 +57,14 @@ namespace BelmeRix
             }
             else
             {
-                this.ek.IsSameDomain(0);
+                this.crawler.IsSameDomain(0);
             }
             // Precondition: urlList is non-empty after invalid entries are dropped. The last entry
             // becomes the crawl root and is removed, so for ["a","b","c"] the crawl starts at "c"
             // and "a","b" are queued as extra links. An empty list throws here.
             Uri uri = GetSiteUri(urlList[urlList.Count - 1]);
             urlList.RemoveAt(urlList.Count - 1);
-            this.ek.AddLinksToCrawl(urlList);
+            this.crawler.AddLinksToCrawl(urlList);
             if ((this.fj != null) && this.fj.Any<string>())
             {
                 this.fj.Clear();
@@ -76,23 +76,23 @@ namespace BelmeRix
                 string str4 = Regex.Replace(this.m_Settings.SkipUrlParsing.ToLower(), @"\t|\n|\r", "\r");
                 char[] separator = new char[] { '\r' };
                 string[] source = str4.Split(separator);
-                if ((this.fd != null) && this.fd.Any<string>())
+                if ((this.skipUrlWords != null) && this.skipUrlWords.Any<string>())
                 {
-                    this.fd.Clear();
+                    this.skipUrlWords.Clear();
                 }
-                // The cleaned skip-word list is kept in fd as well as being passed to the crawler,
+                // The cleaned skip-word list is kept in skipUrlWords as well as being passed to the crawler,
                 // so both hold the same entries.
-                List<string> list3 = this.fd = (from x in source.Select<string, string>(x => x.Trim())
+                List<string> list3 = this.skipUrlWords = (from x in source.Select<string, string>(x => x.Trim())
                                                 where !x.Equals("")
                                                 select x).ToList<string>();
                 if (list3.Any<string>())
                 {
-                    this.ek.FilterURLList(list3);
+                    this.crawler.FilterURLList(list3);
                 }
             }
-            if ((this.fk != null) && this.fk.Any<string>())
+            if ((this.pageMustHaveWords != null) && this.pageMustHaveWords.Any<string>())
             {
-                this.fk.Clear();
+                this.pageMustHaveWords.Clear();
             }
             if (this.m_Settings.TextBoxParsePageonlyHaving != null)
             {
@@ -102,9 +102,9 @@ namespace BelmeRix
                 List<string> list4 = (from x in strArray2.Select<string, string>(x => x.Trim())
                                       where !x.Equals("")
                                       select x).ToList<string>();
-                // fk stays null rather than empty when no words are given, so a null check
+                // pageMustHaveWords stays null rather than empty when no words are given, so a null check
                 // elsewhere can stand for "no page-text restriction".
-                this.fk = list4.Any<string>() ? list4 : null;
+                this.pageMustHaveWords = list4.Any<string>() ? list4 : null;
             }
             if (this.m_Settings.OnlyParseUrlHaving != null)
             {
@@ -116,43 +116,43 @@ namespace BelmeRix
                                       select x).ToList<string>();
                 if (list5.Any<string>())
                 {
-                    this.ek.FilterPageURLMustHaveList(list5);
+                    this.crawler.FilterPageURLMustHaveList(list5);
                 }
             }
-            this.ek.SetSearchEngineEmailCrawling(isSearchEngineEmailCrawling);
-            // Handlers are added on every run without being removed. If ek is reused across runs,
+            this.crawler.SetSearchEngineEmailCrawling(isSearchEngineEmailCrawling);
+            // Handlers are added on every run without being removed. If crawler is reused across runs,
             // each event fires once per earlier run.
-            this.ek.PageCrawlStartingAsync += new EventHandler<PageCrawlStartingArgs>(OnPageCrawlStarting);
-            this.ek.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(PageCrawler);
-            this.ek.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(DisallowedPages);
-            this.ek.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(DisallowedLink);
-            this.ek.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(PagesCrawlHistory);
-            this.ek.ESearchComplete += new EventHandler<SearchComplete>(OnSearchComplete);
-            this.ek.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(FallenLink);
+            this.crawler.PageCrawlStartingAsync += new EventHandler<PageCrawlStartingArgs>(OnPageCrawlStarting);
+            this.crawler.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(PageCrawler);
+            this.crawler.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(DisallowedPages);
+            this.crawler.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(DisallowedLink);
+            this.crawler.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(PagesCrawlHistory);
+            this.crawler.ESearchComplete += new EventHandler<SearchComplete>(OnSearchComplete);
+            this.crawler.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(FallenLink);
             // Crawl blocks until the crawl ends, so the stop and finish steps below run only
             // afterwards, on this worker thread.
-            this.ek.Crawl(uri);
-            this.ek.StopCrawler();
-            this.er = false;
-            eh.FinishCrawl();
+            this.crawler.Crawl(uri);
+            this.crawler.StopCrawler();
+            this.isCrawling = false;
+            mainWindow.FinishCrawl();
         }
         private static void OnSearchComplete(object sender, SearchComplete e)
         {
-            C50A0 = true;
+            searchCompleted = true;
         }
         private void FinishCrawl()
         {
             try
             {
-                // The ga flag makes kc run at most once, whether the crawl ended normally through
+                // The crawlEndSaved flag makes kc run at most once, whether the crawl ended normally through
                 // FinishCrawl or by user action through StopCrawl.
-                if (!this.ga)
+                if (!this.crawlEndSaved)
                 {
                     this.kc();
                 }
-                this.ga = true;
-                this.er = false;
-                el = 0;
+                this.crawlEndSaved = true;
+                this.isCrawling = false;
+                pagesProcessed = 0;
                 // Control changes are marshalled through panelCrawling.Invoke because this method runs on the
                 // crawl thread, not the UI thread.
                 this.panelCrawling.Invoke(new MethodInvoker(() =>
@@ -213,7 +213,7 @@ namespace BelmeRix
             int num = 0;
             // Polls every 100 ms for the search-complete flag and gives up after more than 240000
             // ms (4 minutes). After a timeout the stop still goes ahead.
-            while (!C50A0)
+            while (!searchCompleted)
             {
                 Thread.Sleep(100);
                 num += 100;
@@ -230,28 +230,28 @@ namespace BelmeRix
                 }
             }
             this.labelPleaseWait.Invoke(new MethodInvoker(() => this.labelPleaseWait.Visible = false));
-            eh.StopCrawl();
+            mainWindow.StopCrawl();
         }
         private void StopCrawl()
         {
-            if (!this.ga)
+            if (!this.crawlEndSaved)
             {
                 this.kc();
             }
-            this.ga = true;
+            this.crawlEndSaved = true;
             // Aborting the crawl thread ends Crawl immediately, so FinishCrawl on that thread may
             // not run. This method therefore repeats its reset steps itself. A paused thread is
             // resumed first, since a suspended thread cannot be aborted.
-            if (this.eu)
+            if (this.isPaused)
             {
-                this.en.Resume();
+                this.crawlThread.Resume();
                 this.PauseShowAfterPauseBeenClicked();
             }
-            this.en.Abort();
+            this.crawlThread.Abort();
             this.panelCrawling.Invoke(new MethodInvoker(() => this.panelCrawling.Hide()));
-            el = 0;
-            this.C20A0.Stop();
-            this.er = false;
+            pagesProcessed = 0;
+            this.crawlStopwatch.Stop();
+            this.isCrawling = false;
             foreach (Control control in this.tabControlMain.Controls)
             {
                 // Each control's Invoke is used because this may be called from the
@@ -288,10 +288,10 @@ namespace BelmeRix
             {
                 if (MessageBox.Show("Are you sure to stop the Phone crawler?", "Web Phone Extractor", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // When ev is set, the crawl is stopped at once. Otherwise the crawler is asked
+                    // When isProcessingFiles is set, the crawl is stopped at once. Otherwise the crawler is asked
                     // to stop, and a background thread waits for the search-complete signal so the
                     // UI thread is not blocked.
-                    if (this.ev)
+                    if (this.isProcessingFiles)
                     {
                         this.ToggleButtonsPanel();
                         this.StopCrawl();
@@ -306,7 +306,7 @@ namespace BelmeRix
                             this.labelPleaseWait.Top = (this.labelPleaseWait.Parent.Height - this.labelPleaseWait.Height) / 2;
                             this.labelPleaseWait.Visible = true;
                         }));
-                        this.ek.StopCrawler();
+                        this.crawler.StopCrawler();
                         new Thread(new ThreadStart(this.WaitForSearchComplete)).Start();
                     }
                 }
@@ -329,17 +329,17 @@ namespace BelmeRix
                 }
                 else
                 {
-                    this.en.Resume();
+                    this.crawlThread.Resume();
                     this.btnPause.Text = "    Pause";
-                    this.eu = false;
+                    this.isPaused = false;
                     this.btnPause.Image = Resources.pause;
                     return;
                 }
-                // Thread.Suspend and Resume act on the crawl thread directly. The eu flag records
+                // Thread.Suspend and Resume act on the crawl thread directly. The isPaused flag records
                 // the paused state for other code, set first so the elapsed-time check never resumes
                 // the thread in between.
-                this.eu = true;
-                this.en.Suspend();
+                this.isPaused = true;
+                this.crawlThread.Suspend();
                 this.btnPause.Text = "      Resume";
                 this.btnPause.Image = Resources.resume;
             }
@@ -349,7 +349,7 @@ namespace BelmeRix
         /// </summary>
         private void PauseShowAfterPauseBeenClicked()
         {
-            this.eu = false;
+            this.isPaused = false;
             this.btnPause.Invoke(new MethodInvoker(() =>
             {
                 this.btnPause.Text = "    Pause";
@@ -371,7 +371,7 @@ namespace BelmeRix
         }
         private void ResetStatus()
         {
-            this.ga = false;
+            this.crawlEndSaved = false;
             this.labelCurrentUrl.Text = "";
             this.labelElapsed.Text = "Time Elapse: 00:00:00";
         }
@@ -387,7 +387,7 @@ namespace BelmeRix
             Uri uri;
             if (Uri.TryCreate(url, UriKind.Absolute, out uri))
             {
-                this.et.TryAdd(uri.Host, null);
+                this.foundDomains.TryAdd(uri.Host, null);
             }
         }
         /// <summary>
@@ -426,7 +426,7 @@ namespace BelmeRix
         }
         private void UpdateCrawlStatus(string link)
         {
-            if (this.er)
+            if (this.isCrawling)
             {
                 if (this.labelCurrentUrl.InvokeRequired)
                 {
@@ -436,13 +436,13 @@ namespace BelmeRix
                 }
                 if (this.labelQueueCount.InvokeRequired)
                 {
-                    this.labelQueueCount.Invoke(new MethodInvoker(() => this.labelQueueCount.Text = this.ek.UrlInQueque().ToString() ?? ""));
+                    this.labelQueueCount.Invoke(new MethodInvoker(() => this.labelQueueCount.Text = this.crawler.UrlInQueque().ToString() ?? ""));
                 }
             }
         }
         private static void OnPageCrawlStarting(object sender, PageCrawlStartingArgs e)
         {
-            eh.UpdateCrawlStatus(e.PageToCrawl.Uri.AbsoluteUri);
+            mainWindow.UpdateCrawlStatus(e.PageToCrawl.Uri.AbsoluteUri);
         }
         public string Real(string str, int enc)
         {
@@ -475,9 +475,9 @@ namespace BelmeRix
         private string CleanHtmlForName(string html)
         {
             string str = this.RemoveScriptAndStyleForName(html);
-            // Each word in ff is deleted from the page text; the filter only skips a word equal to
+            // Each word in programmerRegexList is deleted from the page text; the filter only skips a word equal to
             // the whole text. Runs of two or more spaces left behind are then collapsed to one.
-            string str2 = this.ff.Where<string>(x => !str.Equals(x)).Aggregate<string, string>(str, (current, word) => current.Replace(word, ""));
+            string str2 = this.programmerRegexList.Where<string>(x => !str.Equals(x)).Aggregate<string, string>(str, (current, word) => current.Replace(word, ""));
             Regex regex = new Regex(@"[ ]{2,}", RegexOptions.None);
             return regex.Replace(str2, " ");
         }
@@ -517,13 +517,13 @@ namespace BelmeRix
         private string FindUserName(string html, string pageUrl, string marker, ref int position)
         {
             // Name search needs both the pattern list and the host list. Entries are matched by
-            // index, so fg[i] selects the pattern _UserTagsList[i] and the per-pattern settings at
+            // index, so userTagsDomainList[i] selects the pattern _UserTagsList[i] and the per-pattern settings at
             // the same index.
-            if ((this._UserTagsList == null) || (this.fg == null))
+            if ((this._UserTagsList == null) || (this.userTagsDomainList == null))
             {
                 return "";
             }
-            if ((this._UserTagsList.Count <= 0) || (this.fg.Count <= 0))
+            if ((this._UserTagsList.Count <= 0) || (this.userTagsDomainList.Count <= 0))
             {
                 return "";
             }
@@ -539,7 +539,7 @@ namespace BelmeRix
                     // snippets of 10 characters or fewer.
                     if ((str2 != null) && (str2.Length > 10))
                     {
-                        foreach (string str3 in this.fg)
+                        foreach (string str3 in this.userTagsDomainList)
                         {
                             if (str3 == uri.Host)
                             {
@@ -554,9 +554,9 @@ namespace BelmeRix
                                         str = HttpUtility.HtmlDecode(str);
                                         str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
                                         //Store user preferneces that add all numbers.
-                                        this.fa = this.m_Settings.SameUserAllNumberList[num];
+                                        this.sameNameForAllNumbers = this.m_Settings.SameUserAllNumberList[num];
                                         //Store user preferences that add previous name if not found on same page.
-                                        this.B30AA = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        this.keepPreviousName = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
                                         break;
                                     }
                                 }
@@ -577,7 +577,7 @@ namespace BelmeRix
                     num = 0;
                     if (input.Length > 10)
                     {
-                        foreach (string str4 in this.fg)
+                        foreach (string str4 in this.userTagsDomainList)
                         {
                             if (str4 == uri.Host)
                             {
@@ -588,8 +588,8 @@ namespace BelmeRix
                                     {
                                         str = HttpUtility.HtmlDecode(str);
                                         str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
-                                        this.fa = this.m_Settings.SameUserAllNumberList[num];
-                                        this.B30AA = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        this.sameNameForAllNumbers = this.m_Settings.SameUserAllNumberList[num];
+                                        this.keepPreviousName = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
                                         // position moves forward to where the found name occurs,
                                         // so a later search on the same page does not match the
                                         // same name again.

@@ -40,9 +40,9 @@ namespace BelmeRix
 
                 // Keyword filter: with any keywords set, a page must contain at least one of them,
                 // compared case-insensitively, or it is dropped before any number is extracted.
-                if (fk != null && fk.Count > 0)
+                if (pageMustHaveWords != null && pageMustHaveWords.Count > 0)
                 {
-                    if (!fk.Any(w => rawContent.ToLower().Contains(w.ToLower())))
+                    if (!pageMustHaveWords.Any(w => rawContent.ToLower().Contains(w.ToLower())))
                     {
                         return;
                     }
@@ -50,7 +50,7 @@ namespace BelmeRix
 
                 // Pages whose address contains any excluded domain fragment are skipped. An empty
                 // url, as passed when scanning local files, bypasses this filter.
-                if (url != "" && fd.Any(url.Contains))
+                if (url != "" && skipUrlWords.Any(url.Contains))
                 {
                     return;
                 }
@@ -113,17 +113,17 @@ namespace BelmeRix
                 string username = "";
                 int startIndex = 0;
                 string nameHtml = CleanHtmlForName(rawContent);
-                fa = false;
-                B30AA = false;
+                sameNameForAllNumbers = false;
+                keepPreviousName = false;
                 for (i = 0; i < mc.Count; i++)
                 {
                     // The user name from the saved tags for this host: once one is found with "same
                     // name for all numbers" it is kept; otherwise a miss keeps the previous name only
                     // when that is allowed. Local files (no url) have no host.
-                    if (!fa && url != "")
+                    if (!sameNameForAllNumbers && url != "")
                     {
                         string name = FindUserName(nameHtml, url, mc[i].Groups[0].Value.Trim(), ref startIndex);
-                        if (name != "" || !B30AA)
+                        if (name != "" || !keepPreviousName)
                         {
                             username = name;
                         }
@@ -149,7 +149,7 @@ namespace BelmeRix
                             if (letterCount > 15)
                             {
                                 // Re-scan the raw match for smaller number-shaped runs. Each run
-                                // is then judged against the m_iMinPhoneLength..ez digit range instead of the
+                                // is then judged against the m_iMinPhoneLength..m_iMaxPhoneLength digit range instead of the
                                 // fixed 15.
                                 MatchCollection more = Regex.Matches(mc[i].Groups[0].Value.ToLower().Trim(),
                                     @"([+(]?\d{0,2}[)]?)([-/.\s]?\d+)+");
@@ -190,42 +190,42 @@ namespace BelmeRix
                                         // matched case-insensitively. Parts that fail the m_sPhoneRegEx
                                         // pattern are dropped as well.
                                         var splitPhones = phone.Split(separator)
-                                            .Where(splitPhone => B20AA == null || !B20AA.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                            .Where(splitPhone => omitPhoneList == null || !omitPhoneList.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
                                             .Where(splitPhone => Regex.Match(splitPhone, m_sPhoneRegEx).Success);
 
                                         foreach (string splitPhone in splitPhones)
                                         {
-                                            // The fc list is applied unless the whole fragment is
+                                            // domainRegexList is applied unless the whole fragment is
                                             // no more than a bracket prefix such as "+44" or "(1)".
-                                            if (fc.Count > 0 && !Regex.Match(splitPhone, @"^([+(]?\d{0,2}[)]?)$").Success)
+                                            if (domainRegexList.Count > 0 && !Regex.Match(splitPhone, @"^([+(]?\d{0,2}[)]?)$").Success)
                                             {
-                                                if (!fc.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                                if (!domainRegexList.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
                                                 {
                                                     continue;
                                                 }
                                             }
 
-                                            if (fe.Count > 0)
+                                            if (phoneMustHaveList.Count > 0)
                                             {
                                                 // Modes 0 and 1 apply the same case-insensitive
                                                 // contains test; mode 2 compares case-sensitively.
-                                                // Any other fi value applies no fe filter.
-                                                switch (fi)
+                                                // Any other phoneFilterMatchSide value applies no phoneMustHaveList filter.
+                                                switch (phoneFilterMatchSide)
                                                 {
                                                     case 0:
-                                                        if (!fe.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                                        if (!phoneMustHaveList.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
                                                         {
                                                             continue;
                                                         }
                                                         break;
                                                     case 1:
-                                                        if (!fe.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
+                                                        if (!phoneMustHaveList.Any(w => splitPhone.ToLower().Contains(w.ToLower())))
                                                         {
                                                             continue;
                                                         }
                                                         break;
                                                     case 2:
-                                                        if (!fe.Any(splitPhone.Contains))
+                                                        if (!phoneMustHaveList.Any(splitPhone.Contains))
                                                         {
                                                             continue;
                                                         }
@@ -236,16 +236,16 @@ namespace BelmeRix
 
                                             // Uniqueness is decided on digits alone, so "555-1234"
                                             // and "555.1234" count as one number. TryAdd on the
-                                            // shared es dictionary keeps this atomic across
+                                            // shared foundPhones dictionary keeps this atomic across
                                             // crawler threads. The row is added on the grid's UI
                                             // thread.
                                             if (splitPhone.Count(char.IsDigit) <= m_iMaxPhoneLength &&
-                                                es.TryAdd(Regex.Replace(splitPhone, @"[^0-9]", ""), null))
+                                                foundPhones.TryAdd(Regex.Replace(splitPhone, @"[^0-9]", ""), null))
                                             {
                                                 dataGridViewResults.Invoke(new MethodInvoker(delegate
                                                 {
                                                     dataGridViewResults.Rows.Add(splitPhone, username, pageTitle, pageUrl);
-                                                    B30AA = true;
+                                                    keepPreviousName = true;
                                                 }));
                                             }
                                         }
@@ -254,39 +254,39 @@ namespace BelmeRix
                                     {
                                         // The do-not-call check here is case-sensitive, unlike the
                                         // one on split parts.
-                                        if (B20AA != null && B20AA.Any(w => more[j].Groups[0].Value.Contains(w)))
+                                        if (omitPhoneList != null && omitPhoneList.Any(w => more[j].Groups[0].Value.Contains(w)))
                                         {
                                             continue;
                                         }
 
                                         if (Regex.Match(more[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                         {
-                                            if (fc.Count > 0 && !Regex.Match(phone, @"^([+(]?\d{0,2}[)]?)$").Success)
+                                            if (domainRegexList.Count > 0 && !Regex.Match(phone, @"^([+(]?\d{0,2}[)]?)$").Success)
                                             {
-                                                if (!fc.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                                if (!domainRegexList.Any(w => phone.ToLower().Contains(w.ToLower())))
                                                 {
                                                     continue;
                                                 }
                                             }
 
-                                            if (fe.Count > 0)
+                                            if (phoneMustHaveList.Count > 0)
                                             {
-                                                switch (fi)
+                                                switch (phoneFilterMatchSide)
                                                 {
                                                     case 0:
-                                                        if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                                        if (!phoneMustHaveList.Any(w => phone.ToLower().Contains(w.ToLower())))
                                                         {
                                                             continue;
                                                         }
                                                         break;
                                                     case 1:
-                                                        if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                                        if (!phoneMustHaveList.Any(w => phone.ToLower().Contains(w.ToLower())))
                                                         {
                                                             continue;
                                                         }
                                                         break;
                                                     case 2:
-                                                        if (!fe.Any(phone.Contains))
+                                                        if (!phoneMustHaveList.Any(phone.Contains))
                                                         {
                                                             continue;
                                                         }
@@ -297,12 +297,12 @@ namespace BelmeRix
 
                                             int letterCount_NUMBER = phone.Count(char.IsDigit);
                                             if (letterCount_NUMBER <= m_iMaxPhoneLength &&
-                                               es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
+                                               foundPhones.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
                                             {
                                                 dataGridViewResults.Invoke(new MethodInvoker(delegate
                                                 {
                                                     dataGridViewResults.Rows.Add(phone, username, pageTitle, pageUrl);
-                                                    B30AA = true;
+                                                    keepPreviousName = true;
                                                 }));
                                             }
                                         }
@@ -312,38 +312,38 @@ namespace BelmeRix
                         }
                         else
                         {
-                            if (B20AA != null && B20AA.Any(w => mc[i].Groups[0].Value.Contains(w)))
+                            if (omitPhoneList != null && omitPhoneList.Any(w => mc[i].Groups[0].Value.Contains(w)))
                             {
                                 continue;
                             }
                             if (Regex.Match(mc[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
-                                if (fc.Count > 0 && !Regex.Match(phone, @"^([+(]?\d{0,2}[)]?)$").Success)
+                                if (domainRegexList.Count > 0 && !Regex.Match(phone, @"^([+(]?\d{0,2}[)]?)$").Success)
                                 {
-                                    if (!fc.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                    if (!domainRegexList.Any(w => phone.ToLower().Contains(w.ToLower())))
                                     {
                                         continue;
                                     }
                                 }
 
-                                if (fe.Count > 0)
+                                if (phoneMustHaveList.Count > 0)
                                 {
-                                    switch (fi)
+                                    switch (phoneFilterMatchSide)
                                     {
                                         case 0:
-                                            if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                            if (!phoneMustHaveList.Any(w => phone.ToLower().Contains(w.ToLower())))
                                             {
                                                 continue;
                                             }
                                             break;
                                         case 1:
-                                            if (!fe.Any(w => phone.ToLower().Contains(w.ToLower())))
+                                            if (!phoneMustHaveList.Any(w => phone.ToLower().Contains(w.ToLower())))
                                             {
                                                 continue;
                                             }
                                             break;
                                         case 2:
-                                            if (!fe.Any(phone.Contains))
+                                            if (!phoneMustHaveList.Any(phone.Contains))
                                             {
                                                 continue;
                                             }
@@ -354,14 +354,14 @@ namespace BelmeRix
                                 var phoneDigits = phone.Count(char.IsDigit);
                                 // Unlike the other two add paths, this one also needs
                                 // InvokeRequired. A call made on the UI thread therefore records
-                                // nothing, and the number is not entered into es either.
+                                // nothing, and the number is not entered into foundPhones either.
                                 if (phoneDigits <= m_iMaxPhoneLength && dataGridViewResults.InvokeRequired &&
-                                    es.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
+                                    foundPhones.TryAdd(Regex.Replace(phone, @"[^0-9]", ""), null))
                                 {
                                     dataGridViewResults.Invoke(new MethodInvoker(delegate
                                     {
                                         dataGridViewResults.Rows.Add(phone, username, pageTitle, pageUrl);
-                                        B30AA = true;
+                                        keepPreviousName = true;
                                     }));
                                 }
                             }
@@ -369,19 +369,19 @@ namespace BelmeRix
                     }
                 }
 
-                // Domains are recorded only while ev is false, before the counts below show them.
-                if (!ev)
+                // Domains are recorded only while isProcessingFiles is false, before the counts below show them.
+                if (!isProcessingFiles)
                 {
                     AddUrlToConcurrentDomains(url);
                 }
 
-                // The counter el is bumped atomically, since several crawler threads update it at once.
-                Interlocked.Increment(ref el);
+                // The counter pagesProcessed is bumped atomically, since several crawler threads update it at once.
+                Interlocked.Increment(ref pagesProcessed);
                 if (labelProcessedCount.InvokeRequired)
                 {
                     dataGridViewResults.Invoke(new MethodInvoker(delegate
                     {
-                        labelProcessedCount.Text = el.ToString();
+                        labelProcessedCount.Text = pagesProcessed.ToString();
                     }));
                 }
 
@@ -397,12 +397,12 @@ namespace BelmeRix
                 {
                     dataGridViewResults.Invoke(new MethodInvoker(delegate
                     {
-                        labelDomainsCount.Text = et.Count.ToString();
+                        labelDomainsCount.Text = foundDomains.Count.ToString();
                     }));
                 }
 
-                // When ev is set, the method returns here before the limit check.
-                if (ev)
+                // When isProcessingFiles is set, the method returns here before the limit check.
+                if (isProcessingFiles)
                 {
                     return;
                 }
@@ -460,7 +460,7 @@ namespace BelmeRix
 
             // Extract first, then record the address in dictCrawledPages. FallenLink treats addresses in dictCrawledPages as
             // done and never re-queues them.
-            eh.DemoCrawler(e.CrawledPage.RawContent, e.CrawledPage.Uri.ToString());
+            mainWindow.DemoCrawler(e.CrawledPage.RawContent, e.CrawledPage.Uri.ToString());
             dictCrawledPages.TryAdd(e.CrawledPage.Uri.AbsoluteUri, null);
 
         }
@@ -605,9 +605,9 @@ namespace BelmeRix
                 case 0:
                     {
                         Point top = checkBoxResume.Location;
-                        // Moves checkBoxResume up 10 pixels only while the new Y stays at or below fn.
+                        // Moves checkBoxResume up 10 pixels only while the new Y stays at or below resumeCheckBoxY.
                         // Repeated switching between tabs then keeps the shift within that limit.
-                        if ((top.Y - 10) <= fn)
+                        if ((top.Y - 10) <= resumeCheckBoxY)
                         {
                             top.Y = top.Y - 10;
                         }
@@ -625,7 +625,7 @@ namespace BelmeRix
                 case 3:
                     {
                         Point top = checkBoxResume.Location;
-                        if (top.Y + 10 <= fn)
+                        if (top.Y + 10 <= resumeCheckBoxY)
                         {
                             top.Y = top.Y + 10;
                         }
@@ -653,12 +653,12 @@ namespace BelmeRix
 
         private void UpdateElapsedTime()
         {
-            if (!er)
+            if (!isCrawling)
             {
                 return;
             }
 
-            var span = C20A0.Elapsed;
+            var span = crawlStopwatch.Elapsed;
             string elapsedTime =
                 $"Time Elapse: {span.Hours:00}:{span.Minutes:00}:{span.Seconds:00}";
 
@@ -671,26 +671,26 @@ namespace BelmeRix
                     }));
             }
 
-            if (ev)
+            if (isProcessingFiles)
             {
                 return;
             }
 
-            // With no connection the en thread is suspended and the offline indicator is shown. en
-            // is resumed only when eu is false and the thread is actually suspended, because
+            // With no connection crawlThread is suspended and the offline indicator is shown. crawlThread
+            // is resumed only when isPaused is false and the thread is actually suspended, because
             // Resume on a running thread throws.
             if (C30A0.IsInternetAvailable() == 0)
             {
 
-                en.Suspend();
+                crawlThread.Suspend();
                 labelOffline.Invoke(new MethodInvoker(delegate { labelOffline.Visible = true; }));
                 labelCurrentUrl.Invoke(new MethodInvoker(delegate { labelCurrentUrl.Visible = false; }));
                 return;
             }
 
-            if (!eu && en.ThreadState == System.Threading.ThreadState.Suspended)
+            if (!isPaused && crawlThread.ThreadState == System.Threading.ThreadState.Suspended)
             {
-                en.Resume();
+                crawlThread.Resume();
                 labelOffline.Invoke(new MethodInvoker(delegate { labelOffline.Visible = false; }));
                 labelCurrentUrl.Invoke(new MethodInvoker(delegate { labelCurrentUrl.Visible = true; }));
             }
@@ -761,7 +761,7 @@ namespace BelmeRix
 
         private void ProcessFilesList()
         {
-            if (!er)
+            if (!isCrawling)
             {
                 return;
             }
@@ -839,7 +839,7 @@ namespace BelmeRix
                 }
             }
 
-            eh.FinishCrawl();
+            mainWindow.FinishCrawl();
         }
         #endregion
 

@@ -30,11 +30,11 @@ namespace BelmeRix
                 if (CheckLockedTrail(0)) { return; }
 
                 if (ex) { return; }
-                if (!er) { return; }
-                if (pageUrl != "" && fd.Any(url => pageUrl.Contains(url))) { return; }
+                if (!isCrawling) { return; }
+                if (pageUrl != "" && skipUrlWords.Any(url => pageUrl.Contains(url))) { return; }
                 MatchCollection EmailMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
-                fa = false;
-                B30AA = false;
+                sameNameForAllNumbers = false;
+                keepPreviousName = false;
                 for (int i = 0; i < EmailMatches.Count; i++)
                 {
                     var number = Regex.Replace(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
@@ -47,7 +47,7 @@ namespace BelmeRix
                         var count = number.Count(char.IsDigit);
                         if (count >= m_iMinPhoneLength && count <= 15)
                         {
-                            if (B20AA != null && B20AA.Any((test) => EmailMatches[i].Groups[0].Value.Contains(test)))
+                            if (omitPhoneList != null && omitPhoneList.Any((test) => EmailMatches[i].Groups[0].Value.Contains(test)))
                             {
                                 continue;
                             }
@@ -55,17 +55,17 @@ namespace BelmeRix
                             if (Regex.Match(EmailMatches[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
 
-                                if (fc.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !fc.Any((check) => number.Contains(check)))
+                                if (domainRegexList.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !domainRegexList.Any((check) => number.Contains(check)))
                                 {
                                     continue;
                                 }
 
-                                if (fe.Count > 0)
+                                if (phoneMustHaveList.Count > 0)
                                 {
-                                    switch (fi)
+                                    switch (phoneFilterMatchSide)
                                     {
                                         case 0:
-                                            if (!fe.Any((check) => EmailMatches[i].Groups[0].Value.Contains(check)))
+                                            if (!phoneMustHaveList.Any((check) => EmailMatches[i].Groups[0].Value.Contains(check)))
                                             {
                                                 //skip if not found
                                                 continue;
@@ -73,14 +73,14 @@ namespace BelmeRix
                                             break;
 
                                         case 1:
-                                            if (!fe.Any((check) => pageUrl.Contains(check)))
+                                            if (!phoneMustHaveList.Any((check) => pageUrl.Contains(check)))
                                             {
                                                 continue;
                                             }
                                             break;
 
                                         case 2:
-                                            if (!fe.Any((check) => number.Contains(check)))
+                                            if (!phoneMustHaveList.Any((check) => number.Contains(check)))
                                             {
                                                 continue;
                                             }
@@ -92,7 +92,7 @@ namespace BelmeRix
                                 {
                                     if (dataGridViewResults.InvokeRequired)
                                     {
-                                        if (es.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
+                                        if (foundPhones.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
                                         {
                                             dataGridViewResults.Invoke(new MethodInvoker(() =>
                                             {
@@ -117,7 +117,7 @@ namespace BelmeRix
                                 if (count >= m_iMinPhoneLength && count <= 16)
                                 {
 
-                                    if (B20AA != null && B20AA.Any((test) => methePrice[j].Groups[0].Value.Contains(test)))
+                                    if (omitPhoneList != null && omitPhoneList.Any((test) => methePrice[j].Groups[0].Value.Contains(test)))
                                     {
                                         continue;
                                     }
@@ -125,17 +125,17 @@ namespace BelmeRix
                                     if (Regex.Match(methePrice[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                     {
 
-                                        if (fc.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !fc.Any((check) => number.Contains(check)))
+                                        if (domainRegexList.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !domainRegexList.Any((check) => number.Contains(check)))
                                         {
                                             continue;
                                         }
 
-                                        if (fe.Count > 0)
+                                        if (phoneMustHaveList.Count > 0)
                                         {
-                                            switch (fi)
+                                            switch (phoneFilterMatchSide)
                                             {
                                                 case 0:
-                                                    if (!fe.Any((check) => methePrice[j].Groups[0].Value.Contains(check)))
+                                                    if (!phoneMustHaveList.Any((check) => methePrice[j].Groups[0].Value.Contains(check)))
                                                     {
                                                         //skip if not found
                                                         continue;
@@ -143,14 +143,14 @@ namespace BelmeRix
                                                     break;
 
                                                 case 1:
-                                                    if (!fe.Any((check) => pageUrl.Contains(check)))
+                                                    if (!phoneMustHaveList.Any((check) => pageUrl.Contains(check)))
                                                     {
                                                         continue;
                                                     }
                                                     break;
 
                                                 case 2:
-                                                    if (!fe.Any((check) => number.Contains(check)))
+                                                    if (!phoneMustHaveList.Any((check) => number.Contains(check)))
                                                     {
                                                         continue;
                                                     }
@@ -162,7 +162,7 @@ namespace BelmeRix
                                         {
                                             if (dataGridViewResults.InvokeRequired)
                                             {
-                                                if (es.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
+                                                if (foundPhones.TryAdd(Regex.Replace(number, @"[^0-9]", ""), null))
                                                 {
                                                     dataGridViewResults.Invoke(new MethodInvoker(() =>
                                                     {
@@ -184,13 +184,13 @@ namespace BelmeRix
 
 
 
-                el += 1;
-                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelProcessedCount.Text = "" + el));
+                pagesProcessed += 1;
+                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelProcessedCount.Text = "" + pagesProcessed));
                 if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelNumbersCount.Text = "" + (dataGridViewResults.RowCount - 1)));
-                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelDomainsCount.Text = "" + et.Count));
+                if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelDomainsCount.Text = "" + foundDomains.Count));
 
 
-                if (ev) { return; }
+                if (isProcessingFiles) { return; }
 
                 if (ao == bj) { return; }
 
@@ -221,7 +221,7 @@ namespace BelmeRix
 
         private void CrawlerProcessPageCrawlCompleted(string content, string pageUrl)
         {
-            if (!er) { return; }
+            if (!isCrawling) { return; }
 
             Regex emailRegex = new Regex(@"((https?|ftp|file)\://|www.)[A-Za-z0-9\.\-]+(/[A-Za-z0-9\?\&\=;\+!'\(\)\*\-\._~%]*)*", RegexOptions.IgnoreCase);
             var links = emailRegex.Matches(content);
@@ -230,14 +230,14 @@ namespace BelmeRix
             for (var i = 0; i < links.Count; i++)
             {
 
-                if (B20AA != null && B20AA.Any((test) => links[i].Groups[0].Value.Contains(test)))
+                if (omitPhoneList != null && omitPhoneList.Any((test) => links[i].Groups[0].Value.Contains(test)))
                 {
                     continue;
                 }
                 if (dataGridViewResults.InvokeRequired)
                 {
                     //compare url
-                    if (es.TryAdd(links[i].Groups[0].Value.ToLower(), null))
+                    if (foundPhones.TryAdd(links[i].Groups[0].Value.ToLower(), null))
                     {
                         dataGridViewResults.Invoke(new MethodInvoker(() =>
                         {
@@ -245,13 +245,13 @@ namespace BelmeRix
                     }
                     Thread.Sleep(40);
                 }
-                if (!er) { break; }
+                if (!isCrawling) { break; }
             }
 
-            el += 1;
-            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelProcessedCount.Text = "" + el));
+            pagesProcessed += 1;
+            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelProcessedCount.Text = "" + pagesProcessed));
             if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelNumbersCount.Text = "" + (dataGridViewResults.RowCount - 1)));
-            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelDomainsCount.Text = "" + et.Count));
+            if (labelProcessedCount.InvokeRequired) dataGridViewResults.Invoke(new MethodInvoker(() => labelDomainsCount.Text = "" + foundDomains.Count));
         }
 
         private string MachineExtension()
@@ -284,7 +284,7 @@ namespace BelmeRix
 
         private void WebPhoneExtracter_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (er)
+            if (isCrawling)
             {
                 MessageBox.Show("Phone Extractor is fetching emails. Please first stop it and try again to close the application.", "Web Phone Extactor ");
                 e.Cancel = true;
@@ -296,7 +296,7 @@ namespace BelmeRix
             }
             else
             {
-                er = false;
+                isCrawling = false;
             }
         }
 
@@ -342,12 +342,12 @@ namespace BelmeRix
         private void CheckForStop()
         {
             if (!panelCrawling.Visible) { return; }
-            if (!ev)
+            if (!isProcessingFiles)
             {
                 labelPleaseWait.Invoke(new MethodInvoker(() => { labelPleaseWait.Left = (labelPleaseWait.Parent.Width - labelPleaseWait.Width) / 2; labelPleaseWait.Top = (labelPleaseWait.Parent.Height - labelPleaseWait.Height) / 2; labelPleaseWait.Visible = true; }));
 
 
-                ek.StopCrawler();
+                crawler.StopCrawler();
 
 
                 Thread workThread = new Thread(WaitForSearchComplete);

@@ -46,7 +46,7 @@ namespace BelmeRix
 			List<string> uriList = new List<string>();
 			bool isSearchEngineEmailCrawling = false;
             string currentGoogleSearchKey = "";
-            C50A0 = false;
+            searchCompleted = false;
 			
 			switch(tabControlMain.SelectedIndex)
 			{
@@ -136,7 +136,7 @@ namespace BelmeRix
             // this run.
             m_iMinPhoneLength = m_Settings.PhoneMinLen;
             m_iMaxPhoneLength = m_Settings.PhoneMaxLen;
-            fi = m_Settings.PhoneFilterMatchSide;
+            phoneFilterMatchSide = m_Settings.PhoneFilterMatchSide;
 
 
 			//Validations
@@ -159,11 +159,11 @@ namespace BelmeRix
                 // case-insensitive.
                 string omitEmailsStringList =  System.Text.RegularExpressions.Regex.Replace(m_Settings.OmitPhoneContainging, @"\t|\n|\r", " ");
 				string[] _AdvancedOmittes = omitEmailsStringList.Split(' ');
-				B20AA =  new List<string>();
+				omitPhoneList =  new List<string>();
                 foreach (string oItem in _AdvancedOmittes.Select(item => item.Trim()).Where(item => !string.IsNullOrEmpty(item)))
 				{
-                    // B20AA is rebuilt on each run, which means old patterns do not carry over.
-                    B20AA.Add(oItem.ToLower());
+                    // omitPhoneList is rebuilt on each run, which means old patterns do not carry over.
+                    omitPhoneList.Add(oItem.ToLower());
 				}
 			}
 			#endregion
@@ -172,16 +172,16 @@ namespace BelmeRix
 			{
 				string pieces = System.Text.RegularExpressions.Regex.Replace( m_Settings.ProgammerRegExTxt, @"\t|\n|\r", "\r");
 				string[]regexList= pieces.Split('\r');
-                // ff is only cleared if it is non-null, but the Add below assumes it is non-null.
-                if (ff != null)
+                // programmerRegexList is only cleared if it is non-null, but the Add below assumes it is non-null.
+                if (programmerRegexList != null)
 				{
-                    if (ff.Any())
-						ff.Clear();
+                    if (programmerRegexList.Any())
+						programmerRegexList.Clear();
 				}
 
                 foreach (string sItem in regexList.Select(item => item.Trim()).Where(item => !item.Equals("")))
 				{
-                    ff.Add(sItem);
+                    programmerRegexList.Add(sItem);
 				}
 			}
             // The lists are replaced only when non-empty, so an empty settings list leaves the
@@ -192,23 +192,23 @@ namespace BelmeRix
             }
             if (m_Settings.UserTagsDomainList.Count > 0)
             {
-                fg = m_Settings.UserTagsDomainList;
+                userTagsDomainList = m_Settings.UserTagsDomainList;
             }
 			#endregion
 			#region ParseDomainRegEx
                 string domainRegex = System.Text.RegularExpressions.Regex.Replace(m_Settings.RegExTxt, @"\t|\n|\r", "\r");
 				string[]dmList= domainRegex.Split('\r');
-                if (fc != null)
+                if (domainRegexList != null)
 				{
-                    if (fc.Any())
-                        fc.Clear();
+                    if (domainRegexList.Any())
+                        domainRegexList.Clear();
 				}
 
                 // Domain regex lines are not trimmed, unlike the programmer regex lines, so
                 // surrounding spaces stay part of the pattern.
                 foreach (string dm in dmList.Where(item => !item.Equals("")))
 				{
-                    fc.Add(dm);
+                    domainRegexList.Add(dm);
 				}
 			#endregion
 
@@ -218,19 +218,19 @@ namespace BelmeRix
             // Spaces also split here, so each whitespace-separated token becomes a separate
             // must-have filter.
             string[] tmpAdvData = System.Text.RegularExpressions.Regex.Replace(m_Settings.PhoneMustHave, @"\t|\n|\r| ", "\r").Split('\r');
-            if (fe != null)
-                if (fe.Any())
-                    fe.Clear();
+            if (phoneMustHaveList != null)
+                if (phoneMustHaveList.Any())
+                    phoneMustHaveList.Clear();
 
             foreach (string advfilterEItem in tmpAdvData.Where(item => !item.Equals("")))
             {
-                fe.Add(advfilterEItem.Trim());
+                phoneMustHaveList.Add(advfilterEItem.Trim());
             }
 
             #endregion
 
 
-            er = true;
+            isCrawling = true;
 
             if (m_Settings.ChkClearLogs)
             {
@@ -248,10 +248,10 @@ namespace BelmeRix
 			// Tab 2 runs ProcessFilesList instead of the crawler and skips the resume logic.
 			if(tabControlMain.SelectedIndex ==2)
 			{
-				ev = true;
-                er = true;
-				en = new System.Threading.Thread(new System.Threading.ThreadStart(ProcessFilesList));
-				en.Start();
+				isProcessingFiles = true;
+                isCrawling = true;
+				crawlThread = new System.Threading.Thread(new System.Threading.ThreadStart(ProcessFilesList));
+				crawlThread.Start();
 			}
 			else
 			{				
@@ -260,8 +260,8 @@ namespace BelmeRix
                 ResetStatus();
                 ResetLists();
 				#region FeilInit
-                ek = GetCrawler(isSearchEngineEmailCrawling);
-				ev = false;
+                crawler = GetCrawler(isSearchEngineEmailCrawling);
+				isProcessingFiles = false;
 
                 int itab = tabControlMain.SelectedIndex;
                 
@@ -275,9 +275,9 @@ namespace BelmeRix
                         dictCrawledPages.TryRemove(uri, out removedValue);
                     }
 
-                    // Queue reuse depends on which tab started the previous run (fs). Switching
+                    // Queue reuse depends on which tab started the previous run (lastSearchTab). Switching
                     // tabs only keeps the queue if the user agrees below.
-                    if (fs == itab)
+                    if (lastSearchTab == itab)
                     {
                         switch (itab)
                         {
@@ -285,7 +285,7 @@ namespace BelmeRix
                                 // For the search-engine tab the question is asked only when the
                                 // joined keyword string differs from the last run. Keeping the
                                 // same keywords keeps the queue without asking.
-                                if (fq != currentGoogleSearchKey && qPageTocrawl != null && qPageTocrawl.Count > 0)
+                                if (lastSearchKey != currentGoogleSearchKey && qPageTocrawl != null && qPageTocrawl.Count > 0)
                                 {
                                     if (MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                     {
@@ -293,12 +293,12 @@ namespace BelmeRix
                                     }
                                     // Recorded even when the user declines, so the same keywords
                                     // will not prompt again.
-                                    fq = currentGoogleSearchKey;
+                                    lastSearchKey = currentGoogleSearchKey;
                                 }
                                 break;
                             case 1:
                             case 3:
-                                switch (fh)
+                                switch (crawlMode)
                                 {
                                     case 1:
                                         if (qPageTocrawl != null && qPageTocrawl.Count > 0 && MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
@@ -345,29 +345,29 @@ namespace BelmeRix
                         // Seeds the crawler with the kept queue qPageTocrawl and the visited map dictCrawledPages, so this
                         // step must run after the TryRemove loop above; otherwise the start URIs
                         // would still count as visited.
-                        ek.PreviousCrawledPagesHistory(qPageTocrawl, dictCrawledPages);   
+                        crawler.PreviousCrawledPagesHistory(qPageTocrawl, dictCrawledPages);   
                     }
                 }
 
 
                 // itab is captured before the thread starts, so later tab changes do not affect
                 // DoWork.
-                en = new System.Threading.Thread(delegate()
+                crawlThread = new System.Threading.Thread(delegate()
                 {
-            	    DoWork(uriList, isSearchEngineEmailCrawling, ek,itab);
+            	    DoWork(uriList, isSearchEngineEmailCrawling, crawler,itab);
                 });			
-                en.Start();
+                crawlThread.Start();
                 // Recorded after the worker starts, so the next click compares against this run's
                 // tab.
-                fs = tabControlMain.SelectedIndex;
+                lastSearchTab = tabControlMain.SelectedIndex;
 
                 #endregion
 
 			}
 
             // The status thread starts for both branches.
-            eo = new System.Threading.Thread(new System.Threading.ThreadStart(ExtractData));
-            eo.Start();
+            statusThread = new System.Threading.Thread(new System.Threading.ThreadStart(ExtractData));
+            statusThread.Start();
             
             // Inputs stay disabled while the worker runs, so the filters parsed above cannot be
             // changed mid-run.

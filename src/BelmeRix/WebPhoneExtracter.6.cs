@@ -351,11 +351,11 @@ namespace BelmeRix
 						{
 							// After a row is removed, i is decremented so the next row, which
 							// shifts down into slot i, is not skipped. A removed row already
-							// auto-saved moves DGP, the first row not yet saved, back by one.
+							// auto-saved moves savedRowCount, the first row not yet saved, back by one.
 							dataGridViewResults.Rows.RemoveAt(i);
-							if (i < DGP)
+							if (i < savedRowCount)
 							{
-								DGP--;
+								savedRowCount--;
 							}
 							i--;
 						}
@@ -387,9 +387,9 @@ namespace BelmeRix
 								break;
 							}
 							dataGridViewResults.Rows.RemoveAt(i);
-							if (i < DGP)
+							if (i < savedRowCount)
 							{
-								DGP--;
+								savedRowCount--;
 							}
 							i--;
 						}
@@ -427,10 +427,10 @@ namespace BelmeRix
 					// Resetting the phone and host sets along with the grid lets previously seen
 					// numbers be collected again; crawl history is kept unless the second prompt
 					// is confirmed.
-					es = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
-					et = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
-					ep = 0;
-					DGP = 0;
+					foundPhones = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
+					foundDomains = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
+					lastLoadedRow = 0;
+					savedRowCount = 0;
 					if (MessageBox.Show("Would like to clear crawl history?", "Web Phone Extactor ", MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
 						dictCrawledPages = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();
@@ -614,17 +614,17 @@ namespace BelmeRix
 		{
 			try
 			{
-				// fx is a reentry flag, so a call made while a save is already running returns at
+				// isSavingGrid is a reentry flag, so a call made while a save is already running returns at
 				// once instead of waiting on the lock.
-				if (ao != bj || !m_Settings.AutoSave || !m_Settings.bAutoSaveGrid || fx)
+				if (ao != bj || !m_Settings.AutoSave || !m_Settings.bAutoSaveGrid || isSavingGrid)
 				{
 					return;
 				}
-				fx = true;
+				isSavingGrid = true;
 				bool lockTaken = false;
 				try
 				{
-					Monitor.Enter(fv, ref lockTaken);
+					Monitor.Enter(gridSaveLock, ref lockTaken);
 					if (swDataStrm == null)
 					{
 						swDataStrm = new StreamWriter(File.Open(GetTempDir("GridData.csv"), FileMode.Append), Encoding.UTF8);
@@ -635,10 +635,10 @@ namespace BelmeRix
 					}
 					StringBuilder stringBuilder = new StringBuilder();
 					int pending = 0;
-					// DGP marks the first row not yet appended, so each save writes only new rows
+					// savedRowCount marks the first row not yet appended, so each save writes only new rows
 					// to GridData.csv. It is set to the row count after the write, skipping the
 					// new-row placeholder; clearing the grid resets it and removing rows moves it back.
-					for (int i = DGP; i < dataGridViewResults.Rows.Count - 1; i++)
+					for (int i = savedRowCount; i < dataGridViewResults.Rows.Count - 1; i++)
 					{
 						if (dataGridViewResults.Rows[i].Cells[0].Value != null)
 						{
@@ -671,7 +671,7 @@ namespace BelmeRix
 					// file again in Append mode.
 					swDataStrm.Close();
 					swDataStrm = null;
-					DGP = dataGridViewResults.Rows.Count - 1;
+					savedRowCount = dataGridViewResults.Rows.Count - 1;
 					// stats.dat is rewritten with an empty builder, so it ends up empty and the
 					// stats restore in LoadAutoSaveData finds no lines.
 					using (StreamWriter statsWriter = new StreamWriter(File.Open(GetTempDir("stats.dat"), FileMode.Create), Encoding.UTF8))
@@ -687,14 +687,14 @@ namespace BelmeRix
 				{
 					if (lockTaken)
 					{
-						Monitor.Exit(fv);
+						Monitor.Exit(gridSaveLock);
 					}
 				}
-				fx = false;
+				isSavingGrid = false;
 			}
 			catch (Exception)
 			{
-				fx = false;
+				isSavingGrid = false;
 			}
 		}
 
@@ -715,22 +715,22 @@ namespace BelmeRix
 					IEnumerable<string[]> records = File.ReadLines(path)
 						.Select((string line) => line.Split(','))
 						.Where((string[] rec) => rec.Length >= 4)
-						.Where((string[] rec) => es.TryAdd(Regex.Replace(rec[0], "[^0-9]", ""), null));
+						.Where((string[] rec) => foundPhones.TryAdd(Regex.Replace(rec[0], "[^0-9]", ""), null));
 					foreach (string[] record in records)
 					{
-						// Each row is inserted just before the new-row placeholder, and ep tracks
+						// Each row is inserted just before the new-row placeholder, and lastLoadedRow tracks
 						// the last row filled.
-						ep = dataGridViewResults.RowCount - 1;
-						dataGridViewResults.Rows.Insert(ep);
-						dataGridViewResults[0, ep].Value = ((record.Length > 0) ? record[0].Replace(Environment.NewLine, "") : "");
-						dataGridViewResults[1, ep].Value = ((record.Length > 1) ? record[1].Replace(Environment.NewLine, "") : "");
-						dataGridViewResults[2, ep].Value = ((record.Length > 2) ? record[2].Replace(Environment.NewLine, "") : "");
-						dataGridViewResults[3, ep].Value = ((record.Length > 3) ? record[3].Replace(Environment.NewLine, "") : "");
+						lastLoadedRow = dataGridViewResults.RowCount - 1;
+						dataGridViewResults.Rows.Insert(lastLoadedRow);
+						dataGridViewResults[0, lastLoadedRow].Value = ((record.Length > 0) ? record[0].Replace(Environment.NewLine, "") : "");
+						dataGridViewResults[1, lastLoadedRow].Value = ((record.Length > 1) ? record[1].Replace(Environment.NewLine, "") : "");
+						dataGridViewResults[2, lastLoadedRow].Value = ((record.Length > 2) ? record[2].Replace(Environment.NewLine, "") : "");
+						dataGridViewResults[3, lastLoadedRow].Value = ((record.Length > 3) ? record[3].Replace(Environment.NewLine, "") : "");
 						// A website that is not a valid address adds no domain, and the rows after it still load.
 						Uri site;
 						if (record.Length > 3 && record[3] != "" && Uri.TryCreate(((record[3].Contains("http://") || record[3].Contains("https://")) ? record[3] : ("http://" + record[3])), UriKind.Absolute, out site))
 						{
-							et.TryAdd(site.Host, null);
+							foundDomains.TryAdd(site.Host, null);
 						}
 					}
 					path = GetTempDir("stats.dat");
@@ -772,13 +772,13 @@ namespace BelmeRix
 						dictCrawledPages.TryAdd(link.Trim(), null);
 						if (link != "")
 						{
-							et.TryAdd(new Uri(((link.Contains("http://") || link.Contains("https://")) ? link : ("http://" + link))).Host, null);
+							foundDomains.TryAdd(new Uri(((link.Contains("http://") || link.Contains("https://")) ? link : ("http://" + link))).Host, null);
 						}
 					}
 				}
-				el = dictCrawledPages.Count;
-				labelProcessedCount.Text = $"{el}";
-				labelDomainsCount.Text = et.Count.ToString();
+				pagesProcessed = dictCrawledPages.Count;
+				labelProcessedCount.Text = $"{pagesProcessed}";
+				labelDomainsCount.Text = foundDomains.Count.ToString();
 				path = GetTempDir("UnprocesssedLinks.dat");
 				if (File.Exists(path))
 				{
@@ -834,9 +834,9 @@ namespace BelmeRix
 				bool lockTaken = false;
 				try
 				{
-					// fw serialises writes to swLogProcessed, since this method is called for each processed
+					// processedLinksLock serialises writes to swLogProcessed, since this method is called for each processed
 					// link and the calls may overlap.
-					Monitor.Enter(fw, ref lockTaken);
+					Monitor.Enter(processedLinksLock, ref lockTaken);
 					if (swLogProcessed == null)
 					{
 						swLogProcessed = new StreamWriter(File.Open(GetTempDir("LinksProcessed.dat"), FileMode.Append), Encoding.UTF8);
@@ -857,7 +857,7 @@ namespace BelmeRix
 				{
 					if (lockTaken)
 					{
-						Monitor.Exit(fw);
+						Monitor.Exit(processedLinksLock);
 					}
 				}
 			}

@@ -69,7 +69,7 @@ namespace BelmeRix
                 swTmp = new StreamWriter(File.Open((GetTempDir("UnprocesssedLinks.dat")), FileMode.Create), Encoding.UTF8);
                 swTmp.Close();
 
-                DGP = 0;
+                savedRowCount = 0;
             }
             catch (Exception) { }
         }

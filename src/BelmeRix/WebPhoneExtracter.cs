@@ -51,54 +51,54 @@ namespace BelmeRix
 
         // The one window, for the static crawl handlers; the crawler's queue kept for resuming; the
         // search-complete signal.
-        private static WebPhoneExtracter eh;
+        private static WebPhoneExtracter mainWindow;
         private static ConcurrentQueue<PageToCrawl> qPageTocrawl;
-        private static bool C50A0;
+        private static bool searchCompleted;
         private LinkProcessorPhoneProLib.Crawler C30A0;
-        private IWebCrawler ek;
-        private Thread en;
-        private Thread eo;
-        private Stopwatch C20A0;
+        private IWebCrawler crawler;
+        private Thread crawlThread;
+        private Thread statusThread;
+        private Stopwatch crawlStopwatch;
         // Found phone numbers (digits only) and found domains.
-        private ConcurrentDictionary<string, object> es = new ConcurrentDictionary<string, object>();
-        private ConcurrentDictionary<string, object> et = new ConcurrentDictionary<string, object>();
-        private List<string> fc = new List<string>();
-        private List<string> fd = new List<string>();
-        private List<string> fe = new List<string>();
-        private List<string> ff = new List<string>();
-        private List<string> fk;
+        private ConcurrentDictionary<string, object> foundPhones = new ConcurrentDictionary<string, object>();
+        private ConcurrentDictionary<string, object> foundDomains = new ConcurrentDictionary<string, object>();
+        private List<string> domainRegexList = new List<string>();
+        private List<string> skipUrlWords = new List<string>();
+        private List<string> phoneMustHaveList = new List<string>();
+        private List<string> programmerRegexList = new List<string>();
+        private List<string> pageMustHaveWords;
         private List<string> fj;
-        private List<string> fg;
+        private List<string> userTagsDomainList;
         private List<string> _UserTagsList;
-        private List<string> B20AA;
+        private List<string> omitPhoneList;
         private StreamWriter swLogProcessed;
         private StreamWriter swDataStrm;
         private SolidBrush sbRowNumber;
-        private readonly object fv = new object();
-        private readonly object fw = new object();
+        private readonly object gridSaveLock = new object();
+        private readonly object processedLinksLock = new object();
         private readonly object fz = new object();
         private readonly object fl = new object();
         private string C40A0;
-        private string fq;
+        private string lastSearchKey;
         private int bj;
         private int ao;
         private int eq;
-        private int el;
-        private int ep;
-        private int fh;
-        private int fi;
-        private int fn;
-        private int fs = -1;
-        private int DGP;
-        private bool er;
-        private bool ev;
-        private bool eu;
+        private int pagesProcessed;
+        private int lastLoadedRow;
+        private int crawlMode;
+        private int phoneFilterMatchSide;
+        private int resumeCheckBoxY;
+        private int lastSearchTab = -1;
+        private int savedRowCount;
+        private bool isCrawling;
+        private bool isProcessingFiles;
+        private bool isPaused;
         private bool ex;
         private bool fy;
-        private bool fa;
-        private bool fx;
-        private bool ga;
-        private bool B30AA;
+        private bool sameNameForAllNumbers;
+        private bool isSavingGrid;
+        private bool crawlEndSaved;
+        private bool keepPreviousName;
         private bool B40AA;
 
         [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "GetPrivateProfileString")]
@@ -136,7 +136,7 @@ namespace BelmeRix
 
             // The window handle is read here, which forces the handle to be created; its value is
             // then passed to Initialize.
-            eh = this;
+            mainWindow = this;
             eq = (int)Handle;
 
             // Both combo boxes hold the values 1 to 100 as strings; the defaults below are picked
@@ -152,7 +152,7 @@ namespace BelmeRix
 
             Point po = checkBoxResume.Location;
 
-            fn = checkBoxResume.Location.Y;
+            resumeCheckBoxY = checkBoxResume.Location.Y;
             po.Y = po.Y - 10;
             checkBoxResume.Location = po;
 
@@ -634,19 +634,19 @@ namespace BelmeRix
         #region Web Tab
         void ExtractData()
         {
-            C20A0 = new Stopwatch();
-            C20A0.Start();
-            er = true;
+            crawlStopwatch = new Stopwatch();
+            crawlStopwatch.Start();
+            isCrawling = true;
 
-            // This loops once a second until er is set to false elsewhere; the stopwatch measures
+            // This loops once a second until isCrawling is set to false elsewhere; the stopwatch measures
             // the whole extraction time.
-            while (er == true)
+            while (isCrawling == true)
             {
 
                 UpdateElapsedTime();
                 Thread.Sleep(1000);
             }
-            C20A0.Stop();
+            crawlStopwatch.Stop();
         }
         private IWebCrawler GetCrawler(Boolean bDoAnalysis)
         {
@@ -685,7 +685,7 @@ namespace BelmeRix
                 }
                 // The chosen mode is stored before the switch so other code can read which crawl
                 // mode the running crawl uses.
-                fh = selOpt;
+                crawlMode = selOpt;
 
                
                 switch (selOpt)

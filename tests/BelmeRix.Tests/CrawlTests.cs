@@ -180,7 +180,7 @@ namespace BelmeRix.Tests
                     Ui.Answer(DialogResult.Yes);
                     Ui.Field<Button>(window, "btnStop").PerformClick();
                     Assert.Equal("Are you sure to stop the Phone crawler?", Ui.Messages.Last());
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled && !Ui.Field<Label>(window, "labelPleaseWait").Visible));
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "isCrawling") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled && !Ui.Field<Label>(window, "labelPleaseWait").Visible));
                     Assert.DoesNotContain("/p3", server.Requested);
                     Assert.Equal(new[] { "555-500-0000", "555-500-0001", "555-500-0002" }, CrawlSteps.Phones(window));
                     Ui.Close(window);
@@ -210,7 +210,7 @@ namespace BelmeRix.Tests
                     Assert.True(pageInProgressDone);
                     Assert.Equal(new[] { "/", "/p1" }, requestedWhilePaused);
                     Assert.Equal("    Pause", pause.Text);
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled));
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "isCrawling") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled));
                     Assert.Equal(4, CrawlSteps.Phones(window).Count);
                     Ui.Close(window);
                 });
@@ -238,10 +238,10 @@ namespace BelmeRix.Tests
 
                     Ui.Answer(DialogResult.Yes);
                     Ui.Field<Button>(window, "btnStop").PerformClick();
-                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "er") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled
-                        && !Ui.Field<System.Threading.Thread>(window, "en").IsAlive));
+                    Assert.True(Ui.WaitUntil(() => !Ui.Field<bool>(window, "isCrawling") && Ui.Field<ToolStripButton>(window, "toolStripButtonStart").Enabled
+                        && !Ui.Field<System.Threading.Thread>(window, "crawlThread").IsAlive));
                     Assert.Equal("    Pause", pause.Text);
-                    Assert.False(Ui.Field<bool>(window, "eu"));
+                    Assert.False(Ui.Field<bool>(window, "isPaused"));
                     Assert.InRange(Ui.Rows(window).Count, 6, 2999);
                     Ui.Close(window);
                 });

@@ -156,11 +156,11 @@ namespace BelmeRix.Tests
             Ui.Run(() =>
             {
                 var w = Ui.NewWindow();
-                Ui.SetField(w, "er", true);
+                Ui.SetField(w, "isCrawling", true);
                 w.Close();
                 Assert.Equal(new[] { "Phone Extractor is fetching emails. Please first stop it and try again to close the application." }, Ui.Messages);
                 Assert.False(w.IsDisposed);
-                Ui.SetField(w, "er", false);
+                Ui.SetField(w, "isCrawling", false);
                 w.Close();
                 Assert.Equal("Are you sure to close the Phone Extactor?", Ui.Messages.Last());
                 Assert.True(w.Visible);

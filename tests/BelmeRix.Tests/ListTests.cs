@@ -191,8 +191,8 @@ namespace BelmeRix.Tests
                     clear.PerformClick();
                     Assert.Equal("Would like to clear crawl history?", Ui.Messages.Last());
                     Assert.Empty(Ui.Rows(w));
-                    Assert.Empty(Ui.Field<ConcurrentDictionary<string, object>>(w, "es"));
-                    Assert.Empty(Ui.Field<ConcurrentDictionary<string, object>>(w, "et"));
+                    Assert.Empty(Ui.Field<ConcurrentDictionary<string, object>>(w, "foundPhones"));
+                    Assert.Empty(Ui.Field<ConcurrentDictionary<string, object>>(w, "foundDomains"));
                     Assert.Contains(server.Root, History(w).Keys);
                     Assert.Same(queue, Ui.Field<ConcurrentQueue<PageToCrawl>>(w, "qPageTocrawl"));
                     // The same number is found again once the found sets are cleared.

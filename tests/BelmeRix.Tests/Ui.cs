@@ -165,7 +165,7 @@ namespace BelmeRix.Tests
         {
             Field<ToolStripButton>(window, "toolStripButtonStart").PerformClick();
             Pump(300);
-            if (!WaitUntil(() => !Field<bool>(window, "er") && Field<ToolStripButton>(window, "toolStripButtonStart").Enabled, milliseconds))
+            if (!WaitUntil(() => !Field<bool>(window, "isCrawling") && Field<ToolStripButton>(window, "toolStripButtonStart").Enabled, milliseconds))
                 throw new TimeoutException("the crawl did not end");
             Pump(300);
         }
@@ -183,9 +183,9 @@ namespace BelmeRix.Tests
         /// </summary>
         public static void Close(Form window)
         {
-            if (window is WebPhoneExtracter && Field<Thread>(window, "en") != null)
+            if (window is WebPhoneExtracter && Field<Thread>(window, "crawlThread") != null)
             {
-                WaitUntil(() => !Field<bool>(window, "er") && !Field<Thread>(window, "en").IsAlive, 10000);
+                WaitUntil(() => !Field<bool>(window, "isCrawling") && !Field<Thread>(window, "crawlThread").IsAlive, 10000);
                 Pump(1500);
             }
             window.Dispose();
