@@ -123,12 +123,12 @@ namespace BelmeRix
             // Handlers are added on every run without being removed. If crawler is reused across runs,
             // each event fires once per earlier run.
             this.crawler.PageCrawlStartingAsync += new EventHandler<PageCrawlStartingArgs>(OnPageCrawlStarting);
-            this.crawler.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(PageCrawler);
-            this.crawler.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(DisallowedPages);
-            this.crawler.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(DisallowedLink);
-            this.crawler.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(PagesCrawlHistory);
+            this.crawler.PageCrawlCompletedAsync += new EventHandler<PageCrawlCompletedArgs>(OnPageCrawlCompleted);
+            this.crawler.PageCrawlDisallowedAsync += new EventHandler<PageCrawlDisallowedArgs>(OnPageCrawlDisallowed);
+            this.crawler.PageLinksCrawlDisallowedAsync += new EventHandler<PageLinksCrawlDisallowedArgs>(OnPageLinksCrawlDisallowed);
+            this.crawler.ELinksHisotry += new EventHandler<PagesCrawlHistoryArgs>(OnLinksHistory);
             this.crawler.ESearchComplete += new EventHandler<SearchComplete>(OnSearchComplete);
-            this.crawler.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(FallenLink);
+            this.crawler.MyBackupLinksOnStop += new EventHandler<MyBackupLinksOnStopArg>(OnBackupLinkOnStop);
             // Crawl blocks until the crawl ends, so the stop and finish steps below run only
             // afterwards, on this worker thread.
             this.crawler.Crawl(uri);
@@ -144,11 +144,11 @@ namespace BelmeRix
         {
             try
             {
-                // The crawlEndSaved flag makes kc run at most once, whether the crawl ended normally through
+                // The crawlEndSaved flag makes SaveOnCrawlEnd run at most once, whether the crawl ended normally through
                 // FinishCrawl or by user action through StopCrawl.
                 if (!this.crawlEndSaved)
                 {
-                    this.kc();
+                    this.SaveOnCrawlEnd();
                 }
                 this.crawlEndSaved = true;
                 this.isCrawling = false;
@@ -236,7 +236,7 @@ namespace BelmeRix
         {
             if (!this.crawlEndSaved)
             {
-                this.kc();
+                this.SaveOnCrawlEnd();
             }
             this.crawlEndSaved = true;
             // Aborting the crawl thread ends Crawl immediately, so FinishCrawl on that thread may
@@ -360,7 +360,7 @@ namespace BelmeRix
         /// The end-of-crawl saves; each one returns at once unless auto-save is on (and the grid
         /// save only in a registered copy).
         /// </summary>
-        private void kc()
+        private void SaveOnCrawlEnd()
         {
             this.AutoSaveGrid();
             this.panelCrawling.Invoke(new MethodInvoker(this.SaveSearchSettings));
@@ -394,7 +394,7 @@ namespace BelmeRix
         /// The page's text as HtmlAgilityPack reads it, without script and style blocks; the text of
         /// neighbouring elements runs together.
         /// </summary>
-        private string HtmlAgilityPackUtil(string html)
+        private string HtmlToText(string html)
         {
             HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
             document.LoadHtml(html);

@@ -21,7 +21,7 @@ namespace BelmeRix
 
         #region Methods
 
-        private void DemoCrawler(string rawContent, string url)
+        private void ExtractPhonesFromHtml(string rawContent, string url)
         {
             Regex r;
             MatchCollection matches;
@@ -107,7 +107,7 @@ namespace BelmeRix
                 // head markup are not scanned for numbers. A page lacking either tag is scanned whole.
                 var formatedHtml = bodyStart < 0 || bodyEnd < 0 ? rawContent : rawContent.Substring(bodyStart, bodyEnd - bodyStart + "</body>".Length);
 
-                formatedHtml = HtmlAgilityPackUtil(formatedHtml);
+                formatedHtml = HtmlToText(formatedHtml);
 
                 MatchCollection mc = Regex.Matches(formatedHtml, m_sPhoneCharsRegEx);
                 string username = "";
@@ -455,33 +455,33 @@ namespace BelmeRix
             }
         }
 
-        private static void PageCrawler(object sender, PageCrawlCompletedArgs e)
+        private static void OnPageCrawlCompleted(object sender, PageCrawlCompletedArgs e)
         {
 
-            // Extract first, then record the address in dictCrawledPages. FallenLink treats addresses in dictCrawledPages as
+            // Extract first, then record the address in dictCrawledPages. OnBackupLinkOnStop treats addresses in dictCrawledPages as
             // done and never re-queues them.
-            mainWindow.DemoCrawler(e.CrawledPage.RawContent, e.CrawledPage.Uri.ToString());
+            mainWindow.ExtractPhonesFromHtml(e.CrawledPage.RawContent, e.CrawledPage.Uri.ToString());
             dictCrawledPages.TryAdd(e.CrawledPage.Uri.AbsoluteUri, null);
 
         }
 
-        private static void DisallowedLink(object sender, PageLinksCrawlDisallowedArgs e)
+        private static void OnPageLinksCrawlDisallowed(object sender, PageLinksCrawlDisallowedArgs e)
         {
         }
 
-        private static void DisallowedPages(object sender, PageCrawlDisallowedArgs e)
+        private static void OnPageCrawlDisallowed(object sender, PageCrawlDisallowedArgs e)
         {
         }
 
-        private static void PagesCrawlHistory(object sender, PagesCrawlHistoryArgs e)
+        private static void OnLinksHistory(object sender, PagesCrawlHistoryArgs e)
         {
 
-            // Keep the crawler's pending queue, so that FallenLink can push pages back into it
+            // Keep the crawler's pending queue, so that OnBackupLinkOnStop can push pages back into it
             // when the crawl stops.
             qPageTocrawl = e._pagesToCrawl;
 
         }
-        private static void FallenLink(object sender, MyBackupLinksOnStopArg e)
+        private static void OnBackupLinkOnStop(object sender, MyBackupLinksOnStopArg e)
         {
             try
             {
@@ -597,7 +597,7 @@ namespace BelmeRix
             }
         }
 
-        private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void TabControlMain_SelectedIndexChanged(object sender, EventArgs e)
         {
             ResizeListColumns();
             switch (tabControlMain.SelectedIndex)
@@ -615,7 +615,7 @@ namespace BelmeRix
                         checkBoxResume.Location = top;
 
                         checkBoxResume.Visible = true;
-                        ShowSearchOptionsEx(false);
+                        ShowCrawlModeOptions(false);
                         break;
                     }
 
@@ -632,19 +632,19 @@ namespace BelmeRix
 
                         checkBoxResume.Location = top;
                         checkBoxResume.Visible = true;
-                        ShowSearchOptionsEx(true);
+                        ShowCrawlModeOptions(true);
                         break;
                     }
                 default:
                     {
                         checkBoxResume.Visible = false;
-                        ShowSearchOptionsEx(false);
+                        ShowCrawlModeOptions(false);
                         break;
                     }
             }
         }
 
-        private void ShowSearchOptionsEx(bool b = true)
+        private void ShowCrawlModeOptions(bool b = true)
         {
             radioButtonLight.Visible = b;
             radioButtonNormal.Visible = b;
@@ -698,7 +698,7 @@ namespace BelmeRix
 
         }
 
-        private void cmd_OpenFolder_Click(object sender, EventArgs e)
+        private void AddFiles_Click(object sender, EventArgs e)
         {
 
             var fd = new OpenFileDialog();
@@ -744,7 +744,7 @@ namespace BelmeRix
             }
         }       
 
-        private void cmd_RemoveFile_Click(object sender, EventArgs e)
+        private void ClearFiles_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure to clear the files list?", "Web Phone Extactor ", MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
@@ -815,7 +815,7 @@ namespace BelmeRix
                             if (lineCount++ > 1000)
                             {
                                 content = content + line + Environment.NewLine;
-                                CrawlerPhoneParserwebpage_PageCrawlCompleted(content, "");
+                                ExtractPhonesFromText(content, "");
                                 content = "";
                                 lineCount = 0;
                             }
@@ -827,14 +827,14 @@ namespace BelmeRix
 
                         if (content.Length > 0)
                         {
-                            CrawlerPhoneParserwebpage_PageCrawlCompleted(content, "");
+                            ExtractPhonesFromText(content, "");
                         }
                     }
                     else
                     {
                         // HTML files are read whole and passed with an empty url, so the
                         // excluded-domain filter does not apply to them.
-                        DemoCrawler(File.ReadAllText(path), "");
+                        ExtractPhonesFromHtml(File.ReadAllText(path), "");
                     }
                 }
             }

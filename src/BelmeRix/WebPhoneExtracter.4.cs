@@ -22,7 +22,7 @@ namespace BelmeRix
 {
     public partial class WebPhoneExtracter : Form
     {
-        private void CrawlerPhoneParserwebpage_PageCrawlCompleted(string content, string pageUrl)
+        private void ExtractPhonesFromText(string content, string pageUrl)
         {
             try
             {
@@ -329,7 +329,7 @@ namespace BelmeRix
             System.Diagnostics.Process.Start("http://www.vendor-site.example");
         }
 
-        private void LblDeleteURL_Click(object sender, EventArgs e)
+        private void DeleteKeywords_Click(object sender, EventArgs e)
         {
             for (int i = listViewKeywords.SelectedItems.Count - 1; i >= 0; i--)
             {

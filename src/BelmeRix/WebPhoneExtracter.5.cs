@@ -23,7 +23,7 @@ namespace BelmeRix
 	{
         #region event handlers
 
-		private void EmailExtractorNowBtn_Click(object sender, System.EventArgs e) {
+		private void StartButton_Click(object sender, System.EventArgs e) {
 
             if (CheckLockedTrail(0))
             {
@@ -151,7 +151,7 @@ namespace BelmeRix
                 ToggleButtonsPanel();
 			
 			
-			#region AdevancedOmittedEmails
+			#region OmittedPhones
             if (m_Settings.OmitPhoneContainging != null)
 			{
                 // Tabs and line breaks become spaces, so omit patterns may be split by any
@@ -259,7 +259,7 @@ namespace BelmeRix
                 // starts only after the history is seeded.
                 ResetStatus();
                 ResetLists();
-				#region FeilInit
+				#region CrawlerInit
                 crawler = GetCrawler(isSearchEngineEmailCrawling);
 				isProcessingFiles = false;
 
@@ -366,7 +366,7 @@ namespace BelmeRix
 			}
 
             // The status thread starts for both branches.
-            statusThread = new System.Threading.Thread(new System.Threading.ThreadStart(ExtractData));
+            statusThread = new System.Threading.Thread(new System.Threading.ThreadStart(UpdateStatus));
             statusThread.Start();
             
             // Inputs stay disabled while the worker runs, so the filters parsed above cannot be
@@ -375,7 +375,7 @@ namespace BelmeRix
                 c.Enabled=false;
             foreach (System.Windows.Forms.Control c in panelOptions.Controls)
                 c.Enabled = false;
-            #region KeywordGroupBox
+            #region CrawlButtons
             SetCrawlButtons(false);
             #endregion
         }

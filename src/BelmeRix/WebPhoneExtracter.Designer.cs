@@ -179,7 +179,7 @@ namespace BelmeRix
             // 
             this.startToolStripMenuItem.Name = "startToolStripMenuItem";
             this.startToolStripMenuItem.Text = "&Start";
-            this.startToolStripMenuItem.Click += new System.EventHandler(this.EmailExtractorNowBtn_Click);
+            this.startToolStripMenuItem.Click += new System.EventHandler(this.StartButton_Click);
             // 
             // stopToolStripMenuItem
             // 
@@ -400,7 +400,7 @@ namespace BelmeRix
             this.toolStripButtonStart.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButtonStart.Name = "toolStripButtonStart";
             this.toolStripButtonStart.Text = "Start";
-            this.toolStripButtonStart.Click += new System.EventHandler(this.EmailExtractorNowBtn_Click);
+            this.toolStripButtonStart.Click += new System.EventHandler(this.StartButton_Click);
             // 
             // toolStripSeparator1
             // 
@@ -568,7 +568,7 @@ namespace BelmeRix
             this.tabControlMain.SelectedIndex = 0;
             this.tabControlMain.Size = new System.Drawing.Size(372, 410);
             this.tabControlMain.TabIndex = 3;
-            this.tabControlMain.SelectedIndexChanged += new System.EventHandler(this.TabControl1_SelectedIndexChanged);
+            this.tabControlMain.SelectedIndexChanged += new System.EventHandler(this.TabControlMain_SelectedIndexChanged);
             // 
             // tabPageSearchEngines
             // 
@@ -617,7 +617,7 @@ namespace BelmeRix
             this.btnAddKeyword.Size = new System.Drawing.Size(80, 23);
             this.btnAddKeyword.TabIndex = 2;
             this.btnAddKeyword.Text = "Add";
-            this.btnAddKeyword.Click += new System.EventHandler(this.AddFilterKeywordEntry);
+            this.btnAddKeyword.Click += new System.EventHandler(this.AddKeywords);
             // 
             // btnDeleteKeyword
             // 
@@ -627,7 +627,7 @@ namespace BelmeRix
             this.btnDeleteKeyword.Size = new System.Drawing.Size(80, 23);
             this.btnDeleteKeyword.TabIndex = 3;
             this.btnDeleteKeyword.Text = "Delete";
-            this.btnDeleteKeyword.Click += new System.EventHandler(this.LblDeleteURL_Click);
+            this.btnDeleteKeyword.Click += new System.EventHandler(this.DeleteKeywords_Click);
             // 
             // btnClearKeywords
             // 
@@ -707,7 +707,7 @@ namespace BelmeRix
             this.btnClearWebsites.Size = new System.Drawing.Size(80, 23);
             this.btnClearWebsites.TabIndex = 3;
             this.btnClearWebsites.Text = "Clear";
-            this.btnClearWebsites.Click += new System.EventHandler(this.ClearJosnList);
+            this.btnClearWebsites.Click += new System.EventHandler(this.ClearWebsitesList);
             // 
             // listViewWebSites
             // 
@@ -729,7 +729,7 @@ namespace BelmeRix
             this.btnLoadList.Size = new System.Drawing.Size(85, 23);
             this.btnLoadList.TabIndex = 5;
             this.btnLoadList.Text = "Load List";
-            this.btnLoadList.Click += new System.EventHandler(this.OpenFileSelector);
+            this.btnLoadList.Click += new System.EventHandler(this.LoadWebsitesList);
             // 
             // btnSaveList
             // 
@@ -739,7 +739,7 @@ namespace BelmeRix
             this.btnSaveList.Size = new System.Drawing.Size(85, 23);
             this.btnSaveList.TabIndex = 6;
             this.btnSaveList.Text = "Save List";
-            this.btnSaveList.Click += new System.EventHandler(this.SaveJsonList);
+            this.btnSaveList.Click += new System.EventHandler(this.SaveWebsitesList);
             // 
             // tabPageFiles
             // 
@@ -798,7 +798,7 @@ namespace BelmeRix
             this.btnAddFiles.Size = new System.Drawing.Size(85, 23);
             this.btnAddFiles.TabIndex = 3;
             this.btnAddFiles.Text = "Add Files";
-            this.btnAddFiles.Click += new System.EventHandler(this.cmd_OpenFolder_Click);
+            this.btnAddFiles.Click += new System.EventHandler(this.AddFiles_Click);
             // 
             // btnClearFiles
             // 
@@ -808,7 +808,7 @@ namespace BelmeRix
             this.btnClearFiles.Size = new System.Drawing.Size(85, 23);
             this.btnClearFiles.TabIndex = 4;
             this.btnClearFiles.Text = "Clear";
-            this.btnClearFiles.Click += new System.EventHandler(this.cmd_RemoveFile_Click);
+            this.btnClearFiles.Click += new System.EventHandler(this.ClearFiles_Click);
             // 
             // tabPageDirectorySites
             // 

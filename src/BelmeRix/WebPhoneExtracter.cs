@@ -156,7 +156,7 @@ namespace BelmeRix
             po.Y = po.Y - 10;
             checkBoxResume.Location = po;
 
-            ShowSearchOptionsEx(false);
+            ShowCrawlModeOptions(false);
 
             var header = new ColumnHeader();
             header.Text = "Keywords List";
@@ -187,7 +187,7 @@ namespace BelmeRix
             this.listViewSearchEngines.FullRowSelect = true;
             this.listViewSearchEngines.GridLines = true;
             this.listViewSearchEngines.SmallImageList = this.imageListSearchEngines;
-            LoadSearchEnginesListFromReg();
+            LoadSearchEnginesFromIni();
 
 
             
@@ -404,7 +404,7 @@ namespace BelmeRix
 
 
         #region Search Engine tab
-        void LoadSearchEnginesListFromReg()
+        void LoadSearchEnginesFromIni()
         {
             string fname = "se.ini";
 
@@ -456,7 +456,7 @@ namespace BelmeRix
         #endregion
 
 
-        #region Json Files
+        #region Websites List
         void AddWebsiteLinks(object sender, EventArgs e)
         {
             string content = textBoxWebsites.Text.Trim();
@@ -493,7 +493,7 @@ namespace BelmeRix
             textBoxWebsites.Text = "";
         }
 
-        private void OpenFileSelector(object sender, EventArgs e)
+        private void LoadWebsitesList(object sender, EventArgs e)
         {
 
             // Loading and saving lists happen only when the COM check returns the same code as bj.
@@ -548,7 +548,7 @@ namespace BelmeRix
             }
         }
 
-        void SaveJsonList(object sender, EventArgs e)
+        void SaveWebsitesList(object sender, EventArgs e)
         {
             if (listViewWebSites.Items.Count <= 0)
             {
@@ -589,7 +589,7 @@ namespace BelmeRix
             }
         }
 
-        void ClearJosnList(object sender, EventArgs e)
+        void ClearWebsitesList(object sender, EventArgs e)
         {
             if (MessageBox.Show("Are you sure to clear the websites/pages list?", "Web Phone Extactor ", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
@@ -601,8 +601,8 @@ namespace BelmeRix
         }
         #endregion
 
-        #region Text File
-        void AddFilterKeywordEntry(object sender, EventArgs e)
+        #region Keywords List
+        void AddKeywords(object sender, EventArgs e)
         {
 
             string content = textBoxKeywords.Text.Trim();
@@ -631,8 +631,8 @@ namespace BelmeRix
         #endregion
 
 
-        #region Web Tab
-        void ExtractData()
+        #region Crawler
+        void UpdateStatus()
         {
             crawlStopwatch = new Stopwatch();
             crawlStopwatch.Start();
