@@ -16,7 +16,7 @@ namespace BelmeRix
 {
     public partial class WebPhoneExtracter : Form
     {
-        private void DoWork(List<string> urlList, bool isSearchEngineEmailCrawling, IWebCrawler crawler, int searchTab)
+        private void DoWork(List<string> urlList, bool isSearchEngineCrawling, IWebCrawler crawler, int searchTab)
         {
             XmlConfigurator.Configure();
             if (((searchTab == 1) || (searchTab == 3)) && (this.crawlMode == 1))
@@ -24,34 +24,34 @@ namespace BelmeRix
                 // Same-domain mode applies only to search tabs 1 and 3 and only when crawlMode is 1;
                 // every other case turns the restriction off.
                 this.crawler.IsSameDomain(1);
-                List<string> list = new List<string>();
-                List<string> list2 = new List<string>();
-                foreach (string str in urlList)
+                List<string> sameSiteHosts = new List<string>();
+                List<string> invalidUrls = new List<string>();
+                foreach (string url in urlList)
                 {
                     try
                     {
                         // Hosts are lower-cased so that the same-site comparison does not depend
                         // on how the user typed the address.
-                        string item = new Uri(str).Host.ToLower();
-                        list.Add(item);
+                        string host = new Uri(url).Host.ToLower();
+                        sameSiteHosts.Add(host);
                     }
                     catch (Exception exception)
                     {
-                        MessageBox.Show("Invalid URL:" + str + " Exception " + exception.Message);
+                        MessageBox.Show("Invalid URL:" + url + " Exception " + exception.Message);
                         // Bad entries are collected and removed after the loop, because removing
                         // from urlList inside the foreach would throw on the next iteration.
-                        list2.Add(str);
+                        invalidUrls.Add(url);
                     }
                 }
-                if (list.Count > 0)
+                if (sameSiteHosts.Count > 0)
                 {
-                    this.crawler.SameSiteDomainList(list);
+                    this.crawler.SameSiteDomainList(sameSiteHosts);
                 }
-                if (list2.Count > 0)
+                if (invalidUrls.Count > 0)
                 {
-                    foreach (string str3 in list2)
+                    foreach (string invalidUrl in invalidUrls)
                     {
-                        urlList.Remove(str3);
+                        urlList.Remove(invalidUrl);
                     }
                 }
             }
@@ -73,21 +73,20 @@ namespace BelmeRix
             {
                 // Tabs, line feeds and carriage returns all become one separator, so "a\r\nb"
                 // splits into "a", "", "b"; the empty piece is dropped by the filter below.
-                string str4 = Regex.Replace(this.m_Settings.SkipUrlParsing.ToLower(), @"\t|\n|\r", "\r");
-                char[] separator = new char[] { '\r' };
-                string[] source = str4.Split(separator);
+                string skipText = Regex.Replace(this.m_Settings.SkipUrlParsing.ToLower(), @"\t|\n|\r", "\r");
+                string[] skipParts = skipText.Split('\r');
                 if ((this.skipUrlWords != null) && this.skipUrlWords.Any<string>())
                 {
                     this.skipUrlWords.Clear();
                 }
                 // The cleaned skip-word list is kept in skipUrlWords as well as being passed to the crawler,
                 // so both hold the same entries.
-                List<string> list3 = this.skipUrlWords = (from x in source.Select<string, string>(x => x.Trim())
+                List<string> skipWords = this.skipUrlWords = (from x in skipParts.Select<string, string>(x => x.Trim())
                                                 where !x.Equals("")
                                                 select x).ToList<string>();
-                if (list3.Any<string>())
+                if (skipWords.Any<string>())
                 {
-                    this.crawler.FilterURLList(list3);
+                    this.crawler.FilterURLList(skipWords);
                 }
             }
             if ((this.pageMustHaveWords != null) && this.pageMustHaveWords.Any<string>())
@@ -96,30 +95,28 @@ namespace BelmeRix
             }
             if (this.m_Settings.TextBoxParsePageonlyHaving != null)
             {
-                string str5 = Regex.Replace(this.m_Settings.TextBoxParsePageonlyHaving.ToLower(), @"\t|\n|\r", "\r");
-                char[] chArray2 = new char[] { '\r' };
-                string[] strArray2 = str5.Split(chArray2);
-                List<string> list4 = (from x in strArray2.Select<string, string>(x => x.Trim())
+                string pageMustHaveText = Regex.Replace(this.m_Settings.TextBoxParsePageonlyHaving.ToLower(), @"\t|\n|\r", "\r");
+                string[] pageMustHaveParts = pageMustHaveText.Split('\r');
+                List<string> pageMustHaveList = (from x in pageMustHaveParts.Select<string, string>(x => x.Trim())
                                       where !x.Equals("")
                                       select x).ToList<string>();
                 // pageMustHaveWords stays null rather than empty when no words are given, so a null check
                 // elsewhere can stand for "no page-text restriction".
-                this.pageMustHaveWords = list4.Any<string>() ? list4 : null;
+                this.pageMustHaveWords = pageMustHaveList.Any<string>() ? pageMustHaveList : null;
             }
             if (this.m_Settings.OnlyParseUrlHaving != null)
             {
-                string str6 = Regex.Replace(this.m_Settings.OnlyParseUrlHaving.ToLower(), @"\t|\n|\r", "\r");
-                char[] chArray3 = new char[] { '\r' };
-                string[] strArray3 = str6.Split(chArray3);
-                List<string> list5 = (from x in strArray3.Select<string, string>(x => x.Trim())
+                string urlMustHaveText = Regex.Replace(this.m_Settings.OnlyParseUrlHaving.ToLower(), @"\t|\n|\r", "\r");
+                string[] urlMustHaveParts = urlMustHaveText.Split('\r');
+                List<string> urlMustHaveWords = (from x in urlMustHaveParts.Select<string, string>(x => x.Trim())
                                       where !x.Equals("")
                                       select x).ToList<string>();
-                if (list5.Any<string>())
+                if (urlMustHaveWords.Any<string>())
                 {
-                    this.crawler.FilterPageURLMustHaveList(list5);
+                    this.crawler.FilterPageURLMustHaveList(urlMustHaveWords);
                 }
             }
-            this.crawler.SetSearchEngineEmailCrawling(isSearchEngineEmailCrawling);
+            this.crawler.SetSearchEngineEmailCrawling(isSearchEngineCrawling);
             // Handlers are added on every run without being removed. If crawler is reused across runs,
             // each event fires once per earlier run.
             this.crawler.PageCrawlStartingAsync += new EventHandler<PageCrawlStartingArgs>(OnPageCrawlStarting);
@@ -210,14 +207,14 @@ namespace BelmeRix
         }
         private void WaitForSearchComplete()
         {
-            int num = 0;
+            int waited = 0;
             // Polls every 100 ms for the search-complete flag and gives up after more than 240000
             // ms (4 minutes). After a timeout the stop still goes ahead.
             while (!searchCompleted)
             {
                 Thread.Sleep(100);
-                num += 100;
-                if (num > 240000)
+                waited += 100;
+                if (waited > 240000)
                 {
                     // This hides the overlay early on timeout. The unconditional hide after the
                     // loop covers the normal path.
@@ -414,12 +411,11 @@ namespace BelmeRix
             // throws instead.
             if (siteUrl.Length >= 1)
             {
-                string str = siteUrl;
-                if (string.IsNullOrWhiteSpace(str))
+                if (string.IsNullOrWhiteSpace(siteUrl))
                 {
                     throw new ApplicationException("Site url to crawl is as a required parameter");
                 }
-                return new Uri(str);
+                return new Uri(siteUrl);
             }
             MessageBox.Show("Please enter URL", "Message");
             return null;
@@ -474,12 +470,12 @@ namespace BelmeRix
         }
         private string CleanHtmlForName(string html)
         {
-            string str = this.RemoveScriptAndStyleForName(html);
+            string text = this.RemoveScriptAndStyleForName(html);
             // Each word in programmerRegexList is deleted from the page text; the filter only skips a word equal to
             // the whole text. Runs of two or more spaces left behind are then collapsed to one.
-            string str2 = this.programmerRegexList.Where<string>(x => !str.Equals(x)).Aggregate<string, string>(str, (current, word) => current.Replace(word, ""));
+            string cleaned = this.programmerRegexList.Where<string>(x => !text.Equals(x)).Aggregate<string, string>(text, (current, word) => current.Replace(word, ""));
             Regex regex = new Regex(@"[ ]{2,}", RegexOptions.None);
-            return regex.Replace(str2, " ");
+            return regex.Replace(cleaned, " ");
         }
         private string GetTextUpTo(string text, string marker, ref int position)
         {
@@ -493,18 +489,16 @@ namespace BelmeRix
                 // and advances position past it. For example, with the marker at index 50, length
                 // 5 and position 20, it returns 35 characters and sets position to 55. It returns
                 // "" if the marker ends at or before position, or if the marker is missing; in
-                // that case IndexOf gives -1, so num = marker.Length - 1.
-                int num = text.IndexOf(marker) + marker.Length;
-                int num2 = position;
-                bool flag = num > num2;
-                if (flag)
+                // that case IndexOf gives -1, so end = marker.Length - 1.
+                int end = text.IndexOf(marker) + marker.Length;
+                int start = position;
+                if (end > start)
                 {
-                    int num3 = num - num2;
-                    bool flag2 = num3 > 0;
-                    if (flag2)
+                    int length = end - start;
+                    if (length > 0)
                     {
-                        string result = text.Substring(num2, num3);
-                        position = num;
+                        string result = text.Substring(start, length);
+                        position = end;
                         return result;
                     }
                 }
@@ -528,35 +522,35 @@ namespace BelmeRix
                 return "";
             }
             Uri uri = new Uri(pageUrl);
-            int num = 0;
-            string str = "";
+            int tagIndex = 0;
+            string name = "";
             try
             {
                 if (!this.m_Settings.AllowForwardSearch)
                 {
-                    string str2 = this.GetTextUpTo(html, marker, ref position);
+                    string textBefore = this.GetTextUpTo(html, marker, ref position);
                     // Backward search looks only at text before the phone marker and ignores
                     // snippets of 10 characters or fewer.
-                    if ((str2 != null) && (str2.Length > 10))
+                    if ((textBefore != null) && (textBefore.Length > 10))
                     {
-                        foreach (string str3 in this.userTagsDomainList)
+                        foreach (string host in this.userTagsDomainList)
                         {
-                            if (str3 == uri.Host)
+                            if (host == uri.Host)
                             {
                                 try
                                 {
                                     // A pattern must define a named group "Title"; a pattern
                                     // without it yields an empty value and the loop moves to the
                                     // next host entry.
-                                    str = Regex.Match(str2, this._UserTagsList[num], RegexOptions.IgnoreCase).Groups["Title"].Value;
-                                    if (str != string.Empty)
+                                    name = Regex.Match(textBefore, this._UserTagsList[tagIndex], RegexOptions.IgnoreCase).Groups["Title"].Value;
+                                    if (name != string.Empty)
                                     {
-                                        str = HttpUtility.HtmlDecode(str);
-                                        str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
+                                        name = HttpUtility.HtmlDecode(name);
+                                        name = Regex.Replace(name.Trim(), "<[^<>]*>", "");
                                         //Store user preferneces that add all numbers.
-                                        this.sameNameForAllNumbers = this.m_Settings.SameUserAllNumberList[num];
+                                        this.sameNameForAllNumbers = this.m_Settings.SameUserAllNumberList[tagIndex];
                                         //Store user preferences that add previous name if not found on same page.
-                                        this.keepPreviousName = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        this.keepPreviousName = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[tagIndex];
                                         break;
                                     }
                                 }
@@ -564,7 +558,7 @@ namespace BelmeRix
                                 {
                                 }
                             }
-                            num++;
+                            tagIndex++;
                         }
                     }
                 }
@@ -573,30 +567,30 @@ namespace BelmeRix
                     // Forward search takes the text after the marker. If the marker is missing,
                     // IndexOf returns -1 and the slice starts at marker.Length - 1.
                     int startIndex = html.IndexOf(marker) + marker.Length;
-                    string input = html.Substring(startIndex, html.Length - startIndex);
-                    num = 0;
-                    if (input.Length > 10)
+                    string textAfter = html.Substring(startIndex, html.Length - startIndex);
+                    tagIndex = 0;
+                    if (textAfter.Length > 10)
                     {
-                        foreach (string str4 in this.userTagsDomainList)
+                        foreach (string host in this.userTagsDomainList)
                         {
-                            if (str4 == uri.Host)
+                            if (host == uri.Host)
                             {
                                 try
                                 {
-                                    str = Regex.Match(input, this._UserTagsList[num], RegexOptions.IgnoreCase).Groups["Title"].Value;
-                                    if (str != string.Empty)
+                                    name = Regex.Match(textAfter, this._UserTagsList[tagIndex], RegexOptions.IgnoreCase).Groups["Title"].Value;
+                                    if (name != string.Empty)
                                     {
-                                        str = HttpUtility.HtmlDecode(str);
-                                        str = Regex.Replace(str.Trim(), "<[^<>]*>", "");
-                                        this.sameNameForAllNumbers = this.m_Settings.SameUserAllNumberList[num];
-                                        this.keepPreviousName = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[num];
+                                        name = HttpUtility.HtmlDecode(name);
+                                        name = Regex.Replace(name.Trim(), "<[^<>]*>", "");
+                                        this.sameNameForAllNumbers = this.m_Settings.SameUserAllNumberList[tagIndex];
+                                        this.keepPreviousName = this.m_Settings.AllowPreviousNameIfNotFoundOnSamePageList[tagIndex];
                                         // position moves forward to where the found name occurs,
                                         // so a later search on the same page does not match the
                                         // same name again.
-                                        int num3 = html.IndexOf(str, position);
-                                        if (num3 > position)
+                                        int namePosition = html.IndexOf(name, position);
+                                        if (namePosition > position)
                                         {
-                                            position = num3;
+                                            position = namePosition;
                                         }
                                         break;
                                     }
@@ -605,27 +599,27 @@ namespace BelmeRix
                                 {
                                 }
                             }
-                            num++;
+                            tagIndex++;
                         }
                     }
                 }
             }
             catch (Exception)
             {
-                return str;
+                return name;
             }
-            return str;
+            return name;
         }
         private string fetchedNumberLastResortLogic(string number)
         {
             int startIndex = 0;
-            int num2 = 0;
-            char[] chArray = number.ToCharArray();
+            int endIndex = 0;
+            char[] chars = number.ToCharArray();
             // The leading scan stops before the last character, so startIndex stays 0 when no
             // letter, digit, '+' or '(' occurs earlier.
             for (int i = 0; i < (number.Length - 1); i++)
             {
-                if (char.IsLetterOrDigit(chArray[i]) || ((chArray[i] == '+') || (chArray[i] == '(')))
+                if (char.IsLetterOrDigit(chars[i]) || ((chars[i] == '+') || (chars[i] == '(')))
                 {
                     startIndex = i;
                     break;
@@ -633,21 +627,21 @@ namespace BelmeRix
             }
             for (int j = number.Length - 1; j >= 0; j--)
             {
-                if (!char.IsLetterOrDigit(chArray[j]))
+                if (!char.IsLetterOrDigit(chars[j]))
                 {
                     continue;
                 }
-                num2 = j;
+                endIndex = j;
                 break;
             }
             // Returns "" for empty input, when the last character found is not a letter or digit,
             // or when the end falls before the start. For example, "  +1 555-0100 ." becomes "+1
             // 555-0100".
-            if ((number.Length == 0) || !char.IsLetterOrDigit(chArray[num2]) || (num2 < startIndex))
+            if ((number.Length == 0) || !char.IsLetterOrDigit(chars[endIndex]) || (endIndex < startIndex))
             {
                 return "";
             }
-            return number.Substring(startIndex, (num2 - startIndex) + 1);
+            return number.Substring(startIndex, (endIndex - startIndex) + 1);
         }
     }
 }

@@ -644,11 +644,11 @@ namespace BelmeRix
             }
         }
 
-        private void ShowCrawlModeOptions(bool b = true)
+        private void ShowCrawlModeOptions(bool visible = true)
         {
-            radioButtonLight.Visible = b;
-            radioButtonNormal.Visible = b;
-            radioButtonLocal.Visible = b;
+            radioButtonLight.Visible = visible;
+            radioButtonNormal.Visible = visible;
+            radioButtonLocal.Visible = visible;
         }
 
         private void UpdateElapsedTime()

@@ -32,27 +32,27 @@ namespace BelmeRix
                 if (ex) { return; }
                 if (!isCrawling) { return; }
                 if (pageUrl != "" && skipUrlWords.Any(url => pageUrl.Contains(url))) { return; }
-                MatchCollection EmailMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
+                MatchCollection phoneMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
                 sameNameForAllNumbers = false;
                 keepPreviousName = false;
-                for (int i = 0; i < EmailMatches.Count; i++)
+                for (int i = 0; i < phoneMatches.Count; i++)
                 {
-                    var number = Regex.Replace(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
+                    var number = Regex.Replace(phoneMatches[i].Groups[0].Value.ToLower().Trim(),
                     @"[^0-9+-]", "");
 
                     // Dots, spaces and commas are counted in the match itself, since number no longer holds them.
-                    string match = EmailMatches[i].Groups[0].Value.Trim();
+                    string match = phoneMatches[i].Groups[0].Value.Trim();
                     if (Regex.Matches(number, @"[-]").Count <= m_Settings.Dashes && Regex.Matches(match, @"[.]").Count <= m_Settings.Dots && Regex.Matches(match, @"[ ]").Count <= m_Settings.Spaces && Regex.Matches(match, @",").Count <= m_Settings.Commas)
                     {
                         var count = number.Count(char.IsDigit);
                         if (count >= m_iMinPhoneLength && count <= 15)
                         {
-                            if (omitPhoneList != null && omitPhoneList.Any((test) => EmailMatches[i].Groups[0].Value.Contains(test)))
+                            if (omitPhoneList != null && omitPhoneList.Any((test) => phoneMatches[i].Groups[0].Value.Contains(test)))
                             {
                                 continue;
                             }
 
-                            if (Regex.Match(EmailMatches[i].Groups[0].Value, m_sPhoneRegEx).Success)
+                            if (Regex.Match(phoneMatches[i].Groups[0].Value, m_sPhoneRegEx).Success)
                             {
 
                                 if (domainRegexList.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !domainRegexList.Any((check) => number.Contains(check)))
@@ -65,7 +65,7 @@ namespace BelmeRix
                                     switch (phoneFilterMatchSide)
                                     {
                                         case 0:
-                                            if (!phoneMustHaveList.Any((check) => EmailMatches[i].Groups[0].Value.Contains(check)))
+                                            if (!phoneMustHaveList.Any((check) => phoneMatches[i].Groups[0].Value.Contains(check)))
                                             {
                                                 //skip if not found
                                                 continue;
@@ -105,24 +105,24 @@ namespace BelmeRix
                         }
                         else if (count > 15)
                         {
-                            MatchCollection methePrice = Regex.Matches(EmailMatches[i].Groups[0].Value.ToLower().Trim(),
+                            MatchCollection runs = Regex.Matches(phoneMatches[i].Groups[0].Value.ToLower().Trim(),
                                 @"([+(]?\d{0,2}[)]?)([-/.\s]?\d+)+");
 
-                            for (int j = 0; j < methePrice.Count; j++)
+                            for (int j = 0; j < runs.Count; j++)
                             {
-                                number = Regex.Replace(methePrice[j].Groups[0].Value.ToLower().Trim(),
+                                number = Regex.Replace(runs[j].Groups[0].Value.ToLower().Trim(),
                 @"[^0-9+-]", "");
 
                                 count = number.Count(char.IsDigit);
                                 if (count >= m_iMinPhoneLength && count <= 16)
                                 {
 
-                                    if (omitPhoneList != null && omitPhoneList.Any((test) => methePrice[j].Groups[0].Value.Contains(test)))
+                                    if (omitPhoneList != null && omitPhoneList.Any((test) => runs[j].Groups[0].Value.Contains(test)))
                                     {
                                         continue;
                                     }
 
-                                    if (Regex.Match(methePrice[j].Groups[0].Value, m_sPhoneRegEx).Success)
+                                    if (Regex.Match(runs[j].Groups[0].Value, m_sPhoneRegEx).Success)
                                     {
 
                                         if (domainRegexList.Count > 0 && !Regex.Match(number, @"^([+(]?\d{0,2}[)]?)$").Success && !domainRegexList.Any((check) => number.Contains(check)))
@@ -135,7 +135,7 @@ namespace BelmeRix
                                             switch (phoneFilterMatchSide)
                                             {
                                                 case 0:
-                                                    if (!phoneMustHaveList.Any((check) => methePrice[j].Groups[0].Value.Contains(check)))
+                                                    if (!phoneMustHaveList.Any((check) => runs[j].Groups[0].Value.Contains(check)))
                                                     {
                                                         //skip if not found
                                                         continue;
@@ -223,9 +223,9 @@ namespace BelmeRix
         {
             if (!isCrawling) { return; }
 
-            Regex emailRegex = new Regex(@"((https?|ftp|file)\://|www.)[A-Za-z0-9\.\-]+(/[A-Za-z0-9\?\&\=;\+!'\(\)\*\-\._~%]*)*", RegexOptions.IgnoreCase);
-            var links = emailRegex.Matches(content);
-            MatchCollection EmailMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
+            Regex linkRegex = new Regex(@"((https?|ftp|file)\://|www.)[A-Za-z0-9\.\-]+(/[A-Za-z0-9\?\&\=;\+!'\(\)\*\-\._~%]*)*", RegexOptions.IgnoreCase);
+            var links = linkRegex.Matches(content);
+            MatchCollection phoneMatches = Regex.Matches(content, m_sPhoneCharsRegEx);
 
             for (var i = 0; i < links.Count; i++)
             {

@@ -44,8 +44,8 @@ namespace BelmeRix
 			m_Settings.LoadSettings();
 			
 			List<string> uriList = new List<string>();
-			bool isSearchEngineEmailCrawling = false;
-            string currentGoogleSearchKey = "";
+			bool isSearchEngineCrawling = false;
+            string currentSearchKey = "";
             searchCompleted = false;
 			
 			switch(tabControlMain.SelectedIndex)
@@ -96,9 +96,9 @@ namespace BelmeRix
 					// key. The key is only used to detect changed keyword sets.
 					for (var i = 0; i < listViewKeywords.Items.Count; i++)
 					{
-                        currentGoogleSearchKey += listViewKeywords.Items[i].SubItems[0].Text;
+                        currentSearchKey += listViewKeywords.Items[i].SubItems[0].Text;
 					}
-                    isSearchEngineEmailCrawling = true;
+                    isSearchEngineCrawling = true;
 				break;
 				#endregion
 				#region TabBtn_Sites_List
@@ -157,10 +157,10 @@ namespace BelmeRix
                 // Tabs and line breaks become spaces, so omit patterns may be split by any
                 // whitespace. Patterns are lower-cased, so matching against them is expected to be
                 // case-insensitive.
-                string omitEmailsStringList =  System.Text.RegularExpressions.Regex.Replace(m_Settings.OmitPhoneContainging, @"\t|\n|\r", " ");
-				string[] _AdvancedOmittes = omitEmailsStringList.Split(' ');
+                string omitPhonesText =  System.Text.RegularExpressions.Regex.Replace(m_Settings.OmitPhoneContainging, @"\t|\n|\r", " ");
+				string[] omitPhones = omitPhonesText.Split(' ');
 				omitPhoneList =  new List<string>();
-                foreach (string oItem in _AdvancedOmittes.Select(item => item.Trim()).Where(item => !string.IsNullOrEmpty(item)))
+                foreach (string oItem in omitPhones.Select(item => item.Trim()).Where(item => !string.IsNullOrEmpty(item)))
 				{
                     // omitPhoneList is rebuilt on each run, which means old patterns do not carry over.
                     omitPhoneList.Add(oItem.ToLower());
@@ -197,7 +197,7 @@ namespace BelmeRix
 			#endregion
 			#region ParseDomainRegEx
                 string domainRegex = System.Text.RegularExpressions.Regex.Replace(m_Settings.RegExTxt, @"\t|\n|\r", "\r");
-				string[]dmList= domainRegex.Split('\r');
+				string[]domainRegexLines= domainRegex.Split('\r');
                 if (domainRegexList != null)
 				{
                     if (domainRegexList.Any())
@@ -206,7 +206,7 @@ namespace BelmeRix
 
                 // Domain regex lines are not trimmed, unlike the programmer regex lines, so
                 // surrounding spaces stay part of the pattern.
-                foreach (string dm in dmList.Where(item => !item.Equals("")))
+                foreach (string dm in domainRegexLines.Where(item => !item.Equals("")))
 				{
                     domainRegexList.Add(dm);
 				}
@@ -217,14 +217,14 @@ namespace BelmeRix
 
             // Spaces also split here, so each whitespace-separated token becomes a separate
             // must-have filter.
-            string[] tmpAdvData = System.Text.RegularExpressions.Regex.Replace(m_Settings.PhoneMustHave, @"\t|\n|\r| ", "\r").Split('\r');
+            string[] phoneMustHaveParts = System.Text.RegularExpressions.Regex.Replace(m_Settings.PhoneMustHave, @"\t|\n|\r| ", "\r").Split('\r');
             if (phoneMustHaveList != null)
                 if (phoneMustHaveList.Any())
                     phoneMustHaveList.Clear();
 
-            foreach (string advfilterEItem in tmpAdvData.Where(item => !item.Equals("")))
+            foreach (string mustHave in phoneMustHaveParts.Where(item => !item.Equals("")))
             {
-                phoneMustHaveList.Add(advfilterEItem.Trim());
+                phoneMustHaveList.Add(mustHave.Trim());
             }
 
             #endregion
@@ -260,10 +260,10 @@ namespace BelmeRix
                 ResetStatus();
                 ResetLists();
 				#region CrawlerInit
-                crawler = GetCrawler(isSearchEngineEmailCrawling);
+                crawler = GetCrawler(isSearchEngineCrawling);
 				isProcessingFiles = false;
 
-                int itab = tabControlMain.SelectedIndex;
+                int searchTab = tabControlMain.SelectedIndex;
                 
                 if (checkBoxResume.Checked)
                 {
@@ -277,15 +277,15 @@ namespace BelmeRix
 
                     // Queue reuse depends on which tab started the previous run (lastSearchTab). Switching
                     // tabs only keeps the queue if the user agrees below.
-                    if (lastSearchTab == itab)
+                    if (lastSearchTab == searchTab)
                     {
-                        switch (itab)
+                        switch (searchTab)
                         {
                             case 0:
                                 // For the search-engine tab the question is asked only when the
                                 // joined keyword string differs from the last run. Keeping the
                                 // same keywords keeps the queue without asking.
-                                if (lastSearchKey != currentGoogleSearchKey && qPageTocrawl != null && qPageTocrawl.Count > 0)
+                                if (lastSearchKey != currentSearchKey && qPageTocrawl != null && qPageTocrawl.Count > 0)
                                 {
                                     if (MessageBox.Show("In the last search there were " + qPageTocrawl.Count + " pages in the queque to crawl. Would you like to keep this list of pages instead of recrawling links again?", "Extractor", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                                     {
@@ -293,7 +293,7 @@ namespace BelmeRix
                                     }
                                     // Recorded even when the user declines, so the same keywords
                                     // will not prompt again.
-                                    lastSearchKey = currentGoogleSearchKey;
+                                    lastSearchKey = currentSearchKey;
                                 }
                                 break;
                             case 1:
@@ -350,11 +350,11 @@ namespace BelmeRix
                 }
 
 
-                // itab is captured before the thread starts, so later tab changes do not affect
+                // searchTab is captured before the thread starts, so later tab changes do not affect
                 // DoWork.
                 crawlThread = new System.Threading.Thread(delegate()
                 {
-            	    DoWork(uriList, isSearchEngineEmailCrawling, crawler,itab);
+            	    DoWork(uriList, isSearchEngineCrawling, crawler,searchTab);
                 });			
                 crawlThread.Start();
                 // Recorded after the worker starts, so the next click compares against this run's

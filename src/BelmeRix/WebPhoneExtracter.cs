@@ -108,13 +108,11 @@ namespace BelmeRix
         {
 
 
-            Process current;
             // When the user agrees to restart elevated, the new process has already been started,
             // so this instance ends itself before any of the form is built.
             if (RunAsAdministrator("Cute Web Phone Number Extractor Advance"))
             {
-                current = Process.GetCurrentProcess();
-                current.Kill();
+                Process.GetCurrentProcess().Kill();
             }
 
 
