@@ -459,17 +459,17 @@ namespace BelmeRix
             }
             try
             {
-                var WC = new WebClient { UseDefaultCredentials = true };
-                WC.Headers.Add("user-agent", "ASP.NET WebClient");
-                Stream stream = WC.OpenRead(txtPageURL.Text);
+                var webClient = new WebClient { UseDefaultCredentials = true };
+                webClient.Headers.Add("user-agent", "ASP.NET WebClient");
+                Stream stream = webClient.OpenRead(txtPageURL.Text);
                 if (stream == null)
                 {
                     // Returning here skips re-enabling the buttons, so Load stays disabled until
                     // Stop is pressed.
                     return;
                 }
-                var sr = new StreamReader(stream);
-                string htmlString = sr.ReadToEnd();
+                var reader = new StreamReader(stream);
+                string htmlString = reader.ReadToEnd();
                 // get page content
                 int bodyStartIndex = htmlString.IndexOf("<body", StringComparison.CurrentCultureIgnoreCase);
                 // If the page has no "<body" or "</body>", IndexOf returns -1 and Substring
@@ -479,7 +479,7 @@ namespace BelmeRix
                 SetHtmlWithHighlight(htmlString);
 
                 stream.Close();
-                sr.Close();
+                reader.Close();
                 btnLoadPage.Enabled = true;
                 buttonStop.Enabled = false;
             }
@@ -508,15 +508,15 @@ namespace BelmeRix
                 {
                     // Resetting the text wipes highlights from an earlier search before the new
                     // matches are coloured.
-                    string Temp = richTxtHTML.Text;
+                    string text = richTxtHTML.Text;
                     richTxtHTML.Text = "";
-                    richTxtHTML.Text = Temp;
+                    richTxtHTML.Text = text;
                     // The search text is taken as a regex, so characters such as "(" or "." act as
                     // pattern syntax. An invalid pattern throws and is reported by the catch.
-                    var MyRegExp = new Regex(txtSearch.Text, RegexOptions.IgnoreCase);
-                    foreach (Match ResultScan in MyRegExp.Matches(richTxtHTML.Text))
+                    var searchRegex = new Regex(txtSearch.Text, RegexOptions.IgnoreCase);
+                    foreach (Match result in searchRegex.Matches(richTxtHTML.Text))
                     {
-                        richTxtHTML.Select(ResultScan.Index, ResultScan.Length);
+                        richTxtHTML.Select(result.Index, result.Length);
                         richTxtHTML.SelectionBackColor = Color.Yellow;
                     }
                 }
@@ -539,11 +539,11 @@ namespace BelmeRix
                 // Both tags go into the pattern unescaped, so regex characters in them work as
                 // pattern syntax. Leading whitespace after the start tag is skipped, and the lazy
                 // group stops at the first end tag.
-                string P = txtStartUserTag.Text + @"\s*(?<Title>[\s\S]*?)" + txtEndUserTag.Text;
+                string pattern = txtStartUserTag.Text + @"\s*(?<Title>[\s\S]*?)" + txtEndUserTag.Text;
                 // If nothing matches, the group value is an empty string, and the dialog shows a
                 // blank name.
-                string Mat = Regex.Match(richTxtHTML.Text, P, RegexOptions.IgnoreCase).Groups["Title"].Value;
-                if (MessageBox.Show("With your tags User name is: " + Environment.NewLine + Mat + Environment.NewLine + Environment.NewLine +
+                string userName = Regex.Match(richTxtHTML.Text, pattern, RegexOptions.IgnoreCase).Groups["Title"].Value;
+                if (MessageBox.Show("With your tags User name is: " + Environment.NewLine + userName + Environment.NewLine + Environment.NewLine +
                                     "If Result is OK then click Yes otherwise No.", "Fetched User Name", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // set in public variables.
@@ -609,9 +609,9 @@ namespace BelmeRix
             }
             try
             {
-                string p = txtStartUserTag.Text + @"\s*(?<Title>[\s\S]*?)" + txtEndUserTag.Text;
-                string mat = Regex.Match(richTxtHTML.Text, p, RegexOptions.IgnoreCase).Groups["Title"].Value;
-                if (MessageBox.Show("With your tags User name is: " + Environment.NewLine + mat + Environment.NewLine + Environment.NewLine +
+                string pattern = txtStartUserTag.Text + @"\s*(?<Title>[\s\S]*?)" + txtEndUserTag.Text;
+                string userName = Regex.Match(richTxtHTML.Text, pattern, RegexOptions.IgnoreCase).Groups["Title"].Value;
+                if (MessageBox.Show("With your tags User name is: " + Environment.NewLine + userName + Environment.NewLine + Environment.NewLine +
                                     "If Result is OK then click Yes otherwise No.", "Fetched User Name", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // set in public variables.
@@ -693,23 +693,23 @@ namespace BelmeRix
             string withoutHtmlString = StripHTML(temp);
             // Runs on the tag-stripped text, but highlighting uses searchableTemp, which still
             // holds tags with only script and style removed.
-            MatchCollection matches1 = Regex.Matches(withoutHtmlString, @"[0-9+][0-9() \-.,]*");
+            MatchCollection candidates = Regex.Matches(withoutHtmlString, @"[0-9+][0-9() \-.,]*");
             string searchableTemp = StripHtmlComponent(temp);
             int lastPointer = 0;
             richTxtHTML.Text = "";
-            for (int i = 0; i < matches1.Count; i++)
+            for (int i = 0; i < candidates.Count; i++)
             {
                 // Keeps only digits, "+" and "-" before counting. "+1 (555) 123-4567" becomes
                 // "+1555123-4567", which has 11 digits.
-                string mystring22 = Regex.Replace(matches1[i].Groups[0].Value.ToLower().Trim(), @"[^0-9+-]", "");
-                int lenth_of_stringNS = mystring22.Count(Char.IsDigit);
+                string number = Regex.Replace(candidates[i].Groups[0].Value.ToLower().Trim(), @"[^0-9+-]", "");
+                int digitCount = number.Count(Char.IsDigit);
                 // 8 to 15 digits are accepted.
-                if (lenth_of_stringNS >= 8 && lenth_of_stringNS <= 15)
+                if (digitCount >= 8 && digitCount <= 15)
 
-                    if (Regex.Match(mystring22, @"([+(]?\d{0,2}[)]?)").Success == true)
-                        if (Regex.Match(matches1[i].Groups[0].Value, checkString).Success == true)
+                    if (Regex.Match(number, @"([+(]?\d{0,2}[)]?)").Success == true)
+                        if (Regex.Match(candidates[i].Groups[0].Value, checkString).Success == true)
                         {
-                            AppendHtmlWithHighlight(searchableTemp, matches1[i].Groups[0].Value.ToLower().Trim(),
+                            AppendHtmlWithHighlight(searchableTemp, candidates[i].Groups[0].Value.ToLower().Trim(),
                                                     ref lastPointer);
                             richTxtHTML.AppendText(Environment.NewLine + Environment.NewLine);
                         }
@@ -726,13 +726,13 @@ namespace BelmeRix
             }
             try
             {
-                string p = txtStartUserTag.Text + @"\s*(?<Title>[\s\S]*?)" + txtEndUserTag.Text;
+                string pattern = txtStartUserTag.Text + @"\s*(?<Title>[\s\S]*?)" + txtEndUserTag.Text;
                 // Shows a box for every match, with the whole match including the tags. Saving
                 // shows only the captured name.
-                var match = Regex.Matches(richTxtHTML.Text, p, RegexOptions.IgnoreCase);
-                for (int i = 0; i < match.Count; i++)
+                var matches = Regex.Matches(richTxtHTML.Text, pattern, RegexOptions.IgnoreCase);
+                for (int i = 0; i < matches.Count; i++)
                 {
-                    MessageBox.Show("With your tags User name is: " + Environment.NewLine + match[i].Groups[0].Value,
+                    MessageBox.Show("With your tags User name is: " + Environment.NewLine + matches[i].Groups[0].Value,
                                     "Fetched User Name");
                 }
             }
