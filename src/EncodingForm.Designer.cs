@@ -6,25 +6,25 @@ public partial class SaveOptions : Form
 {
     private IContainer components = null;
 
-    private CheckBox checkBox1;
+    private CheckBox phoneCheckBox;
 
-    private CheckBox checkBox2;
+    private CheckBox nameCheckBox;
 
-    private CheckBox checkBox3;
+    private CheckBox titleCheckBox;
 
     private GroupBox groupBox1;
 
-    private Button button1;
+    private Button okButton;
 
-    private Button button2;
+    private Button cancelButton;
 
     private Panel panel1;
 
-    private CheckBox checkBox4;
+    private CheckBox websiteCheckBox;
 
-    private CheckBox checkBox5;
+    private CheckBox serialCheckBox;
 
-    private CheckBox checkBox6;
+    private CheckBox unicodeCheckBox;
 
     public bool Phone;
 

@@ -8,33 +8,33 @@ public partial class PhoneFilters : Form
 
     private IContainer components = null;
 
-    private Button button1;
+    private Button okButton;
 
-    private Button button2;
+    private Button cancelButton;
 
     private Panel panel1;
 
-    private ComboBox comboBox1;
+    private ComboBox maxLengthComboBox;
 
     private Label label1;
 
-    private ComboBox comboBox2;
+    private ComboBox minLengthComboBox;
 
     private Label label2;
 
-    private ComboBox comboBox3;
+    private ComboBox matchSideComboBox;
 
     private Label label3;
 
-    private TextBox textBox1;
+    private TextBox filtersTextBox;
 
     private Label label4;
 
-    private TextBox textBox2;
+    private TextBox charFiltersTextBox;
 
     private Label label5;
 
-    private Button button3;
+    private Button clearButton;
 
     [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "GetPrivateProfileString")]
     private static extern int GetPrivateProfileString([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpApplicationName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpKeyName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpDefault, byte[] lpReturnedString, int nSize, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPStr)] string lpFileName);
@@ -46,21 +46,21 @@ public partial class PhoneFilters : Form
     {
         this.InitializeComponent();
 
-        this.textBox2.Text = this.initialText;
+        this.charFiltersTextBox.Text = this.initialText;
 
-        this.comboBox3.Items.Add(LoopHelper.ReportTypeText1);
-        this.comboBox3.Items.Add(LoopHelper.ReportTypeText2);
-        this.comboBox3.Items.Add(LoopHelper.ReportTypeText3);
-        this.comboBox3.SelectedIndex = 0;
+        this.matchSideComboBox.Items.Add(LoopHelper.ReportTypeText1);
+        this.matchSideComboBox.Items.Add(LoopHelper.ReportTypeText2);
+        this.matchSideComboBox.Items.Add(LoopHelper.ReportTypeText3);
+        this.matchSideComboBox.SelectedIndex = 0;
 
         for (int w = 5; w < 30; w += 1)
         {
-            this.comboBox2.Items.Add(w);
-            this.comboBox1.Items.Add(w);
+            this.minLengthComboBox.Items.Add(w);
+            this.maxLengthComboBox.Items.Add(w);
         }
 
-        this.comboBox2.SelectedIndex = this.comboBox2.Items.IndexOf(8);
-        this.comboBox1.SelectedIndex = this.comboBox1.Items.IndexOf(12);
+        this.minLengthComboBox.SelectedIndex = this.minLengthComboBox.Items.IndexOf(8);
+        this.maxLengthComboBox.SelectedIndex = this.maxLengthComboBox.Items.IndexOf(12);
 
         this.LoadOptions();
     }

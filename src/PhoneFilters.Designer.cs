@@ -13,19 +13,19 @@ partial class PhoneFilters
     private void InitializeComponent()
     {
         this.label4 = new Label();
-        this.textBox1 = new TextBox();
+        this.filtersTextBox = new TextBox();
         this.label5 = new Label();
-        this.textBox2 = new TextBox();
+        this.charFiltersTextBox = new TextBox();
         this.label2 = new Label();
-        this.comboBox2 = new ComboBox();
+        this.minLengthComboBox = new ComboBox();
         this.label1 = new Label();
-        this.comboBox1 = new ComboBox();
+        this.maxLengthComboBox = new ComboBox();
         this.label3 = new Label();
-        this.comboBox3 = new ComboBox();
+        this.matchSideComboBox = new ComboBox();
         this.panel1 = new Panel();
-        this.button3 = new Button();
-        this.button1 = new Button();
-        this.button2 = new Button();
+        this.clearButton = new Button();
+        this.okButton = new Button();
+        this.cancelButton = new Button();
         this.panel1.SuspendLayout();
         this.SuspendLayout();
         // 
@@ -37,15 +37,15 @@ partial class PhoneFilters
         this.label4.TabIndex = 0;
         this.label4.Text = "Keep only phones matching (one per line or space separated):";
         // 
-        // textBox1
+        // filtersTextBox
         // 
-        this.textBox1.AcceptsReturn = true;
-        this.textBox1.Location = new Point(12, 30);
-        this.textBox1.Multiline = true;
-        this.textBox1.Name = "textBox1";
-        this.textBox1.ScrollBars = ScrollBars.Vertical;
-        this.textBox1.Size = new Size(336, 90);
-        this.textBox1.TabIndex = 1;
+        this.filtersTextBox.AcceptsReturn = true;
+        this.filtersTextBox.Location = new Point(12, 30);
+        this.filtersTextBox.Multiline = true;
+        this.filtersTextBox.Name = "filtersTextBox";
+        this.filtersTextBox.ScrollBars = ScrollBars.Vertical;
+        this.filtersTextBox.Size = new Size(336, 90);
+        this.filtersTextBox.TabIndex = 1;
         // 
         // label5
         // 
@@ -55,15 +55,15 @@ partial class PhoneFilters
         this.label5.TabIndex = 2;
         this.label5.Text = "Remove these characters from the phones:";
         // 
-        // textBox2
+        // charFiltersTextBox
         // 
-        this.textBox2.AcceptsReturn = true;
-        this.textBox2.Location = new Point(12, 148);
-        this.textBox2.Multiline = true;
-        this.textBox2.Name = "textBox2";
-        this.textBox2.ScrollBars = ScrollBars.Vertical;
-        this.textBox2.Size = new Size(336, 60);
-        this.textBox2.TabIndex = 3;
+        this.charFiltersTextBox.AcceptsReturn = true;
+        this.charFiltersTextBox.Location = new Point(12, 148);
+        this.charFiltersTextBox.Multiline = true;
+        this.charFiltersTextBox.Name = "charFiltersTextBox";
+        this.charFiltersTextBox.ScrollBars = ScrollBars.Vertical;
+        this.charFiltersTextBox.Size = new Size(336, 60);
+        this.charFiltersTextBox.TabIndex = 3;
         // 
         // label2
         // 
@@ -73,14 +73,14 @@ partial class PhoneFilters
         this.label2.TabIndex = 4;
         this.label2.Text = "Min length:";
         // 
-        // comboBox2
+        // minLengthComboBox
         // 
-        this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox2.FormattingEnabled = true;
-        this.comboBox2.Location = new Point(90, 218);
-        this.comboBox2.Name = "comboBox2";
-        this.comboBox2.Size = new Size(60, 21);
-        this.comboBox2.TabIndex = 5;
+        this.minLengthComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.minLengthComboBox.FormattingEnabled = true;
+        this.minLengthComboBox.Location = new Point(90, 218);
+        this.minLengthComboBox.Name = "minLengthComboBox";
+        this.minLengthComboBox.Size = new Size(60, 21);
+        this.minLengthComboBox.TabIndex = 5;
         // 
         // label1
         // 
@@ -90,14 +90,14 @@ partial class PhoneFilters
         this.label1.TabIndex = 6;
         this.label1.Text = "Max length:";
         // 
-        // comboBox1
+        // maxLengthComboBox
         // 
-        this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox1.FormattingEnabled = true;
-        this.comboBox1.Location = new Point(288, 218);
-        this.comboBox1.Name = "comboBox1";
-        this.comboBox1.Size = new Size(60, 21);
-        this.comboBox1.TabIndex = 7;
+        this.maxLengthComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.maxLengthComboBox.FormattingEnabled = true;
+        this.maxLengthComboBox.Location = new Point(288, 218);
+        this.maxLengthComboBox.Name = "maxLengthComboBox";
+        this.maxLengthComboBox.Size = new Size(60, 21);
+        this.maxLengthComboBox.TabIndex = 7;
         // 
         // label3
         // 
@@ -107,72 +107,72 @@ partial class PhoneFilters
         this.label3.TabIndex = 8;
         this.label3.Text = "Match:";
         // 
-        // comboBox3
+        // matchSideComboBox
         // 
-        this.comboBox3.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox3.FormattingEnabled = true;
-        this.comboBox3.Location = new Point(90, 248);
-        this.comboBox3.Name = "comboBox3";
-        this.comboBox3.Size = new Size(160, 21);
-        this.comboBox3.TabIndex = 9;
+        this.matchSideComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.matchSideComboBox.FormattingEnabled = true;
+        this.matchSideComboBox.Location = new Point(90, 248);
+        this.matchSideComboBox.Name = "matchSideComboBox";
+        this.matchSideComboBox.Size = new Size(160, 21);
+        this.matchSideComboBox.TabIndex = 9;
         // 
         // panel1
         // 
-        this.panel1.Controls.Add(this.button2);
-        this.panel1.Controls.Add(this.button1);
-        this.panel1.Controls.Add(this.button3);
+        this.panel1.Controls.Add(this.cancelButton);
+        this.panel1.Controls.Add(this.okButton);
+        this.panel1.Controls.Add(this.clearButton);
         this.panel1.Dock = DockStyle.Bottom;
         this.panel1.Location = new Point(0, 282);
         this.panel1.Name = "panel1";
         this.panel1.Size = new Size(360, 40);
         this.panel1.TabIndex = 10;
         // 
-        // button3
+        // clearButton
         // 
-        this.button3.Location = new Point(12, 8);
-        this.button3.Name = "button3";
-        this.button3.Size = new Size(75, 23);
-        this.button3.TabIndex = 0;
-        this.button3.Text = "Clear";
-        this.button3.UseVisualStyleBackColor = true;
-        this.button3.Click += new EventHandler(this.ClearClick);
+        this.clearButton.Location = new Point(12, 8);
+        this.clearButton.Name = "clearButton";
+        this.clearButton.Size = new Size(75, 23);
+        this.clearButton.TabIndex = 0;
+        this.clearButton.Text = "Clear";
+        this.clearButton.UseVisualStyleBackColor = true;
+        this.clearButton.Click += new EventHandler(this.ClearClick);
         // 
-        // button1
+        // okButton
         // 
-        this.button1.DialogResult = DialogResult.OK;
-        this.button1.Location = new Point(192, 8);
-        this.button1.Name = "button1";
-        this.button1.Size = new Size(75, 23);
-        this.button1.TabIndex = 1;
-        this.button1.Text = "OK";
-        this.button1.UseVisualStyleBackColor = true;
+        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.Location = new Point(192, 8);
+        this.okButton.Name = "okButton";
+        this.okButton.Size = new Size(75, 23);
+        this.okButton.TabIndex = 1;
+        this.okButton.Text = "OK";
+        this.okButton.UseVisualStyleBackColor = true;
         // 
-        // button2
+        // cancelButton
         // 
-        this.button2.DialogResult = DialogResult.Cancel;
-        this.button2.Location = new Point(273, 8);
-        this.button2.Name = "button2";
-        this.button2.Size = new Size(75, 23);
-        this.button2.TabIndex = 2;
-        this.button2.Text = "Cancel";
-        this.button2.UseVisualStyleBackColor = true;
+        this.cancelButton.DialogResult = DialogResult.Cancel;
+        this.cancelButton.Location = new Point(273, 8);
+        this.cancelButton.Name = "cancelButton";
+        this.cancelButton.Size = new Size(75, 23);
+        this.cancelButton.TabIndex = 2;
+        this.cancelButton.Text = "Cancel";
+        this.cancelButton.UseVisualStyleBackColor = true;
         // 
         // PhoneFilters
         // 
-        this.AcceptButton = this.button1;
+        this.AcceptButton = this.okButton;
         this.AutoScaleDimensions = new SizeF(6F, 13F);
         this.AutoScaleMode = AutoScaleMode.Font;
-        this.CancelButton = this.button2;
+        this.CancelButton = this.cancelButton;
         this.ClientSize = new Size(360, 322);
-        this.Controls.Add(this.comboBox3);
+        this.Controls.Add(this.matchSideComboBox);
         this.Controls.Add(this.label3);
-        this.Controls.Add(this.comboBox1);
+        this.Controls.Add(this.maxLengthComboBox);
         this.Controls.Add(this.label1);
-        this.Controls.Add(this.comboBox2);
+        this.Controls.Add(this.minLengthComboBox);
         this.Controls.Add(this.label2);
-        this.Controls.Add(this.textBox2);
+        this.Controls.Add(this.charFiltersTextBox);
         this.Controls.Add(this.label5);
-        this.Controls.Add(this.textBox1);
+        this.Controls.Add(this.filtersTextBox);
         this.Controls.Add(this.label4);
         this.Controls.Add(this.panel1);
         this.FormBorderStyle = FormBorderStyle.FixedDialog;

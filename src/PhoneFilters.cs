@@ -16,11 +16,11 @@ public partial class PhoneFilters
     /// </summary>
     public void LoadOptions()
     {
-        this.textBox1.Text = this.ReadText("Filters", this.textBox1.Text);
-        this.textBox2.Text = this.ReadText("CharFilters", this.textBox2.Text);
-        this.comboBox2.SelectedIndex = this.comboBox2.Items.IndexOf(this.ReadInt("PhoneMinLen", (int)this.comboBox2.SelectedItem));
-        this.comboBox1.SelectedIndex = this.comboBox1.Items.IndexOf(this.ReadInt("PhoneMaxLen", (int)this.comboBox1.SelectedItem));
-        this.comboBox3.SelectedIndex = this.ReadInt("MatchSide", this.comboBox3.SelectedIndex);
+        this.filtersTextBox.Text = this.ReadText("Filters", this.filtersTextBox.Text);
+        this.charFiltersTextBox.Text = this.ReadText("CharFilters", this.charFiltersTextBox.Text);
+        this.minLengthComboBox.SelectedIndex = this.minLengthComboBox.Items.IndexOf(this.ReadInt("PhoneMinLen", (int)this.minLengthComboBox.SelectedItem));
+        this.maxLengthComboBox.SelectedIndex = this.maxLengthComboBox.Items.IndexOf(this.ReadInt("PhoneMaxLen", (int)this.maxLengthComboBox.SelectedItem));
+        this.matchSideComboBox.SelectedIndex = this.ReadInt("MatchSide", this.matchSideComboBox.SelectedIndex);
     }
 
     /// <summary>
@@ -28,7 +28,7 @@ public partial class PhoneFilters
     /// </summary>
     public List<string> RunTimeFilters()
     {
-        return Tokens(this.textBox1.Text);
+        return Tokens(this.filtersTextBox.Text);
     }
 
     /// <summary>
@@ -36,17 +36,17 @@ public partial class PhoneFilters
     /// </summary>
     public List<string> RunTimeCharFilters()
     {
-        return Tokens(this.textBox2.Text);
+        return Tokens(this.charFiltersTextBox.Text);
     }
 
     public int PhoneMinLen()
     {
-        return (int)this.comboBox2.SelectedItem;
+        return (int)this.minLengthComboBox.SelectedItem;
     }
 
     public int PhoneMaxLen()
     {
-        return (int)this.comboBox1.SelectedItem;
+        return (int)this.maxLengthComboBox.SelectedItem;
     }
 
     /// <summary>
@@ -54,7 +54,7 @@ public partial class PhoneFilters
     /// </summary>
     public int MatchSide()
     {
-        return this.comboBox3.SelectedIndex;
+        return this.matchSideComboBox.SelectedIndex;
     }
 
     private static List<string> Tokens(string text)
@@ -104,8 +104,8 @@ public partial class PhoneFilters
         }
 
         WritePrivateProfileString("FilterPhones", null, null, this.settingsFile);
-        this.WriteText("Filters", this.textBox1.Text);
-        this.WriteText("CharFilters", this.textBox2.Text);
+        this.WriteText("Filters", this.filtersTextBox.Text);
+        this.WriteText("CharFilters", this.charFiltersTextBox.Text);
         WritePrivateProfileString("FilterPhones", "PhoneMinLen", this.PhoneMinLen().ToString(), this.settingsFile);
         WritePrivateProfileString("FilterPhones", "PhoneMaxLen", this.PhoneMaxLen().ToString(), this.settingsFile);
         WritePrivateProfileString("FilterPhones", "MatchSide", this.MatchSide().ToString(), this.settingsFile);
@@ -113,7 +113,7 @@ public partial class PhoneFilters
 
     private void ClearClick(object sender, EventArgs e)
     {
-        this.textBox1.Clear();
-        this.textBox2.Clear();
+        this.filtersTextBox.Clear();
+        this.charFiltersTextBox.Clear();
     }
 }

@@ -13,27 +13,27 @@ partial class SaveOptions
     private void InitializeComponent()
     {
         this.groupBox1 = new GroupBox();
-        this.checkBox1 = new CheckBox();
-        this.checkBox2 = new CheckBox();
-        this.checkBox3 = new CheckBox();
-        this.checkBox4 = new CheckBox();
-        this.checkBox5 = new CheckBox();
-        this.checkBox6 = new CheckBox();
+        this.phoneCheckBox = new CheckBox();
+        this.nameCheckBox = new CheckBox();
+        this.titleCheckBox = new CheckBox();
+        this.websiteCheckBox = new CheckBox();
+        this.serialCheckBox = new CheckBox();
+        this.unicodeCheckBox = new CheckBox();
         this.panel1 = new Panel();
-        this.button1 = new Button();
-        this.button2 = new Button();
+        this.okButton = new Button();
+        this.cancelButton = new Button();
         this.groupBox1.SuspendLayout();
         this.panel1.SuspendLayout();
         this.SuspendLayout();
         // 
         // groupBox1
         // 
-        this.groupBox1.Controls.Add(this.checkBox6);
-        this.groupBox1.Controls.Add(this.checkBox5);
-        this.groupBox1.Controls.Add(this.checkBox4);
-        this.groupBox1.Controls.Add(this.checkBox3);
-        this.groupBox1.Controls.Add(this.checkBox2);
-        this.groupBox1.Controls.Add(this.checkBox1);
+        this.groupBox1.Controls.Add(this.unicodeCheckBox);
+        this.groupBox1.Controls.Add(this.serialCheckBox);
+        this.groupBox1.Controls.Add(this.websiteCheckBox);
+        this.groupBox1.Controls.Add(this.titleCheckBox);
+        this.groupBox1.Controls.Add(this.nameCheckBox);
+        this.groupBox1.Controls.Add(this.phoneCheckBox);
         this.groupBox1.Location = new Point(12, 12);
         this.groupBox1.Name = "groupBox1";
         this.groupBox1.Size = new Size(236, 172);
@@ -41,107 +41,107 @@ partial class SaveOptions
         this.groupBox1.TabStop = false;
         this.groupBox1.Text = "Export";
         // 
-        // checkBox1
+        // phoneCheckBox
         // 
-        this.checkBox1.AutoSize = true;
-        this.checkBox1.Checked = true;
-        this.checkBox1.CheckState = CheckState.Checked;
-        this.checkBox1.Location = new Point(16, 22);
-        this.checkBox1.Name = "checkBox1";
-        this.checkBox1.TabIndex = 0;
-        this.checkBox1.Text = "Phone Number";
-        this.checkBox1.UseVisualStyleBackColor = true;
+        this.phoneCheckBox.AutoSize = true;
+        this.phoneCheckBox.Checked = true;
+        this.phoneCheckBox.CheckState = CheckState.Checked;
+        this.phoneCheckBox.Location = new Point(16, 22);
+        this.phoneCheckBox.Name = "phoneCheckBox";
+        this.phoneCheckBox.TabIndex = 0;
+        this.phoneCheckBox.Text = "Phone Number";
+        this.phoneCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox2
+        // nameCheckBox
         // 
-        this.checkBox2.AutoSize = true;
-        this.checkBox2.Checked = true;
-        this.checkBox2.CheckState = CheckState.Checked;
-        this.checkBox2.Location = new Point(16, 46);
-        this.checkBox2.Name = "checkBox2";
-        this.checkBox2.TabIndex = 1;
-        this.checkBox2.Text = "User Name";
-        this.checkBox2.UseVisualStyleBackColor = true;
+        this.nameCheckBox.AutoSize = true;
+        this.nameCheckBox.Checked = true;
+        this.nameCheckBox.CheckState = CheckState.Checked;
+        this.nameCheckBox.Location = new Point(16, 46);
+        this.nameCheckBox.Name = "nameCheckBox";
+        this.nameCheckBox.TabIndex = 1;
+        this.nameCheckBox.Text = "User Name";
+        this.nameCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox3
+        // titleCheckBox
         // 
-        this.checkBox3.AutoSize = true;
-        this.checkBox3.Checked = true;
-        this.checkBox3.CheckState = CheckState.Checked;
-        this.checkBox3.Location = new Point(16, 70);
-        this.checkBox3.Name = "checkBox3";
-        this.checkBox3.TabIndex = 2;
-        this.checkBox3.Text = "Page Title";
-        this.checkBox3.UseVisualStyleBackColor = true;
+        this.titleCheckBox.AutoSize = true;
+        this.titleCheckBox.Checked = true;
+        this.titleCheckBox.CheckState = CheckState.Checked;
+        this.titleCheckBox.Location = new Point(16, 70);
+        this.titleCheckBox.Name = "titleCheckBox";
+        this.titleCheckBox.TabIndex = 2;
+        this.titleCheckBox.Text = "Page Title";
+        this.titleCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox4
+        // websiteCheckBox
         // 
-        this.checkBox4.AutoSize = true;
-        this.checkBox4.Checked = true;
-        this.checkBox4.CheckState = CheckState.Checked;
-        this.checkBox4.Location = new Point(16, 94);
-        this.checkBox4.Name = "checkBox4";
-        this.checkBox4.TabIndex = 3;
-        this.checkBox4.Text = "Website";
-        this.checkBox4.UseVisualStyleBackColor = true;
+        this.websiteCheckBox.AutoSize = true;
+        this.websiteCheckBox.Checked = true;
+        this.websiteCheckBox.CheckState = CheckState.Checked;
+        this.websiteCheckBox.Location = new Point(16, 94);
+        this.websiteCheckBox.Name = "websiteCheckBox";
+        this.websiteCheckBox.TabIndex = 3;
+        this.websiteCheckBox.Text = "Website";
+        this.websiteCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox5
+        // serialCheckBox
         // 
-        this.checkBox5.AutoSize = true;
-        this.checkBox5.Location = new Point(16, 118);
-        this.checkBox5.Name = "checkBox5";
-        this.checkBox5.TabIndex = 4;
-        this.checkBox5.Text = "Serial #";
-        this.checkBox5.UseVisualStyleBackColor = true;
+        this.serialCheckBox.AutoSize = true;
+        this.serialCheckBox.Location = new Point(16, 118);
+        this.serialCheckBox.Name = "serialCheckBox";
+        this.serialCheckBox.TabIndex = 4;
+        this.serialCheckBox.Text = "Serial #";
+        this.serialCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox6
+        // unicodeCheckBox
         // 
-        this.checkBox6.AutoSize = true;
-        this.checkBox6.Checked = true;
-        this.checkBox6.CheckState = CheckState.Checked;
-        this.checkBox6.Location = new Point(16, 142);
-        this.checkBox6.Name = "checkBox6";
-        this.checkBox6.TabIndex = 5;
-        this.checkBox6.Text = "Unicode (UTF-8)";
-        this.checkBox6.UseVisualStyleBackColor = true;
+        this.unicodeCheckBox.AutoSize = true;
+        this.unicodeCheckBox.Checked = true;
+        this.unicodeCheckBox.CheckState = CheckState.Checked;
+        this.unicodeCheckBox.Location = new Point(16, 142);
+        this.unicodeCheckBox.Name = "unicodeCheckBox";
+        this.unicodeCheckBox.TabIndex = 5;
+        this.unicodeCheckBox.Text = "Unicode (UTF-8)";
+        this.unicodeCheckBox.UseVisualStyleBackColor = true;
         // 
         // panel1
         // 
-        this.panel1.Controls.Add(this.button2);
-        this.panel1.Controls.Add(this.button1);
+        this.panel1.Controls.Add(this.cancelButton);
+        this.panel1.Controls.Add(this.okButton);
         this.panel1.Dock = DockStyle.Bottom;
         this.panel1.Location = new Point(0, 192);
         this.panel1.Name = "panel1";
         this.panel1.Size = new Size(260, 40);
         this.panel1.TabIndex = 1;
         // 
-        // button1
+        // okButton
         // 
-        this.button1.DialogResult = DialogResult.OK;
-        this.button1.Location = new Point(92, 8);
-        this.button1.Name = "button1";
-        this.button1.Size = new Size(75, 23);
-        this.button1.TabIndex = 0;
-        this.button1.Text = "OK";
-        this.button1.UseVisualStyleBackColor = true;
-        this.button1.Click += new EventHandler(this.OkClick);
+        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.Location = new Point(92, 8);
+        this.okButton.Name = "okButton";
+        this.okButton.Size = new Size(75, 23);
+        this.okButton.TabIndex = 0;
+        this.okButton.Text = "OK";
+        this.okButton.UseVisualStyleBackColor = true;
+        this.okButton.Click += new EventHandler(this.OkClick);
         // 
-        // button2
+        // cancelButton
         // 
-        this.button2.DialogResult = DialogResult.Cancel;
-        this.button2.Location = new Point(173, 8);
-        this.button2.Name = "button2";
-        this.button2.Size = new Size(75, 23);
-        this.button2.TabIndex = 1;
-        this.button2.Text = "Cancel";
-        this.button2.UseVisualStyleBackColor = true;
+        this.cancelButton.DialogResult = DialogResult.Cancel;
+        this.cancelButton.Location = new Point(173, 8);
+        this.cancelButton.Name = "cancelButton";
+        this.cancelButton.Size = new Size(75, 23);
+        this.cancelButton.TabIndex = 1;
+        this.cancelButton.Text = "Cancel";
+        this.cancelButton.UseVisualStyleBackColor = true;
         // 
         // SaveOptions
         // 
-        this.AcceptButton = this.button1;
+        this.AcceptButton = this.okButton;
         this.AutoScaleDimensions = new SizeF(6F, 13F);
         this.AutoScaleMode = AutoScaleMode.Font;
-        this.CancelButton = this.button2;
+        this.CancelButton = this.cancelButton;
         this.ClientSize = new Size(260, 232);
         this.Controls.Add(this.groupBox1);
         this.Controls.Add(this.panel1);

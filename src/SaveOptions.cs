@@ -7,11 +7,11 @@ public partial class SaveOptions
     /// </summary>
     private void OkClick(object sender, EventArgs e)
     {
-        this.Phone = this.checkBox1.Checked;
-        this.name = this.checkBox2.Checked;
-        this.title = this.checkBox3.Checked;
-        this.website = this.checkBox4.Checked;
-        this.serial = this.checkBox5.Checked;
-        this.isUnicdoe = this.checkBox6.Checked;
+        this.Phone = this.phoneCheckBox.Checked;
+        this.name = this.nameCheckBox.Checked;
+        this.title = this.titleCheckBox.Checked;
+        this.website = this.websiteCheckBox.Checked;
+        this.serial = this.serialCheckBox.Checked;
+        this.isUnicdoe = this.unicodeCheckBox.Checked;
     }
 }

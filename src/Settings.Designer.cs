@@ -20,38 +20,38 @@ partial class Settings
         this.tabPage5 = new TabPage();
         this.tabPage1 = new TabPage();
         this.tabPage7 = new TabPage();
-        this.button1 = new Button();
-        this.button2 = new Button();
+        this.okButton = new Button();
+        this.cancelButton = new Button();
         this.button3 = new Button();
         this.groupBox10 = new GroupBox();
-        this.checkBox2 = new CheckBox();
-        this.checkBox15 = new CheckBox();
-        this.checkBox16 = new CheckBox();
-        this.checkBox17 = new CheckBox();
-        this.checkBox3 = new CheckBox();
-        this.checkBox4 = new CheckBox();
+        this.autoSaveCheckBox = new CheckBox();
+        this.saveUnprocessedLinksCheckBox = new CheckBox();
+        this.saveFetchedLinksCheckBox = new CheckBox();
+        this.autoSaveGridCheckBox = new CheckBox();
+        this.loadLastSearchCheckBox = new CheckBox();
+        this.clearLogsCheckBox = new CheckBox();
         this.groupBox11 = new GroupBox();
         this.label10 = new Label();
-        this.fileModeComboBox = new ComboBox();
+        this.proxyComboBox = new ComboBox();
         this.label9 = new Label();
-        this.textBox2 = new TextBox();
+        this.proxyAddressTextBox = new TextBox();
         this.label11 = new Label();
-        this.textBox3 = new TextBox();
+        this.proxyPortTextBox = new TextBox();
         this.label12 = new Label();
-        this.textBox4 = new TextBox();
+        this.proxyUsernameTextBox = new TextBox();
         this.label13 = new Label();
-        this.textBox5 = new TextBox();
+        this.proxyPasswordTextBox = new TextBox();
         this.groupBox12 = new GroupBox();
         this.label15 = new Label();
-        this.textBox6 = new TextBox();
+        this.maxPagesTextBox = new TextBox();
         this.label16 = new Label();
-        this.textBox7 = new TextBox();
+        this.maxPagesPerEngineTextBox = new TextBox();
         this.label17 = new Label();
-        this.textBox8 = new TextBox();
+        this.maxPerDomainTextBox = new TextBox();
         this.label18 = new Label();
-        this.textBox9 = new TextBox();
+        this.delayTextBox = new TextBox();
         this.label19 = new Label();
-        this.textBox1 = new TextBox();
+        this.userAgentTextBox = new TextBox();
         this.groupBox13 = new GroupBox();
         this.infoLabel = new Label();
         this.groupBox15 = new GroupBox();
@@ -79,37 +79,37 @@ partial class Settings
         this.label28 = new Label();
         this.label29 = new Label();
         this.groupBox4 = new GroupBox();
-        this.richTextBox3 = new RichTextBox();
+        this.phoneMustHaveTextBox = new RichTextBox();
         this.label7 = new Label();
         this.matchModeComboBox = new ComboBox();
         this.phraseComboBox = new ComboBox();
         this.button7 = new Button();
         this.groupBox5 = new GroupBox();
-        this.richTextBox4 = new RichTextBox();
+        this.omitPhonesTextBox = new RichTextBox();
         this.groupBox8 = new GroupBox();
         this.label2 = new Label();
-        this.comboBox2 = new ComboBox();
+        this.minLengthComboBox = new ComboBox();
         this.label1 = new Label();
-        this.comboBox1 = new ComboBox();
+        this.maxLengthComboBox = new ComboBox();
         this.groupBox9 = new GroupBox();
         this.label3 = new Label();
-        this.comboBox3 = new ComboBox();
+        this.dashesComboBox = new ComboBox();
         this.label4 = new Label();
-        this.comboBox4 = new ComboBox();
+        this.dotsComboBox = new ComboBox();
         this.label5 = new Label();
-        this.comboBox5 = new ComboBox();
+        this.spacesComboBox = new ComboBox();
         this.label6 = new Label();
-        this.comboBox6 = new ComboBox();
+        this.commasComboBox = new ComboBox();
         this.groupBox2 = new GroupBox();
-        this.richTextBox1 = new RichTextBox();
+        this.skipUrlTextBox = new RichTextBox();
         this.groupBox3 = new GroupBox();
-        this.richTextBox2 = new RichTextBox();
+        this.urlMustHaveTextBox = new RichTextBox();
         this.groupBox6 = new GroupBox();
-        this.richTextBox5 = new RichTextBox();
+        this.pageMustHaveTextBox = new RichTextBox();
         this.groupBox7 = new GroupBox();
-        this.richTextBox6 = new RichTextBox();
+        this.programmerRegexTextBox = new RichTextBox();
         this.groupBox14 = new GroupBox();
-        this.richTextBox8 = new RichTextBox();
+        this.domainRegexTextBox = new RichTextBox();
         this.groupBox16 = new GroupBox();
         this.richTextBox7 = new RichTextBox();
         this.richTextBox9 = new RichTextBox();
@@ -118,10 +118,10 @@ partial class Settings
         this.label23 = new Label();
         this.label24 = new Label();
         this.groupBox1 = new GroupBox();
-        this.queryListView = new ListView();
-        this.checkBox1 = new CheckBox();
-        this.button4 = new Button();
-        this.button5 = new Button();
+        this.tagListView = new ListView();
+        this.forwardSearchCheckBox = new CheckBox();
+        this.addTagButton = new Button();
+        this.removeTagButton = new Button();
         this.button6 = new Button();
         this.linkListView = new ListView();
         this.groupBox18 = new GroupBox();
@@ -273,27 +273,27 @@ partial class Settings
         this.tabPage7.Text = "Links";
         this.tabPage7.UseVisualStyleBackColor = true;
         // 
-        // button1
+        // okButton
         // 
-        this.button1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-        this.button1.DialogResult = DialogResult.OK;
-        this.button1.Location = new Point(492, 432);
-        this.button1.Name = "button1";
-        this.button1.Size = new Size(75, 23);
-        this.button1.TabIndex = 1;
-        this.button1.Text = "OK";
-        this.button1.UseVisualStyleBackColor = true;
+        this.okButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+        this.okButton.DialogResult = DialogResult.OK;
+        this.okButton.Location = new Point(492, 432);
+        this.okButton.Name = "okButton";
+        this.okButton.Size = new Size(75, 23);
+        this.okButton.TabIndex = 1;
+        this.okButton.Text = "OK";
+        this.okButton.UseVisualStyleBackColor = true;
         // 
-        // button2
+        // cancelButton
         // 
-        this.button2.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-        this.button2.DialogResult = DialogResult.Cancel;
-        this.button2.Location = new Point(573, 432);
-        this.button2.Name = "button2";
-        this.button2.Size = new Size(75, 23);
-        this.button2.TabIndex = 2;
-        this.button2.Text = "Cancel";
-        this.button2.UseVisualStyleBackColor = true;
+        this.cancelButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+        this.cancelButton.DialogResult = DialogResult.Cancel;
+        this.cancelButton.Location = new Point(573, 432);
+        this.cancelButton.Name = "cancelButton";
+        this.cancelButton.Size = new Size(75, 23);
+        this.cancelButton.TabIndex = 2;
+        this.cancelButton.Text = "Cancel";
+        this.cancelButton.UseVisualStyleBackColor = true;
         // 
         // button3
         // 
@@ -306,83 +306,83 @@ partial class Settings
         // 
         // groupBox10
         // 
-        this.groupBox10.Controls.Add(this.checkBox4);
-        this.groupBox10.Controls.Add(this.checkBox3);
-        this.groupBox10.Controls.Add(this.checkBox17);
-        this.groupBox10.Controls.Add(this.checkBox16);
-        this.groupBox10.Controls.Add(this.checkBox15);
-        this.groupBox10.Controls.Add(this.checkBox2);
+        this.groupBox10.Controls.Add(this.clearLogsCheckBox);
+        this.groupBox10.Controls.Add(this.loadLastSearchCheckBox);
+        this.groupBox10.Controls.Add(this.autoSaveGridCheckBox);
+        this.groupBox10.Controls.Add(this.saveFetchedLinksCheckBox);
+        this.groupBox10.Controls.Add(this.saveUnprocessedLinksCheckBox);
+        this.groupBox10.Controls.Add(this.autoSaveCheckBox);
         this.groupBox10.Location = new Point(6, 6);
         this.groupBox10.Name = "groupBox10";
         this.groupBox10.Size = new Size(300, 176);
         this.groupBox10.TabIndex = 0;
         this.groupBox10.Text = "Auto Save";
         // 
-        // checkBox2
+        // autoSaveCheckBox
         // 
-        this.checkBox2.AutoSize = true;
-        this.checkBox2.Location = new Point(12, 22);
-        this.checkBox2.Name = "checkBox2";
-        this.checkBox2.TabIndex = 0;
-        this.checkBox2.Text = "Auto save";
-        this.checkBox2.UseVisualStyleBackColor = true;
+        this.autoSaveCheckBox.AutoSize = true;
+        this.autoSaveCheckBox.Location = new Point(12, 22);
+        this.autoSaveCheckBox.Name = "autoSaveCheckBox";
+        this.autoSaveCheckBox.TabIndex = 0;
+        this.autoSaveCheckBox.Text = "Auto save";
+        this.autoSaveCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox15
+        // saveUnprocessedLinksCheckBox
         // 
-        this.checkBox15.AutoSize = true;
-        this.checkBox15.Location = new Point(28, 46);
-        this.checkBox15.Name = "checkBox15";
-        this.checkBox15.TabIndex = 1;
-        this.checkBox15.Text = "Save unprocessed links";
-        this.checkBox15.UseVisualStyleBackColor = true;
+        this.saveUnprocessedLinksCheckBox.AutoSize = true;
+        this.saveUnprocessedLinksCheckBox.Location = new Point(28, 46);
+        this.saveUnprocessedLinksCheckBox.Name = "saveUnprocessedLinksCheckBox";
+        this.saveUnprocessedLinksCheckBox.TabIndex = 1;
+        this.saveUnprocessedLinksCheckBox.Text = "Save unprocessed links";
+        this.saveUnprocessedLinksCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox16
+        // saveFetchedLinksCheckBox
         // 
-        this.checkBox16.AutoSize = true;
-        this.checkBox16.Location = new Point(28, 70);
-        this.checkBox16.Name = "checkBox16";
-        this.checkBox16.TabIndex = 2;
-        this.checkBox16.Text = "Save fetched links";
-        this.checkBox16.UseVisualStyleBackColor = true;
+        this.saveFetchedLinksCheckBox.AutoSize = true;
+        this.saveFetchedLinksCheckBox.Location = new Point(28, 70);
+        this.saveFetchedLinksCheckBox.Name = "saveFetchedLinksCheckBox";
+        this.saveFetchedLinksCheckBox.TabIndex = 2;
+        this.saveFetchedLinksCheckBox.Text = "Save fetched links";
+        this.saveFetchedLinksCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox17
+        // autoSaveGridCheckBox
         // 
-        this.checkBox17.AutoSize = true;
-        this.checkBox17.Location = new Point(28, 94);
-        this.checkBox17.Name = "checkBox17";
-        this.checkBox17.TabIndex = 3;
-        this.checkBox17.Text = "Save the results grid";
-        this.checkBox17.UseVisualStyleBackColor = true;
+        this.autoSaveGridCheckBox.AutoSize = true;
+        this.autoSaveGridCheckBox.Location = new Point(28, 94);
+        this.autoSaveGridCheckBox.Name = "autoSaveGridCheckBox";
+        this.autoSaveGridCheckBox.TabIndex = 3;
+        this.autoSaveGridCheckBox.Text = "Save the results grid";
+        this.autoSaveGridCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox3
+        // loadLastSearchCheckBox
         // 
-        this.checkBox3.AutoSize = true;
-        this.checkBox3.Location = new Point(28, 118);
-        this.checkBox3.Name = "checkBox3";
-        this.checkBox3.TabIndex = 4;
-        this.checkBox3.Text = "Load the last search and data at start";
-        this.checkBox3.UseVisualStyleBackColor = true;
+        this.loadLastSearchCheckBox.AutoSize = true;
+        this.loadLastSearchCheckBox.Location = new Point(28, 118);
+        this.loadLastSearchCheckBox.Name = "loadLastSearchCheckBox";
+        this.loadLastSearchCheckBox.TabIndex = 4;
+        this.loadLastSearchCheckBox.Text = "Load the last search and data at start";
+        this.loadLastSearchCheckBox.UseVisualStyleBackColor = true;
         // 
-        // checkBox4
+        // clearLogsCheckBox
         // 
-        this.checkBox4.AutoSize = true;
-        this.checkBox4.Location = new Point(12, 148);
-        this.checkBox4.Name = "checkBox4";
-        this.checkBox4.TabIndex = 5;
-        this.checkBox4.Text = "Clear the log file before each search";
-        this.checkBox4.UseVisualStyleBackColor = true;
+        this.clearLogsCheckBox.AutoSize = true;
+        this.clearLogsCheckBox.Location = new Point(12, 148);
+        this.clearLogsCheckBox.Name = "clearLogsCheckBox";
+        this.clearLogsCheckBox.TabIndex = 5;
+        this.clearLogsCheckBox.Text = "Clear the log file before each search";
+        this.clearLogsCheckBox.UseVisualStyleBackColor = true;
         // 
         // groupBox11
         // 
-        this.groupBox11.Controls.Add(this.textBox5);
+        this.groupBox11.Controls.Add(this.proxyPasswordTextBox);
         this.groupBox11.Controls.Add(this.label13);
-        this.groupBox11.Controls.Add(this.textBox4);
+        this.groupBox11.Controls.Add(this.proxyUsernameTextBox);
         this.groupBox11.Controls.Add(this.label12);
-        this.groupBox11.Controls.Add(this.textBox3);
+        this.groupBox11.Controls.Add(this.proxyPortTextBox);
         this.groupBox11.Controls.Add(this.label11);
-        this.groupBox11.Controls.Add(this.textBox2);
+        this.groupBox11.Controls.Add(this.proxyAddressTextBox);
         this.groupBox11.Controls.Add(this.label9);
-        this.groupBox11.Controls.Add(this.fileModeComboBox);
+        this.groupBox11.Controls.Add(this.proxyComboBox);
         this.groupBox11.Controls.Add(this.label10);
         this.groupBox11.Location = new Point(314, 6);
         this.groupBox11.Name = "groupBox11";
@@ -398,14 +398,14 @@ partial class Settings
         this.label10.TabIndex = 0;
         this.label10.Text = "Proxy:";
         // 
-        // fileModeComboBox
+        // proxyComboBox
         // 
-        this.fileModeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.fileModeComboBox.FormattingEnabled = true;
-        this.fileModeComboBox.Location = new Point(110, 22);
-        this.fileModeComboBox.Name = "fileModeComboBox";
-        this.fileModeComboBox.Size = new Size(180, 21);
-        this.fileModeComboBox.TabIndex = 1;
+        this.proxyComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.proxyComboBox.FormattingEnabled = true;
+        this.proxyComboBox.Location = new Point(110, 22);
+        this.proxyComboBox.Name = "proxyComboBox";
+        this.proxyComboBox.Size = new Size(180, 21);
+        this.proxyComboBox.TabIndex = 1;
         // 
         // label9
         // 
@@ -415,12 +415,12 @@ partial class Settings
         this.label9.TabIndex = 2;
         this.label9.Text = "Address:";
         // 
-        // textBox2
+        // proxyAddressTextBox
         // 
-        this.textBox2.Location = new Point(110, 50);
-        this.textBox2.Name = "textBox2";
-        this.textBox2.Size = new Size(180, 20);
-        this.textBox2.TabIndex = 3;
+        this.proxyAddressTextBox.Location = new Point(110, 50);
+        this.proxyAddressTextBox.Name = "proxyAddressTextBox";
+        this.proxyAddressTextBox.Size = new Size(180, 20);
+        this.proxyAddressTextBox.TabIndex = 3;
         // 
         // label11
         // 
@@ -430,12 +430,12 @@ partial class Settings
         this.label11.TabIndex = 4;
         this.label11.Text = "Port:";
         // 
-        // textBox3
+        // proxyPortTextBox
         // 
-        this.textBox3.Location = new Point(110, 78);
-        this.textBox3.Name = "textBox3";
-        this.textBox3.Size = new Size(80, 20);
-        this.textBox3.TabIndex = 5;
+        this.proxyPortTextBox.Location = new Point(110, 78);
+        this.proxyPortTextBox.Name = "proxyPortTextBox";
+        this.proxyPortTextBox.Size = new Size(80, 20);
+        this.proxyPortTextBox.TabIndex = 5;
         // 
         // label12
         // 
@@ -445,12 +445,12 @@ partial class Settings
         this.label12.TabIndex = 6;
         this.label12.Text = "User name:";
         // 
-        // textBox4
+        // proxyUsernameTextBox
         // 
-        this.textBox4.Location = new Point(110, 106);
-        this.textBox4.Name = "textBox4";
-        this.textBox4.Size = new Size(180, 20);
-        this.textBox4.TabIndex = 7;
+        this.proxyUsernameTextBox.Location = new Point(110, 106);
+        this.proxyUsernameTextBox.Name = "proxyUsernameTextBox";
+        this.proxyUsernameTextBox.Size = new Size(180, 20);
+        this.proxyUsernameTextBox.TabIndex = 7;
         // 
         // label13
         // 
@@ -460,25 +460,25 @@ partial class Settings
         this.label13.TabIndex = 8;
         this.label13.Text = "Password:";
         // 
-        // textBox5
+        // proxyPasswordTextBox
         // 
-        this.textBox5.Location = new Point(110, 134);
-        this.textBox5.Name = "textBox5";
-        this.textBox5.PasswordChar = '*';
-        this.textBox5.Size = new Size(180, 20);
-        this.textBox5.TabIndex = 9;
+        this.proxyPasswordTextBox.Location = new Point(110, 134);
+        this.proxyPasswordTextBox.Name = "proxyPasswordTextBox";
+        this.proxyPasswordTextBox.PasswordChar = '*';
+        this.proxyPasswordTextBox.Size = new Size(180, 20);
+        this.proxyPasswordTextBox.TabIndex = 9;
         // 
         // groupBox12
         // 
-        this.groupBox12.Controls.Add(this.textBox1);
+        this.groupBox12.Controls.Add(this.userAgentTextBox);
         this.groupBox12.Controls.Add(this.label19);
-        this.groupBox12.Controls.Add(this.textBox9);
+        this.groupBox12.Controls.Add(this.delayTextBox);
         this.groupBox12.Controls.Add(this.label18);
-        this.groupBox12.Controls.Add(this.textBox8);
+        this.groupBox12.Controls.Add(this.maxPerDomainTextBox);
         this.groupBox12.Controls.Add(this.label17);
-        this.groupBox12.Controls.Add(this.textBox7);
+        this.groupBox12.Controls.Add(this.maxPagesPerEngineTextBox);
         this.groupBox12.Controls.Add(this.label16);
-        this.groupBox12.Controls.Add(this.textBox6);
+        this.groupBox12.Controls.Add(this.maxPagesTextBox);
         this.groupBox12.Controls.Add(this.label15);
         this.groupBox12.Location = new Point(6, 188);
         this.groupBox12.Name = "groupBox12";
@@ -494,12 +494,12 @@ partial class Settings
         this.label15.TabIndex = 0;
         this.label15.Text = "Max pages per search:";
         // 
-        // textBox6
+        // maxPagesTextBox
         // 
-        this.textBox6.Location = new Point(180, 22);
-        this.textBox6.Name = "textBox6";
-        this.textBox6.Size = new Size(80, 20);
-        this.textBox6.TabIndex = 1;
+        this.maxPagesTextBox.Location = new Point(180, 22);
+        this.maxPagesTextBox.Name = "maxPagesTextBox";
+        this.maxPagesTextBox.Size = new Size(80, 20);
+        this.maxPagesTextBox.TabIndex = 1;
         // 
         // label16
         // 
@@ -509,12 +509,12 @@ partial class Settings
         this.label16.TabIndex = 2;
         this.label16.Text = "Max pages per search engine:";
         // 
-        // textBox7
+        // maxPagesPerEngineTextBox
         // 
-        this.textBox7.Location = new Point(180, 50);
-        this.textBox7.Name = "textBox7";
-        this.textBox7.Size = new Size(80, 20);
-        this.textBox7.TabIndex = 3;
+        this.maxPagesPerEngineTextBox.Location = new Point(180, 50);
+        this.maxPagesPerEngineTextBox.Name = "maxPagesPerEngineTextBox";
+        this.maxPagesPerEngineTextBox.Size = new Size(80, 20);
+        this.maxPagesPerEngineTextBox.TabIndex = 3;
         // 
         // label17
         // 
@@ -524,12 +524,12 @@ partial class Settings
         this.label17.TabIndex = 4;
         this.label17.Text = "Max pages per domain:";
         // 
-        // textBox8
+        // maxPerDomainTextBox
         // 
-        this.textBox8.Location = new Point(488, 22);
-        this.textBox8.Name = "textBox8";
-        this.textBox8.Size = new Size(80, 20);
-        this.textBox8.TabIndex = 5;
+        this.maxPerDomainTextBox.Location = new Point(488, 22);
+        this.maxPerDomainTextBox.Name = "maxPerDomainTextBox";
+        this.maxPerDomainTextBox.Size = new Size(80, 20);
+        this.maxPerDomainTextBox.TabIndex = 5;
         // 
         // label18
         // 
@@ -539,12 +539,12 @@ partial class Settings
         this.label18.TabIndex = 6;
         this.label18.Text = "Delay per domain (ms):";
         // 
-        // textBox9
+        // delayTextBox
         // 
-        this.textBox9.Location = new Point(488, 50);
-        this.textBox9.Name = "textBox9";
-        this.textBox9.Size = new Size(80, 20);
-        this.textBox9.TabIndex = 7;
+        this.delayTextBox.Location = new Point(488, 50);
+        this.delayTextBox.Name = "delayTextBox";
+        this.delayTextBox.Size = new Size(80, 20);
+        this.delayTextBox.TabIndex = 7;
         // 
         // label19
         // 
@@ -554,12 +554,12 @@ partial class Settings
         this.label19.TabIndex = 8;
         this.label19.Text = "User agent:";
         // 
-        // textBox1
+        // userAgentTextBox
         // 
-        this.textBox1.Location = new Point(110, 78);
-        this.textBox1.Name = "textBox1";
-        this.textBox1.Size = new Size(490, 20);
-        this.textBox1.TabIndex = 9;
+        this.userAgentTextBox.Location = new Point(110, 78);
+        this.userAgentTextBox.Name = "userAgentTextBox";
+        this.userAgentTextBox.Size = new Size(490, 20);
+        this.userAgentTextBox.TabIndex = 9;
         // 
         // groupBox13
         // 
@@ -710,21 +710,21 @@ partial class Settings
         this.groupBox4.Controls.Add(this.phraseComboBox);
         this.groupBox4.Controls.Add(this.matchModeComboBox);
         this.groupBox4.Controls.Add(this.label7);
-        this.groupBox4.Controls.Add(this.richTextBox3);
+        this.groupBox4.Controls.Add(this.phoneMustHaveTextBox);
         this.groupBox4.Location = new Point(6, 6);
         this.groupBox4.Name = "groupBox4";
         this.groupBox4.Size = new Size(306, 372);
         this.groupBox4.TabIndex = 0;
         this.groupBox4.Text = "Phone must have: country or area codes";
         // 
-        // richTextBox3
+        // phoneMustHaveTextBox
         // 
-        this.richTextBox3.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-        this.richTextBox3.Location = new Point(12, 22);
-        this.richTextBox3.Name = "richTextBox3";
-        this.richTextBox3.Size = new Size(282, 306);
-        this.richTextBox3.TabIndex = 0;
-        this.richTextBox3.Text = "";
+        this.phoneMustHaveTextBox.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+        this.phoneMustHaveTextBox.Location = new Point(12, 22);
+        this.phoneMustHaveTextBox.Name = "phoneMustHaveTextBox";
+        this.phoneMustHaveTextBox.Size = new Size(282, 306);
+        this.phoneMustHaveTextBox.TabIndex = 0;
+        this.phoneMustHaveTextBox.Text = "";
         // 
         // label7
         // 
@@ -757,25 +757,25 @@ partial class Settings
         // 
         // groupBox5
         // 
-        this.groupBox5.Controls.Add(this.richTextBox4);
+        this.groupBox5.Controls.Add(this.omitPhonesTextBox);
         this.groupBox5.Location = new Point(318, 6);
         this.groupBox5.Name = "groupBox5";
         this.groupBox5.Size = new Size(302, 184);
         this.groupBox5.TabIndex = 1;
         this.groupBox5.Text = "Omit phones containing";
         // 
-        // richTextBox4
+        // omitPhonesTextBox
         // 
-        this.richTextBox4.Dock = DockStyle.Fill;
-        this.richTextBox4.Name = "richTextBox4";
-        this.richTextBox4.TabIndex = 0;
-        this.richTextBox4.Text = "";
+        this.omitPhonesTextBox.Dock = DockStyle.Fill;
+        this.omitPhonesTextBox.Name = "omitPhonesTextBox";
+        this.omitPhonesTextBox.TabIndex = 0;
+        this.omitPhonesTextBox.Text = "";
         // 
         // groupBox8
         // 
-        this.groupBox8.Controls.Add(this.comboBox1);
+        this.groupBox8.Controls.Add(this.maxLengthComboBox);
         this.groupBox8.Controls.Add(this.label1);
-        this.groupBox8.Controls.Add(this.comboBox2);
+        this.groupBox8.Controls.Add(this.minLengthComboBox);
         this.groupBox8.Controls.Add(this.label2);
         this.groupBox8.Location = new Point(318, 196);
         this.groupBox8.Name = "groupBox8";
@@ -791,14 +791,14 @@ partial class Settings
         this.label2.TabIndex = 0;
         this.label2.Text = "Min:";
         // 
-        // comboBox2
+        // minLengthComboBox
         // 
-        this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox2.FormattingEnabled = true;
-        this.comboBox2.Location = new Point(70, 22);
-        this.comboBox2.Name = "comboBox2";
-        this.comboBox2.Size = new Size(60, 21);
-        this.comboBox2.TabIndex = 1;
+        this.minLengthComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.minLengthComboBox.FormattingEnabled = true;
+        this.minLengthComboBox.Location = new Point(70, 22);
+        this.minLengthComboBox.Name = "minLengthComboBox";
+        this.minLengthComboBox.Size = new Size(60, 21);
+        this.minLengthComboBox.TabIndex = 1;
         // 
         // label1
         // 
@@ -808,24 +808,24 @@ partial class Settings
         this.label1.TabIndex = 2;
         this.label1.Text = "Max:";
         // 
-        // comboBox1
+        // maxLengthComboBox
         // 
-        this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox1.FormattingEnabled = true;
-        this.comboBox1.Location = new Point(210, 22);
-        this.comboBox1.Name = "comboBox1";
-        this.comboBox1.Size = new Size(60, 21);
-        this.comboBox1.TabIndex = 3;
+        this.maxLengthComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.maxLengthComboBox.FormattingEnabled = true;
+        this.maxLengthComboBox.Location = new Point(210, 22);
+        this.maxLengthComboBox.Name = "maxLengthComboBox";
+        this.maxLengthComboBox.Size = new Size(60, 21);
+        this.maxLengthComboBox.TabIndex = 3;
         // 
         // groupBox9
         // 
-        this.groupBox9.Controls.Add(this.comboBox6);
+        this.groupBox9.Controls.Add(this.commasComboBox);
         this.groupBox9.Controls.Add(this.label6);
-        this.groupBox9.Controls.Add(this.comboBox5);
+        this.groupBox9.Controls.Add(this.spacesComboBox);
         this.groupBox9.Controls.Add(this.label5);
-        this.groupBox9.Controls.Add(this.comboBox4);
+        this.groupBox9.Controls.Add(this.dotsComboBox);
         this.groupBox9.Controls.Add(this.label4);
-        this.groupBox9.Controls.Add(this.comboBox3);
+        this.groupBox9.Controls.Add(this.dashesComboBox);
         this.groupBox9.Controls.Add(this.label3);
         this.groupBox9.Location = new Point(318, 258);
         this.groupBox9.Name = "groupBox9";
@@ -841,14 +841,14 @@ partial class Settings
         this.label3.TabIndex = 0;
         this.label3.Text = "Dashes:";
         // 
-        // comboBox3
+        // dashesComboBox
         // 
-        this.comboBox3.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox3.FormattingEnabled = true;
-        this.comboBox3.Location = new Point(70, 22);
-        this.comboBox3.Name = "comboBox3";
-        this.comboBox3.Size = new Size(60, 21);
-        this.comboBox3.TabIndex = 1;
+        this.dashesComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.dashesComboBox.FormattingEnabled = true;
+        this.dashesComboBox.Location = new Point(70, 22);
+        this.dashesComboBox.Name = "dashesComboBox";
+        this.dashesComboBox.Size = new Size(60, 21);
+        this.dashesComboBox.TabIndex = 1;
         // 
         // label4
         // 
@@ -858,14 +858,14 @@ partial class Settings
         this.label4.TabIndex = 2;
         this.label4.Text = "Dots:";
         // 
-        // comboBox4
+        // dotsComboBox
         // 
-        this.comboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox4.FormattingEnabled = true;
-        this.comboBox4.Location = new Point(210, 22);
-        this.comboBox4.Name = "comboBox4";
-        this.comboBox4.Size = new Size(60, 21);
-        this.comboBox4.TabIndex = 3;
+        this.dotsComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.dotsComboBox.FormattingEnabled = true;
+        this.dotsComboBox.Location = new Point(210, 22);
+        this.dotsComboBox.Name = "dotsComboBox";
+        this.dotsComboBox.Size = new Size(60, 21);
+        this.dotsComboBox.TabIndex = 3;
         // 
         // label5
         // 
@@ -875,14 +875,14 @@ partial class Settings
         this.label5.TabIndex = 4;
         this.label5.Text = "Spaces:";
         // 
-        // comboBox5
+        // spacesComboBox
         // 
-        this.comboBox5.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox5.FormattingEnabled = true;
-        this.comboBox5.Location = new Point(70, 50);
-        this.comboBox5.Name = "comboBox5";
-        this.comboBox5.Size = new Size(60, 21);
-        this.comboBox5.TabIndex = 5;
+        this.spacesComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.spacesComboBox.FormattingEnabled = true;
+        this.spacesComboBox.Location = new Point(70, 50);
+        this.spacesComboBox.Name = "spacesComboBox";
+        this.spacesComboBox.Size = new Size(60, 21);
+        this.spacesComboBox.TabIndex = 5;
         // 
         // label6
         // 
@@ -892,50 +892,50 @@ partial class Settings
         this.label6.TabIndex = 6;
         this.label6.Text = "Commas:";
         // 
-        // comboBox6
+        // commasComboBox
         // 
-        this.comboBox6.DropDownStyle = ComboBoxStyle.DropDownList;
-        this.comboBox6.FormattingEnabled = true;
-        this.comboBox6.Location = new Point(210, 50);
-        this.comboBox6.Name = "comboBox6";
-        this.comboBox6.Size = new Size(60, 21);
-        this.comboBox6.TabIndex = 7;
+        this.commasComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+        this.commasComboBox.FormattingEnabled = true;
+        this.commasComboBox.Location = new Point(210, 50);
+        this.commasComboBox.Name = "commasComboBox";
+        this.commasComboBox.Size = new Size(60, 21);
+        this.commasComboBox.TabIndex = 7;
         // 
         // groupBox2
         // 
-        this.groupBox2.Controls.Add(this.richTextBox1);
+        this.groupBox2.Controls.Add(this.skipUrlTextBox);
         this.groupBox2.Location = new Point(6, 6);
         this.groupBox2.Name = "groupBox2";
         this.groupBox2.Size = new Size(304, 372);
         this.groupBox2.TabIndex = 0;
         this.groupBox2.Text = "Skip URLs containing (one word per line)";
         // 
-        // richTextBox1
+        // skipUrlTextBox
         // 
-        this.richTextBox1.Dock = DockStyle.Fill;
-        this.richTextBox1.Name = "richTextBox1";
-        this.richTextBox1.TabIndex = 0;
-        this.richTextBox1.Text = "";
+        this.skipUrlTextBox.Dock = DockStyle.Fill;
+        this.skipUrlTextBox.Name = "skipUrlTextBox";
+        this.skipUrlTextBox.TabIndex = 0;
+        this.skipUrlTextBox.Text = "";
         // 
         // groupBox3
         // 
-        this.groupBox3.Controls.Add(this.richTextBox2);
+        this.groupBox3.Controls.Add(this.urlMustHaveTextBox);
         this.groupBox3.Location = new Point(316, 6);
         this.groupBox3.Name = "groupBox3";
         this.groupBox3.Size = new Size(304, 372);
         this.groupBox3.TabIndex = 1;
         this.groupBox3.Text = "Only parse URLs containing (one word per line)";
         // 
-        // richTextBox2
+        // urlMustHaveTextBox
         // 
-        this.richTextBox2.Dock = DockStyle.Fill;
-        this.richTextBox2.Name = "richTextBox2";
-        this.richTextBox2.TabIndex = 0;
-        this.richTextBox2.Text = "";
+        this.urlMustHaveTextBox.Dock = DockStyle.Fill;
+        this.urlMustHaveTextBox.Name = "urlMustHaveTextBox";
+        this.urlMustHaveTextBox.TabIndex = 0;
+        this.urlMustHaveTextBox.Text = "";
         // 
         // groupBox6
         // 
-        this.groupBox6.Controls.Add(this.richTextBox5);
+        this.groupBox6.Controls.Add(this.pageMustHaveTextBox);
         this.groupBox6.Dock = DockStyle.Fill;
         this.groupBox6.Location = new Point(3, 3);
         this.groupBox6.Name = "groupBox6";
@@ -943,44 +943,44 @@ partial class Settings
         this.groupBox6.TabIndex = 0;
         this.groupBox6.Text = "Only parse pages whose text contains (one word per line)";
         // 
-        // richTextBox5
+        // pageMustHaveTextBox
         // 
-        this.richTextBox5.Dock = DockStyle.Fill;
-        this.richTextBox5.Name = "richTextBox5";
-        this.richTextBox5.TabIndex = 0;
-        this.richTextBox5.Text = "";
+        this.pageMustHaveTextBox.Dock = DockStyle.Fill;
+        this.pageMustHaveTextBox.Name = "pageMustHaveTextBox";
+        this.pageMustHaveTextBox.TabIndex = 0;
+        this.pageMustHaveTextBox.Text = "";
         // 
         // groupBox7
         // 
-        this.groupBox7.Controls.Add(this.richTextBox6);
+        this.groupBox7.Controls.Add(this.programmerRegexTextBox);
         this.groupBox7.Location = new Point(6, 6);
         this.groupBox7.Name = "groupBox7";
         this.groupBox7.Size = new Size(304, 372);
         this.groupBox7.TabIndex = 0;
         this.groupBox7.Text = "Removed from pages before name search (one regex per line)";
         // 
-        // richTextBox6
+        // programmerRegexTextBox
         // 
-        this.richTextBox6.Dock = DockStyle.Fill;
-        this.richTextBox6.Name = "richTextBox6";
-        this.richTextBox6.TabIndex = 0;
-        this.richTextBox6.Text = "";
+        this.programmerRegexTextBox.Dock = DockStyle.Fill;
+        this.programmerRegexTextBox.Name = "programmerRegexTextBox";
+        this.programmerRegexTextBox.TabIndex = 0;
+        this.programmerRegexTextBox.Text = "";
         // 
         // groupBox14
         // 
-        this.groupBox14.Controls.Add(this.richTextBox8);
+        this.groupBox14.Controls.Add(this.domainRegexTextBox);
         this.groupBox14.Location = new Point(316, 6);
         this.groupBox14.Name = "groupBox14";
         this.groupBox14.Size = new Size(304, 372);
         this.groupBox14.TabIndex = 1;
         this.groupBox14.Text = "Domain regex (one per line)";
         // 
-        // richTextBox8
+        // domainRegexTextBox
         // 
-        this.richTextBox8.Dock = DockStyle.Fill;
-        this.richTextBox8.Name = "richTextBox8";
-        this.richTextBox8.TabIndex = 0;
-        this.richTextBox8.Text = "";
+        this.domainRegexTextBox.Dock = DockStyle.Fill;
+        this.domainRegexTextBox.Name = "domainRegexTextBox";
+        this.domainRegexTextBox.TabIndex = 0;
+        this.domainRegexTextBox.Text = "";
         // 
         // groupBox16
         // 
@@ -1023,10 +1023,10 @@ partial class Settings
         // groupBox1
         // 
         this.groupBox1.Controls.Add(this.button6);
-        this.groupBox1.Controls.Add(this.button5);
-        this.groupBox1.Controls.Add(this.button4);
-        this.groupBox1.Controls.Add(this.checkBox1);
-        this.groupBox1.Controls.Add(this.queryListView);
+        this.groupBox1.Controls.Add(this.removeTagButton);
+        this.groupBox1.Controls.Add(this.addTagButton);
+        this.groupBox1.Controls.Add(this.forwardSearchCheckBox);
+        this.groupBox1.Controls.Add(this.tagListView);
         this.groupBox1.Dock = DockStyle.Fill;
         this.groupBox1.Location = new Point(3, 3);
         this.groupBox1.Name = "groupBox1";
@@ -1034,48 +1034,48 @@ partial class Settings
         this.groupBox1.TabIndex = 0;
         this.groupBox1.Text = "User name tags";
         // 
-        // queryListView
+        // tagListView
         // 
-        this.queryListView.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-        this.queryListView.HideSelection = false;
-        this.queryListView.Location = new Point(12, 22);
-        this.queryListView.MultiSelect = false;
-        this.queryListView.Name = "queryListView";
-        this.queryListView.Size = new Size(598, 306);
-        this.queryListView.TabIndex = 0;
-        this.queryListView.UseCompatibleStateImageBehavior = false;
+        this.tagListView.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+        this.tagListView.HideSelection = false;
+        this.tagListView.Location = new Point(12, 22);
+        this.tagListView.MultiSelect = false;
+        this.tagListView.Name = "tagListView";
+        this.tagListView.Size = new Size(598, 306);
+        this.tagListView.TabIndex = 0;
+        this.tagListView.UseCompatibleStateImageBehavior = false;
         // 
-        // checkBox1
+        // forwardSearchCheckBox
         // 
-        this.checkBox1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-        this.checkBox1.AutoSize = true;
-        this.checkBox1.Location = new Point(12, 342);
-        this.checkBox1.Name = "checkBox1";
-        this.checkBox1.TabIndex = 1;
-        this.checkBox1.Text = "Search the user name after the phone number";
-        this.checkBox1.UseVisualStyleBackColor = true;
+        this.forwardSearchCheckBox.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+        this.forwardSearchCheckBox.AutoSize = true;
+        this.forwardSearchCheckBox.Location = new Point(12, 342);
+        this.forwardSearchCheckBox.Name = "forwardSearchCheckBox";
+        this.forwardSearchCheckBox.TabIndex = 1;
+        this.forwardSearchCheckBox.Text = "Search the user name after the phone number";
+        this.forwardSearchCheckBox.UseVisualStyleBackColor = true;
         // 
-        // button4
+        // addTagButton
         // 
-        this.button4.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-        this.button4.Location = new Point(394, 336);
-        this.button4.Name = "button4";
-        this.button4.Size = new Size(105, 25);
-        this.button4.TabIndex = 2;
-        this.button4.Text = "Add Tag...";
-        this.button4.UseVisualStyleBackColor = true;
-        this.button4.Click += new EventHandler(this.AddTagClick);
+        this.addTagButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+        this.addTagButton.Location = new Point(394, 336);
+        this.addTagButton.Name = "addTagButton";
+        this.addTagButton.Size = new Size(105, 25);
+        this.addTagButton.TabIndex = 2;
+        this.addTagButton.Text = "Add Tag...";
+        this.addTagButton.UseVisualStyleBackColor = true;
+        this.addTagButton.Click += new EventHandler(this.AddTagClick);
         // 
-        // button5
+        // removeTagButton
         // 
-        this.button5.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-        this.button5.Location = new Point(505, 336);
-        this.button5.Name = "button5";
-        this.button5.Size = new Size(105, 25);
-        this.button5.TabIndex = 3;
-        this.button5.Text = "Remove Tag";
-        this.button5.UseVisualStyleBackColor = true;
-        this.button5.Click += new EventHandler(this.RemoveTagClick);
+        this.removeTagButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+        this.removeTagButton.Location = new Point(505, 336);
+        this.removeTagButton.Name = "removeTagButton";
+        this.removeTagButton.Size = new Size(105, 25);
+        this.removeTagButton.TabIndex = 3;
+        this.removeTagButton.Text = "Remove Tag";
+        this.removeTagButton.UseVisualStyleBackColor = true;
+        this.removeTagButton.Click += new EventHandler(this.RemoveTagClick);
         // 
         // button6
         // 
@@ -1158,14 +1158,14 @@ partial class Settings
         // 
         // Settings
         // 
-        this.AcceptButton = this.button1;
+        this.AcceptButton = this.okButton;
         this.AutoScaleDimensions = new SizeF(6F, 13F);
         this.AutoScaleMode = AutoScaleMode.Font;
-        this.CancelButton = this.button2;
+        this.CancelButton = this.cancelButton;
         this.ClientSize = new Size(660, 467);
         this.Controls.Add(this.button3);
-        this.Controls.Add(this.button2);
-        this.Controls.Add(this.button1);
+        this.Controls.Add(this.cancelButton);
+        this.Controls.Add(this.okButton);
         this.Controls.Add(this.tabControl1);
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;

@@ -1,18 +1,18 @@
 /*
  * Settings dialog: the settings members, the settings file and the handlers. Control -> setting:
- * General (tabPage6, index 0): checkBox2 AutoSave, checkBox15 bSaveUnprocesssedLinks, checkBox16
- *   bSaveFetchedLinks, checkBox17 bAutoSaveGrid, checkBox3 bLoadLastSearchAndData, checkBox4 ChkClearLogs,
- *   textBox6 MaxPagesPerSearch, textBox7 MaxPagesPerSearchEngine, textBox8 MaxPerDomain, textBox9 Delay,
- *   textBox1 UserAgent, fileModeComboBox ProxyServer, textBox2 ProxyAddress, textBox3 ProxyPortNumber,
- *   textBox4 ProxyUsername, textBox5 ProxyPassword.
- * Phone Filters (tabPage4, index 1): richTextBox3 PhoneMustHave, matchModeComboBox PhoneFilterMatchSide,
- *   richTextBox4 OmitPhoneContainging, comboBox2 PhoneMinLen, comboBox1 PhoneMaxLen, comboBox3 Dashes,
- *   comboBox4 Dots, comboBox5 Spaces, comboBox6 Commas.
- * URL Filters (tabPage2): richTextBox1 SkipUrlParsing, richTextBox2 OnlyParseUrlHaving.
- * Page Filters (tabPage3): richTextBox5 TextBoxParsePageonlyHaving.
- * RegEx (tabPage5): richTextBox6 ProgammerRegExTxt, richTextBox8 RegExTxt.
- * User Name Tags (tabPage1): queryListView UserTagsList, UserTagsDomainList, SameUserAllNumberList and
- *   AllowPreviousNameIfNotFoundOnSamePageList; checkBox1 AllowForwardSearch.
+ * General (tabPage6, index 0): autoSaveCheckBox AutoSave, saveUnprocessedLinksCheckBox bSaveUnprocesssedLinks, saveFetchedLinksCheckBox
+ *   bSaveFetchedLinks, autoSaveGridCheckBox bAutoSaveGrid, loadLastSearchCheckBox bLoadLastSearchAndData, clearLogsCheckBox ChkClearLogs,
+ *   maxPagesTextBox MaxPagesPerSearch, maxPagesPerEngineTextBox MaxPagesPerSearchEngine, maxPerDomainTextBox MaxPerDomain, delayTextBox Delay,
+ *   userAgentTextBox UserAgent, proxyComboBox ProxyServer, proxyAddressTextBox ProxyAddress, proxyPortTextBox ProxyPortNumber,
+ *   proxyUsernameTextBox ProxyUsername, proxyPasswordTextBox ProxyPassword.
+ * Phone Filters (tabPage4, index 1): phoneMustHaveTextBox PhoneMustHave, matchModeComboBox PhoneFilterMatchSide,
+ *   omitPhonesTextBox OmitPhoneContainging, minLengthComboBox PhoneMinLen, maxLengthComboBox PhoneMaxLen, dashesComboBox Dashes,
+ *   dotsComboBox Dots, spacesComboBox Spaces, commasComboBox Commas.
+ * URL Filters (tabPage2): skipUrlTextBox SkipUrlParsing, urlMustHaveTextBox OnlyParseUrlHaving.
+ * Page Filters (tabPage3): pageMustHaveTextBox TextBoxParsePageonlyHaving.
+ * RegEx (tabPage5): programmerRegexTextBox ProgammerRegExTxt, domainRegexTextBox RegExTxt.
+ * User Name Tags (tabPage1): tagListView UserTagsList, UserTagsDomainList, SameUserAllNumberList and
+ *   AllowPreviousNameIfNotFoundOnSamePageList; forwardSearchCheckBox AllowForwardSearch.
  * Links (tabPage7): linkListView, no setting. No setting and hidden: button3, button6, button7,
  *   phraseComboBox, groupBox15 to groupBox20 and the controls they hold.
  * The file is configPath (Settings.ini beside the exe), sections [General], [UrlFilters], [PhoneFilters]
@@ -58,25 +58,25 @@ public partial class Settings
     {
         this.LoadUrlFitlers();
         this.LoadPhoneFitlers();
-        this.richTextBox6.Text = this.ProgammerRegExTxt = this.ReadText("General", "ProgammerRegExTxt", this.ProgammerRegExTxt);
-        this.richTextBox8.Text = this.RegExTxt = this.ReadText("General", "RegExTxt", this.RegExTxt);
-        this.textBox1.Text = this.UserAgent = this.ReadValue("General", "UserAgent", this.UserAgent);
-        this.textBox2.Text = this.ProxyAddress = this.ReadValue("General", "ProxyAddress", this.ProxyAddress);
-        this.textBox4.Text = this.ProxyUsername = this.ReadValue("General", "ProxyUsername", this.ProxyUsername);
-        this.textBox5.Text = this.ProxyPassword = this.ReadValue("General", "ProxyPassword", this.ProxyPassword);
-        this.textBox6.Text = (this.MaxPagesPerSearch = this.ReadInt("General", "MaxPagesPerSearch", this.MaxPagesPerSearch)).ToString();
-        this.textBox7.Text = (this.MaxPagesPerSearchEngine = this.ReadInt("General", "MaxPagesPerSearchEngine", this.MaxPagesPerSearchEngine)).ToString();
-        this.textBox8.Text = (this.MaxPerDomain = this.ReadInt("General", "MaxPerDomain", this.MaxPerDomain)).ToString();
-        this.textBox9.Text = (this.Delay = this.ReadInt("General", "Delay", this.Delay)).ToString();
-        this.textBox3.Text = (this.ProxyPortNumber = this.ReadInt("General", "ProxyPortNumber", this.ProxyPortNumber)).ToString();
-        this.fileModeComboBox.SelectedIndex = this.ProxyServer = this.ReadInt("General", "ProxyServer", this.ProxyServer);
-        this.checkBox2.Checked = this.AutoSave = this.ReadBool("General", "AutoSave", this.AutoSave);
-        this.checkBox3.Checked = this.bLoadLastSearchAndData = this.ReadBool("General", "bLoadLastSearchAndData", this.bLoadLastSearchAndData);
-        this.checkBox15.Checked = this.bSaveUnprocesssedLinks = this.ReadBool("General", "bSaveUnprocesssedLinks", this.bSaveUnprocesssedLinks);
-        this.checkBox16.Checked = this.bSaveFetchedLinks = this.ReadBool("General", "bSaveFetchedLinks", this.bSaveFetchedLinks);
-        this.checkBox17.Checked = this.bAutoSaveGrid = this.ReadBool("General", "bAutoSaveGrid", this.bAutoSaveGrid);
-        this.checkBox4.Checked = this.ChkClearLogs = this.ReadBool("General", "ChkClearLogs", this.ChkClearLogs);
-        this.checkBox1.Checked = this.AllowForwardSearch = this.ReadBool("UserTags", "AllowForwardSearch", this.AllowForwardSearch);
+        this.programmerRegexTextBox.Text = this.ProgammerRegExTxt = this.ReadText("General", "ProgammerRegExTxt", this.ProgammerRegExTxt);
+        this.domainRegexTextBox.Text = this.RegExTxt = this.ReadText("General", "RegExTxt", this.RegExTxt);
+        this.userAgentTextBox.Text = this.UserAgent = this.ReadValue("General", "UserAgent", this.UserAgent);
+        this.proxyAddressTextBox.Text = this.ProxyAddress = this.ReadValue("General", "ProxyAddress", this.ProxyAddress);
+        this.proxyUsernameTextBox.Text = this.ProxyUsername = this.ReadValue("General", "ProxyUsername", this.ProxyUsername);
+        this.proxyPasswordTextBox.Text = this.ProxyPassword = this.ReadValue("General", "ProxyPassword", this.ProxyPassword);
+        this.maxPagesTextBox.Text = (this.MaxPagesPerSearch = this.ReadInt("General", "MaxPagesPerSearch", this.MaxPagesPerSearch)).ToString();
+        this.maxPagesPerEngineTextBox.Text = (this.MaxPagesPerSearchEngine = this.ReadInt("General", "MaxPagesPerSearchEngine", this.MaxPagesPerSearchEngine)).ToString();
+        this.maxPerDomainTextBox.Text = (this.MaxPerDomain = this.ReadInt("General", "MaxPerDomain", this.MaxPerDomain)).ToString();
+        this.delayTextBox.Text = (this.Delay = this.ReadInt("General", "Delay", this.Delay)).ToString();
+        this.proxyPortTextBox.Text = (this.ProxyPortNumber = this.ReadInt("General", "ProxyPortNumber", this.ProxyPortNumber)).ToString();
+        this.proxyComboBox.SelectedIndex = this.ProxyServer = this.ReadInt("General", "ProxyServer", this.ProxyServer);
+        this.autoSaveCheckBox.Checked = this.AutoSave = this.ReadBool("General", "AutoSave", this.AutoSave);
+        this.loadLastSearchCheckBox.Checked = this.bLoadLastSearchAndData = this.ReadBool("General", "bLoadLastSearchAndData", this.bLoadLastSearchAndData);
+        this.saveUnprocessedLinksCheckBox.Checked = this.bSaveUnprocesssedLinks = this.ReadBool("General", "bSaveUnprocesssedLinks", this.bSaveUnprocesssedLinks);
+        this.saveFetchedLinksCheckBox.Checked = this.bSaveFetchedLinks = this.ReadBool("General", "bSaveFetchedLinks", this.bSaveFetchedLinks);
+        this.autoSaveGridCheckBox.Checked = this.bAutoSaveGrid = this.ReadBool("General", "bAutoSaveGrid", this.bAutoSaveGrid);
+        this.clearLogsCheckBox.Checked = this.ChkClearLogs = this.ReadBool("General", "ChkClearLogs", this.ChkClearLogs);
+        this.forwardSearchCheckBox.Checked = this.AllowForwardSearch = this.ReadBool("UserTags", "AllowForwardSearch", this.AllowForwardSearch);
         this.UserTagsList.Clear();
         this.UserTagsDomainList.Clear();
         this.SameUserAllNumberList.Clear();
@@ -95,21 +95,21 @@ public partial class Settings
 
     public void LoadUrlFitlers()
     {
-        this.richTextBox1.Text = this.SkipUrlParsing = this.ReadText("UrlFilters", "SkipUrlParsing", this.SkipUrlParsing);
-        this.richTextBox2.Text = this.OnlyParseUrlHaving = this.ReadText("UrlFilters", "OnlyParseUrlHaving", this.OnlyParseUrlHaving);
-        this.richTextBox5.Text = this.TextBoxParsePageonlyHaving = this.ReadText("UrlFilters", "TextBoxParsePageonlyHaving", this.TextBoxParsePageonlyHaving);
+        this.skipUrlTextBox.Text = this.SkipUrlParsing = this.ReadText("UrlFilters", "SkipUrlParsing", this.SkipUrlParsing);
+        this.urlMustHaveTextBox.Text = this.OnlyParseUrlHaving = this.ReadText("UrlFilters", "OnlyParseUrlHaving", this.OnlyParseUrlHaving);
+        this.pageMustHaveTextBox.Text = this.TextBoxParsePageonlyHaving = this.ReadText("UrlFilters", "TextBoxParsePageonlyHaving", this.TextBoxParsePageonlyHaving);
     }
 
     public void LoadPhoneFitlers()
     {
-        this.richTextBox3.Text = this.PhoneMustHave = this.ReadText("PhoneFilters", "PhoneMustHave", this.PhoneMustHave);
-        this.richTextBox4.Text = this.OmitPhoneContainging = this.ReadText("PhoneFilters", "OmitPhoneContainging", this.OmitPhoneContainging);
-        this.comboBox2.SelectedIndex = this.comboBox2.Items.IndexOf(this.PhoneMinLen = this.ReadInt("PhoneFilters", "PhoneMinLen", this.PhoneMinLen));
-        this.comboBox1.SelectedIndex = this.comboBox1.Items.IndexOf(this.PhoneMaxLen = this.ReadInt("PhoneFilters", "PhoneMaxLen", this.PhoneMaxLen));
-        this.comboBox3.SelectedIndex = this.Dashes = this.ReadInt("PhoneFilters", "Dashes", this.Dashes);
-        this.comboBox4.SelectedIndex = this.Dots = this.ReadInt("PhoneFilters", "Dots", this.Dots);
-        this.comboBox5.SelectedIndex = this.Spaces = this.ReadInt("PhoneFilters", "Spaces", this.Spaces);
-        this.comboBox6.SelectedIndex = this.Commas = this.ReadInt("PhoneFilters", "Commas", this.Commas);
+        this.phoneMustHaveTextBox.Text = this.PhoneMustHave = this.ReadText("PhoneFilters", "PhoneMustHave", this.PhoneMustHave);
+        this.omitPhonesTextBox.Text = this.OmitPhoneContainging = this.ReadText("PhoneFilters", "OmitPhoneContainging", this.OmitPhoneContainging);
+        this.minLengthComboBox.SelectedIndex = this.minLengthComboBox.Items.IndexOf(this.PhoneMinLen = this.ReadInt("PhoneFilters", "PhoneMinLen", this.PhoneMinLen));
+        this.maxLengthComboBox.SelectedIndex = this.maxLengthComboBox.Items.IndexOf(this.PhoneMaxLen = this.ReadInt("PhoneFilters", "PhoneMaxLen", this.PhoneMaxLen));
+        this.dashesComboBox.SelectedIndex = this.Dashes = this.ReadInt("PhoneFilters", "Dashes", this.Dashes);
+        this.dotsComboBox.SelectedIndex = this.Dots = this.ReadInt("PhoneFilters", "Dots", this.Dots);
+        this.spacesComboBox.SelectedIndex = this.Spaces = this.ReadInt("PhoneFilters", "Spaces", this.Spaces);
+        this.commasComboBox.SelectedIndex = this.Commas = this.ReadInt("PhoneFilters", "Commas", this.Commas);
         this.matchModeComboBox.SelectedIndex = this.PhoneFilterMatchSide = this.ReadInt("PhoneFilters", "PhoneFilterMatchSide", this.PhoneFilterMatchSide);
     }
 
@@ -118,37 +118,37 @@ public partial class Settings
     /// </summary>
     private void SaveSettings()
     {
-        this.SkipUrlParsing = this.richTextBox1.Text;
-        this.OnlyParseUrlHaving = this.richTextBox2.Text;
-        this.TextBoxParsePageonlyHaving = this.richTextBox5.Text;
-        this.PhoneMustHave = this.richTextBox3.Text;
-        this.OmitPhoneContainging = this.richTextBox4.Text;
-        this.PhoneMinLen = (int)this.comboBox2.SelectedItem;
-        this.PhoneMaxLen = (int)this.comboBox1.SelectedItem;
-        this.Dashes = this.comboBox3.SelectedIndex;
-        this.Dots = this.comboBox4.SelectedIndex;
-        this.Spaces = this.comboBox5.SelectedIndex;
-        this.Commas = this.comboBox6.SelectedIndex;
+        this.SkipUrlParsing = this.skipUrlTextBox.Text;
+        this.OnlyParseUrlHaving = this.urlMustHaveTextBox.Text;
+        this.TextBoxParsePageonlyHaving = this.pageMustHaveTextBox.Text;
+        this.PhoneMustHave = this.phoneMustHaveTextBox.Text;
+        this.OmitPhoneContainging = this.omitPhonesTextBox.Text;
+        this.PhoneMinLen = (int)this.minLengthComboBox.SelectedItem;
+        this.PhoneMaxLen = (int)this.maxLengthComboBox.SelectedItem;
+        this.Dashes = this.dashesComboBox.SelectedIndex;
+        this.Dots = this.dotsComboBox.SelectedIndex;
+        this.Spaces = this.spacesComboBox.SelectedIndex;
+        this.Commas = this.commasComboBox.SelectedIndex;
         this.PhoneFilterMatchSide = this.matchModeComboBox.SelectedIndex;
-        this.ProgammerRegExTxt = this.richTextBox6.Text;
-        this.RegExTxt = this.richTextBox8.Text;
-        this.UserAgent = this.textBox1.Text;
-        this.ProxyAddress = this.textBox2.Text;
-        this.ProxyUsername = this.textBox4.Text;
-        this.ProxyPassword = this.textBox5.Text;
-        int.TryParse(this.textBox6.Text, out this.MaxPagesPerSearch);
-        int.TryParse(this.textBox7.Text, out this.MaxPagesPerSearchEngine);
-        int.TryParse(this.textBox8.Text, out this.MaxPerDomain);
-        int.TryParse(this.textBox9.Text, out this.Delay);
-        int.TryParse(this.textBox3.Text, out this.ProxyPortNumber);
-        this.ProxyServer = this.fileModeComboBox.SelectedIndex;
-        this.AutoSave = this.checkBox2.Checked;
-        this.bLoadLastSearchAndData = this.checkBox3.Checked;
-        this.bSaveUnprocesssedLinks = this.checkBox15.Checked;
-        this.bSaveFetchedLinks = this.checkBox16.Checked;
-        this.bAutoSaveGrid = this.checkBox17.Checked;
-        this.ChkClearLogs = this.checkBox4.Checked;
-        this.AllowForwardSearch = this.checkBox1.Checked;
+        this.ProgammerRegExTxt = this.programmerRegexTextBox.Text;
+        this.RegExTxt = this.domainRegexTextBox.Text;
+        this.UserAgent = this.userAgentTextBox.Text;
+        this.ProxyAddress = this.proxyAddressTextBox.Text;
+        this.ProxyUsername = this.proxyUsernameTextBox.Text;
+        this.ProxyPassword = this.proxyPasswordTextBox.Text;
+        int.TryParse(this.maxPagesTextBox.Text, out this.MaxPagesPerSearch);
+        int.TryParse(this.maxPagesPerEngineTextBox.Text, out this.MaxPagesPerSearchEngine);
+        int.TryParse(this.maxPerDomainTextBox.Text, out this.MaxPerDomain);
+        int.TryParse(this.delayTextBox.Text, out this.Delay);
+        int.TryParse(this.proxyPortTextBox.Text, out this.ProxyPortNumber);
+        this.ProxyServer = this.proxyComboBox.SelectedIndex;
+        this.AutoSave = this.autoSaveCheckBox.Checked;
+        this.bLoadLastSearchAndData = this.loadLastSearchCheckBox.Checked;
+        this.bSaveUnprocesssedLinks = this.saveUnprocessedLinksCheckBox.Checked;
+        this.bSaveFetchedLinks = this.saveFetchedLinksCheckBox.Checked;
+        this.bAutoSaveGrid = this.autoSaveGridCheckBox.Checked;
+        this.ChkClearLogs = this.clearLogsCheckBox.Checked;
+        this.AllowForwardSearch = this.forwardSearchCheckBox.Checked;
 
         foreach (string section in new[] { "General", "UrlFilters", "PhoneFilters", "UserTags" })
         {
@@ -246,48 +246,48 @@ public partial class Settings
     }
 
     /// <summary>
-    /// Adds the tag chosen in scanOptions (GetUserCustomTag) to the four tag lists.
+    /// Adds the tag chosen in customTagDialog (GetUserCustomTag) to the four tag lists.
     /// </summary>
     public void AddNewTag()
     {
-        this.UserTagsList.Add(this.scanOptions.StartTag + TagMiddle + this.scanOptions.EndTag);
-        this.UserTagsDomainList.Add(new Uri(this.scanOptions.Url).Host);
-        this.SameUserAllNumberList.Add(this.scanOptions.SameNameAllNumbers);
-        this.AllowPreviousNameIfNotFoundOnSamePageList.Add(this.scanOptions.AllowPreviousNameIfNotFoundOnSamePage);
+        this.UserTagsList.Add(this.customTagDialog.StartTag + TagMiddle + this.customTagDialog.EndTag);
+        this.UserTagsDomainList.Add(new Uri(this.customTagDialog.Url).Host);
+        this.SameUserAllNumberList.Add(this.customTagDialog.SameNameAllNumbers);
+        this.AllowPreviousNameIfNotFoundOnSamePageList.Add(this.customTagDialog.AllowPreviousNameIfNotFoundOnSamePage);
         this.ShowLinks();
     }
 
     /// <summary>
-    /// Fills queryListView from the tag lists: host, start tag, same-name flag, allow-previous flag,
+    /// Fills tagListView from the tag lists: host, start tag, same-name flag, allow-previous flag,
     /// end tag. Each item's Tag is its index in the lists.
     /// </summary>
     public void ShowLinks()
     {
-        this.queryListView.Items.Clear();
+        this.tagListView.Items.Clear();
         for (int i = 0; i < this.UserTagsList.Count; i++)
         {
             string[] tags = this.UserTagsList[i].Split(new[] { TagMiddle }, StringSplitOptions.None);
             ListViewItem item = new ListViewItem(new[] { this.UserTagsDomainList[i], tags[0], this.SameUserAllNumberList[i].ToString(), this.AllowPreviousNameIfNotFoundOnSamePageList[i].ToString(), tags[tags.Length - 1] });
             item.Tag = i;
-            this.queryListView.Items.Add(item);
+            this.tagListView.Items.Add(item);
         }
     }
 
-    private void QueryListViewColumnClick(object sender, ColumnClickEventArgs e)
+    private void TagListViewColumnClick(object sender, ColumnClickEventArgs e)
     {
         this.sortColumn = e.Column;
-        this.queryListView.ListViewItemSorter = new ListViewItemComparer(this.sortColumn);
-        this.queryListView.Sort();
+        this.tagListView.ListViewItemSorter = new ListViewItemComparer(this.sortColumn);
+        this.tagListView.Sort();
     }
 
     private void AddTagClick(object sender, EventArgs e)
     {
-        this.scanOptions.ProgrammerList = this.ProgammerRegExTxt.Split('\r', '\n').Select(s => s.Trim()).ToList();
-        this.scanOptions.Url = "";
-        this.scanOptions.StartTag = "";
-        this.scanOptions.EndTag = "";
-        this.scanOptions.SetInitData(this);
-        if (this.scanOptions.ShowDialog(this) == DialogResult.OK)
+        this.customTagDialog.ProgrammerList = this.ProgammerRegExTxt.Split('\r', '\n').Select(s => s.Trim()).ToList();
+        this.customTagDialog.Url = "";
+        this.customTagDialog.StartTag = "";
+        this.customTagDialog.EndTag = "";
+        this.customTagDialog.SetInitData(this);
+        if (this.customTagDialog.ShowDialog(this) == DialogResult.OK)
         {
             this.AddNewTag();
         }
@@ -295,12 +295,12 @@ public partial class Settings
 
     private void RemoveTagClick(object sender, EventArgs e)
     {
-        if (this.queryListView.SelectedItems.Count == 0)
+        if (this.tagListView.SelectedItems.Count == 0)
         {
             return;
         }
 
-        int i = (int)this.queryListView.SelectedItems[0].Tag;
+        int i = (int)this.tagListView.SelectedItems[0].Tag;
         this.UserTagsList.RemoveAt(i);
         this.UserTagsDomainList.RemoveAt(i);
         this.SameUserAllNumberList.RemoveAt(i);

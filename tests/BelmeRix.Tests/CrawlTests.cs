@@ -106,10 +106,10 @@ namespace BelmeRix.Tests
                     var window = Ui.NewWindow();
                     CrawlSteps.Settings(window, settings =>
                     {
-                        Ui.Field<RichTextBox>(settings, "richTextBox1").Text = "private";
-                        Ui.Field<RichTextBox>(settings, "richTextBox2").Text = "team";
-                        Ui.Field<RichTextBox>(settings, "richTextBox5").Text = "plumbing";
-                        Ui.Field<TextBox>(settings, "textBox9").Text = "0";
+                        Ui.Field<RichTextBox>(settings, "skipUrlTextBox").Text = "private";
+                        Ui.Field<RichTextBox>(settings, "urlMustHaveTextBox").Text = "team";
+                        Ui.Field<RichTextBox>(settings, "pageMustHaveTextBox").Text = "plumbing";
+                        Ui.Field<TextBox>(settings, "delayTextBox").Text = "0";
                     });
                     CrawlSteps.AddWebsite(window, server.Root);
                     Ui.Field<ComboBox>(window, "comboBoxDepth").SelectedItem = "2";
@@ -136,10 +136,10 @@ namespace BelmeRix.Tests
                     var window = Ui.NewWindow();
                     CrawlSteps.Settings(window, settings =>
                     {
-                        Ui.Field<RichTextBox>(settings, "richTextBox3").Text = "555";
-                        Ui.Field<RichTextBox>(settings, "richTextBox8").Text = "-200-";
-                        Ui.Field<ComboBox>(settings, "comboBox2").SelectedItem = 10;
-                        Ui.Field<ComboBox>(settings, "comboBox1").SelectedItem = 11;
+                        Ui.Field<RichTextBox>(settings, "phoneMustHaveTextBox").Text = "555";
+                        Ui.Field<RichTextBox>(settings, "domainRegexTextBox").Text = "-200-";
+                        Ui.Field<ComboBox>(settings, "minLengthComboBox").SelectedItem = 10;
+                        Ui.Field<ComboBox>(settings, "maxLengthComboBox").SelectedItem = 11;
                     });
                     CrawlSteps.AddWebsite(window, server.Root);
                     Ui.Crawl(window);

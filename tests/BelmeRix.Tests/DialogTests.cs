@@ -20,12 +20,12 @@ namespace BelmeRix.Tests
         {
             Ui.OnDialog("PhoneFilters", f =>
             {
-                Ui.Field<ComboBox>(f, "comboBox2").SelectedItem = min;
-                Ui.Field<ComboBox>(f, "comboBox1").SelectedItem = max;
-                Ui.Field<TextBox>(f, "textBox1").Text = keep;
-                Ui.Field<ComboBox>(f, "comboBox3").SelectedIndex = side;
-                Ui.Field<TextBox>(f, "textBox2").Text = remove;
-                Ui.Field<Button>(f, "button1").PerformClick();
+                Ui.Field<ComboBox>(f, "minLengthComboBox").SelectedItem = min;
+                Ui.Field<ComboBox>(f, "maxLengthComboBox").SelectedItem = max;
+                Ui.Field<TextBox>(f, "filtersTextBox").Text = keep;
+                Ui.Field<ComboBox>(f, "matchSideComboBox").SelectedIndex = side;
+                Ui.Field<TextBox>(f, "charFiltersTextBox").Text = remove;
+                Ui.Field<Button>(f, "okButton").PerformClick();
             });
             Ui.Field<ToolStripButton>(w, "toolStripButtonFilter").PerformClick();
         }
@@ -47,25 +47,25 @@ namespace BelmeRix.Tests
                 var w = Ui.NewWindow();
                 Ui.OnDialog("Settings", f =>
                 {
-                    Ui.Field<CheckBox>(f, "checkBox2").Checked = true;
-                    Ui.Field<CheckBox>(f, "checkBox17").Checked = false;
-                    Ui.Field<TextBox>(f, "textBox6").Text = "42";
-                    Ui.Field<TextBox>(f, "textBox9").Text = "250";
-                    Ui.Field<TextBox>(f, "textBox1").Text = "TestAgent/1.0";
-                    Ui.Field<ComboBox>(f, "fileModeComboBox").SelectedIndex = 1;
-                    Ui.Field<TextBox>(f, "textBox2").Text = "127.0.0.1";
-                    Ui.Field<TextBox>(f, "textBox3").Text = "3128";
-                    Ui.Field<RichTextBox>(f, "richTextBox3").Text = "+44\n020";
+                    Ui.Field<CheckBox>(f, "autoSaveCheckBox").Checked = true;
+                    Ui.Field<CheckBox>(f, "autoSaveGridCheckBox").Checked = false;
+                    Ui.Field<TextBox>(f, "maxPagesTextBox").Text = "42";
+                    Ui.Field<TextBox>(f, "delayTextBox").Text = "250";
+                    Ui.Field<TextBox>(f, "userAgentTextBox").Text = "TestAgent/1.0";
+                    Ui.Field<ComboBox>(f, "proxyComboBox").SelectedIndex = 1;
+                    Ui.Field<TextBox>(f, "proxyAddressTextBox").Text = "127.0.0.1";
+                    Ui.Field<TextBox>(f, "proxyPortTextBox").Text = "3128";
+                    Ui.Field<RichTextBox>(f, "phoneMustHaveTextBox").Text = "+44\n020";
                     Ui.Field<ComboBox>(f, "matchModeComboBox").SelectedIndex = 2;
-                    Ui.Field<ComboBox>(f, "comboBox2").SelectedItem = 9;
-                    Ui.Field<ComboBox>(f, "comboBox1").SelectedItem = 14;
-                    Ui.Field<ComboBox>(f, "comboBox3").SelectedIndex = 1;
-                    Ui.Field<RichTextBox>(f, "richTextBox1").Text = "ads.example\ntracker.example";
-                    Ui.Field<RichTextBox>(f, "richTextBox2").Text = "contact";
-                    Ui.Field<RichTextBox>(f, "richTextBox5").Text = "phone";
-                    Ui.Field<RichTextBox>(f, "richTextBox8").Text = "fax\\s*\\d+";
-                    Ui.Field<CheckBox>(f, "checkBox1").Checked = true;
-                    Ui.Field<Button>(f, "button1").PerformClick();
+                    Ui.Field<ComboBox>(f, "minLengthComboBox").SelectedItem = 9;
+                    Ui.Field<ComboBox>(f, "maxLengthComboBox").SelectedItem = 14;
+                    Ui.Field<ComboBox>(f, "dashesComboBox").SelectedIndex = 1;
+                    Ui.Field<RichTextBox>(f, "skipUrlTextBox").Text = "ads.example\ntracker.example";
+                    Ui.Field<RichTextBox>(f, "urlMustHaveTextBox").Text = "contact";
+                    Ui.Field<RichTextBox>(f, "pageMustHaveTextBox").Text = "phone";
+                    Ui.Field<RichTextBox>(f, "domainRegexTextBox").Text = "fax\\s*\\d+";
+                    Ui.Field<CheckBox>(f, "forwardSearchCheckBox").Checked = true;
+                    Ui.Field<Button>(f, "okButton").PerformClick();
                 });
                 Ui.Field<ToolStripButton>(w, "toolStripButtonSettings").PerformClick();
                 Ui.Close(w);
@@ -85,14 +85,14 @@ namespace BelmeRix.Tests
 
                 Ui.OnDialog("Settings", f =>
                 {
-                    Ui.Field<TextBox>(f, "textBox6").Text = "7";
-                    Ui.Field<RichTextBox>(f, "richTextBox3").Text = "999";
-                    Ui.Field<Button>(f, "button2").PerformClick();
+                    Ui.Field<TextBox>(f, "maxPagesTextBox").Text = "7";
+                    Ui.Field<RichTextBox>(f, "phoneMustHaveTextBox").Text = "999";
+                    Ui.Field<Button>(f, "cancelButton").PerformClick();
                 });
                 Ui.Field<ToolStripButton>(again, "toolStripButtonSettings").PerformClick();
                 Assert.Equal(42, s.MaxPagesPerSearch);
                 Assert.Equal("+44\n020", s.PhoneMustHave);
-                Assert.Equal("42", Ui.Field<TextBox>(s, "textBox6").Text);
+                Assert.Equal("42", Ui.Field<TextBox>(s, "maxPagesTextBox").Text);
                 Ui.Close(again);
                 File.Delete(Path.Combine(Ui.Dir, "Settings.ini"));
             });

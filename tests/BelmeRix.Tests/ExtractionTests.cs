@@ -16,7 +16,7 @@ namespace BelmeRix.Tests
             Ui.OnDialog("Settings", f =>
             {
                 edit(f);
-                Ui.Field<Button>(f, "button1").PerformClick();
+                Ui.Field<Button>(f, "okButton").PerformClick();
             });
             Ui.Field<ToolStripButton>(window, "toolStripButtonSettings").PerformClick();
         }
@@ -80,7 +80,7 @@ namespace BelmeRix.Tests
                             Ui.Field<Button>(tag, "btnSaveFields").PerformClick();
                         });
                         Ui.Field<TabControl>(settings, "tabControl1").SelectedTab = Ui.Field<TabPage>(settings, "tabPage1");
-                        Ui.Field<Button>(settings, "button4").PerformClick();
+                        Ui.Field<Button>(settings, "addTagButton").PerformClick();
                     });
                     Assert.Contains(Ui.Messages, m => m.StartsWith("With your tags User name is:") && m.Contains("John Smith"));
 
@@ -107,9 +107,9 @@ namespace BelmeRix.Tests
                     var window = Ui.NewWindow();
                     CrawlSteps.Settings(window, settings =>
                     {
-                        Ui.Field<RichTextBox>(settings, "richTextBox4").Text = "999";
-                        Ui.Field<RichTextBox>(settings, "richTextBox8").Text = "555\n+44";
-                        Ui.Field<ComboBox>(settings, "comboBox4").SelectedIndex = 1;
+                        Ui.Field<RichTextBox>(settings, "omitPhonesTextBox").Text = "999";
+                        Ui.Field<RichTextBox>(settings, "domainRegexTextBox").Text = "555\n+44";
+                        Ui.Field<ComboBox>(settings, "dotsComboBox").SelectedIndex = 1;
                     });
                     Ui.Field<TabControl>(window, "tabControlMain").SelectedIndex = 2;
                     Assert.True(Ui.Field<RadioButton>(window, "radioButtonTextFiles").Checked);
