@@ -438,10 +438,10 @@ namespace BelmeRix
                     ListViewItem SEItem = listViewSearchEngines.Items.Add(key, SEImgIndex);
 
                     // The buffer is reused, so only the length each call returns is decoded.
-                    int length = GetPrivateProfileString(key, "Country", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
+                    int length = GetPrivateProfileString(key, "Country", "", buffer, buffer.Length, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
                     SEItem.SubItems.Add(Encoding.Default.GetString(buffer, 0, length));
 
-                    length = GetPrivateProfileString(key, "URL", "", buffer, 10000, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
+                    length = GetPrivateProfileString(key, "URL", "", buffer, buffer.Length, AppDomain.CurrentDomain.BaseDirectory + "se.ini");
                     SEItem.SubItems.Add(Encoding.Default.GetString(buffer, 0, length));
 
                     // Only engines whose country holds "International" and whose name holds
